@@ -1,0 +1,825 @@
+using System;
+using System.ComponentModel;
+using System.Windows.Forms;
+using System.Text;
+
+using AppControls;
+using CommHelpers;
+using DataBeans;
+using FieldDataItemLibrary;
+using FieldUnitUtility;
+using FormUtility;
+using RichTextBoxPrintCtrl;
+using SatComm;
+using ProgramEvents;
+using Utility;
+using Xceed.Grid;
+
+namespace WeatherReport
+{
+    public partial class frmWeatherReach : System.Windows.Forms.Form, ICommunication
+    {
+        /// <summary>
+        /// Field boxes name their pipes and byte offsets; the read-only fdiTextBox entries set up
+        /// each 12-byte checksummed query.
+        /// </summary>
+        private void InitializeComponentPart5()
+        {
+            System.ComponentModel.ComponentResourceManager resources = new System.ComponentModel.ComponentResourceManager(typeof(frmWeatherReach));
+            CommHelpers.FieldParameterSpecifier fieldParameterSpecifier1 = new CommHelpers.FieldParameterSpecifier(0, 0, 0, 0, 0, 1);
+            CommHelpers.FieldParameterSpecifier fieldParameterSpecifier2 = new CommHelpers.FieldParameterSpecifier(0, 0, 0, 0, 0, 2);
+            CommHelpers.FieldParameterSpecifier fieldParameterSpecifier3 = new CommHelpers.FieldParameterSpecifier(0, 0, 0, 0, 0, 2);
+            CommHelpers.FieldParameterSpecifier fieldParameterSpecifier4 = new CommHelpers.FieldParameterSpecifier(0, 0, 0, 0, 0, 1);
+            CommHelpers.FieldParameterSpecifier fieldParameterSpecifier5 = new CommHelpers.FieldParameterSpecifier(0, 0, 0, 0, 0, 1);
+            CommHelpers.FieldParameterSpecifier fieldParameterSpecifier6 = new CommHelpers.FieldParameterSpecifier(0, 0, 0, 0, 0, 2);
+            CommHelpers.FieldParameterSpecifier fieldParameterSpecifier7 = new CommHelpers.FieldParameterSpecifier(0, 0, 0, 0, 0, 12);
+            CommHelpers.FieldParameterSpecifier fieldParameterSpecifier8 = new CommHelpers.FieldParameterSpecifier(0, 0, 0, 0, 0, 12);
+            CommHelpers.FieldParameterSpecifier fieldParameterSpecifier9 = new CommHelpers.FieldParameterSpecifier(0, 0, 0, 0, 0, 12);
+            CommHelpers.FieldParameterSpecifier fieldParameterSpecifier10 = new CommHelpers.FieldParameterSpecifier(0, 0, 0, 0, 0, 12);
+            CommHelpers.FieldParameterSpecifier fieldParameterSpecifier11 = new CommHelpers.FieldParameterSpecifier(0, 0, 0, 0, 0, 12);
+            CommHelpers.FieldParameterSpecifier fieldParameterSpecifier12 = new CommHelpers.FieldParameterSpecifier(0, 0, 0, 0, 0, 12);
+            CommHelpers.FieldParameterSpecifier fieldParameterSpecifier13 = new CommHelpers.FieldParameterSpecifier(0, 0, 0, 0, 0, 1);
+            // 
+            // groWeatherFdiTextBox71
+            // 
+            this.groWeatherFdiTextBox71.BorderStyle = System.Windows.Forms.BorderStyle.None;
+            this.groWeatherFdiTextBox71.CommAction = CommHelpers.CommAction.None;
+            this.groWeatherFdiTextBox71.CommSelection = CommHelpers.CommSelection.None;
+            this.groWeatherFdiTextBox71.ConversionMethod = AppControls.ConversionMethod.NONE;
+            this.errorProvider1.SetError(this.groWeatherFdiTextBox71, resources.GetString("groWeatherFdiTextBox71.Error"));
+            fieldParameterSpecifier1.BlockId = 0;
+            fieldParameterSpecifier1.BlockLength = 0;
+            fieldParameterSpecifier1.CoalesceAcross = CommHelpers.CoalesceType.None;
+            fieldParameterSpecifier1.DataNibbleLength = 0;
+            fieldParameterSpecifier1.DataStartPosition = 0;
+            fieldParameterSpecifier1.DataType = CommHelpers.DataTypeConstant.float32;
+            fieldParameterSpecifier1.Description = "max hourly rain";
+            fieldParameterSpecifier1.Encoding1 = CommHelpers.ParameterEncoding.HEXToUInt8;
+            fieldParameterSpecifier1.Encoding2 = CommHelpers.ParameterEncoding.None;
+            fieldParameterSpecifier1.Encoding3 = CommHelpers.ParameterEncoding.None;
+            fieldParameterSpecifier1.Encoding4 = CommHelpers.ParameterEncoding.None;
+            fieldParameterSpecifier1.Encoding5 = CommHelpers.ParameterEncoding.None;
+            fieldParameterSpecifier1.Iof = null;
+            fieldParameterSpecifier1.KeyName = null;
+            fieldParameterSpecifier1.PipeOffsetReceive = 5;
+            fieldParameterSpecifier1.PipeOffsetSend = 0;
+            fieldParameterSpecifier1.RawData = null;
+            fieldParameterSpecifier1.ValidateMethod = CommHelpers.ParmameterValidateMethod.None;
+            this.groWeatherFdiTextBox71.FieldParms.Add(fieldParameterSpecifier1);
+            this.groWeatherFdiTextBox71.HumidityOffset = 0D;
+            this.errorProvider1.SetIconAlignment(this.groWeatherFdiTextBox71, ((System.Windows.Forms.ErrorIconAlignment)(resources.GetObject("groWeatherFdiTextBox71.IconAlignment"))));
+            this.errorProvider1.SetIconPadding(this.groWeatherFdiTextBox71, ((int)(resources.GetObject("groWeatherFdiTextBox71.IconPadding"))));
+            this.groWeatherFdiTextBox71.IncludeInComm = true;
+            this.groWeatherFdiTextBox71.IncludeInLoad = false;
+            this.groWeatherFdiTextBox71.IncludeInStore = false;
+            this.groWeatherFdiTextBox71.LogicalDataValidationMethod = FieldDataItemLibrary.LogicalValidationMethod.NONE;
+            this.groWeatherFdiTextBox71.Name = "groWeatherFdiTextBox71";
+            this.groWeatherFdiTextBox71.PipeByteCount = 0;
+            this.groWeatherFdiTextBox71.PipeChildDirection = CommHelpers.PipeChildDirection.Sending;
+            this.groWeatherFdiTextBox71.PipeCrcLength = 0;
+            this.groWeatherFdiTextBox71.PipeCrcStart = 0;
+            this.groWeatherFdiTextBox71.PipeCrcType = CommHelpers.PipeCrcType.None;
+            this.groWeatherFdiTextBox71.PipeDeEscapeType = CommHelpers.PipeDeEscapeType.None;
+            this.groWeatherFdiTextBox71.PipeName = "wrRainSetup,wrMhrAndSrh";
+            this.groWeatherFdiTextBox71.PipeQuery = null;
+            this.groWeatherFdiTextBox71.PipeQueryRetry = 0;
+            this.groWeatherFdiTextBox71.PipeQueryType = CommHelpers.PipeQueryType.None;
+            this.groWeatherFdiTextBox71.PipeResponseValidationMethod = null;
+            this.groWeatherFdiTextBox71.PipeTimeOut = 0;
+            this.groWeatherFdiTextBox71.PresentationMethod = FieldDataItemLibrary.PresentationMethod.METHOD;
+            this.groWeatherFdiTextBox71.PresentationMethod_WriteIn = "presentWeatherReachDailyETInInches";
+            this.groWeatherFdiTextBox71.RainClickFactor = 0D;
+            this.groWeatherFdiTextBox71.SaveDataValidationMethod = FieldDataItemLibrary.LogicalValidationMethod.NONE;
+            this.groWeatherFdiTextBox71.SofTransformMethod = FieldDataItemLibrary.SofTransformMethod.NONE;
+            this.groWeatherFdiTextBox71.TempOffset = 0D;
+            // 
+            // label66
+            // 
+            resources.ApplyResources(this.label66, "label66");
+            this.errorProvider1.SetError(this.label66, resources.GetString("label66.Error"));
+            this.errorProvider1.SetIconAlignment(this.label66, ((System.Windows.Forms.ErrorIconAlignment)(resources.GetObject("label66.IconAlignment"))));
+            this.errorProvider1.SetIconPadding(this.label66, ((int)(resources.GetObject("label66.IconPadding"))));
+            this.label66.Name = "label66";
+            // 
+            // panelMetric
+            // 
+            resources.ApplyResources(this.panelMetric, "panelMetric");
+            this.panelMetric.Controls.Add(this.groWeatherFdiTextBox57);
+            this.panelMetric.Controls.Add(this.label70);
+            this.panelMetric.Controls.Add(this.groWeatherFdiTextBox74);
+            this.panelMetric.Controls.Add(this.label73);
+            this.panelMetric.Controls.Add(this.groWeatherFdiTextBox72);
+            this.panelMetric.Controls.Add(this.label67);
+            this.panelMetric.Controls.Add(this.label62);
+            this.panelMetric.Controls.Add(this.groWeatherFdiTextBox65);
+            this.panelMetric.Controls.Add(this.groWeatherFdiTextBox36);
+            this.panelMetric.Controls.Add(this.label59);
+            this.errorProvider1.SetError(this.panelMetric, resources.GetString("panelMetric.Error"));
+            this.errorProvider1.SetIconAlignment(this.panelMetric, ((System.Windows.Forms.ErrorIconAlignment)(resources.GetObject("panelMetric.IconAlignment"))));
+            this.errorProvider1.SetIconPadding(this.panelMetric, ((int)(resources.GetObject("panelMetric.IconPadding"))));
+            this.panelMetric.Name = "panelMetric";
+            // 
+            // groWeatherFdiTextBox57
+            // 
+            resources.ApplyResources(this.groWeatherFdiTextBox57, "groWeatherFdiTextBox57");
+            this.groWeatherFdiTextBox57.BarometerOffset = 0D;
+            this.groWeatherFdiTextBox57.BlockType = CommHelpers.BlockTypeInput.Output;
+            this.groWeatherFdiTextBox57.BorderStyle = System.Windows.Forms.BorderStyle.None;
+            this.groWeatherFdiTextBox57.CommAction = CommHelpers.CommAction.None;
+            this.groWeatherFdiTextBox57.CommSelection = CommHelpers.CommSelection.None;
+            this.groWeatherFdiTextBox57.ConversionMethod = AppControls.ConversionMethod.NONE;
+            this.errorProvider1.SetError(this.groWeatherFdiTextBox57, resources.GetString("groWeatherFdiTextBox57.Error"));
+            fieldParameterSpecifier2.BlockId = 0;
+            fieldParameterSpecifier2.BlockLength = 0;
+            fieldParameterSpecifier2.CoalesceAcross = CommHelpers.CoalesceType.None;
+            fieldParameterSpecifier2.DataNibbleLength = 0;
+            fieldParameterSpecifier2.DataStartPosition = 0;
+            fieldParameterSpecifier2.DataType = CommHelpers.DataTypeConstant.float32;
+            fieldParameterSpecifier2.Description = "Start B when ET = mm";
+            fieldParameterSpecifier2.Encoding1 = CommHelpers.ParameterEncoding.float4_opt;
+            fieldParameterSpecifier2.Encoding2 = CommHelpers.ParameterEncoding.None;
+            fieldParameterSpecifier2.Encoding3 = CommHelpers.ParameterEncoding.None;
+            fieldParameterSpecifier2.Encoding4 = CommHelpers.ParameterEncoding.None;
+            fieldParameterSpecifier2.Encoding5 = CommHelpers.ParameterEncoding.None;
+            fieldParameterSpecifier2.Iof = null;
+            fieldParameterSpecifier2.KeyName = null;
+            fieldParameterSpecifier2.PipeOffsetReceive = 6;
+            fieldParameterSpecifier2.PipeOffsetSend = 0;
+            fieldParameterSpecifier2.RawData = null;
+            fieldParameterSpecifier2.ValidateMethod = CommHelpers.ParmameterValidateMethod.None;
+            this.groWeatherFdiTextBox57.FieldParms.Add(fieldParameterSpecifier2);
+            this.groWeatherFdiTextBox57.HumidityOffset = 0D;
+            this.errorProvider1.SetIconAlignment(this.groWeatherFdiTextBox57, ((System.Windows.Forms.ErrorIconAlignment)(resources.GetObject("groWeatherFdiTextBox57.IconAlignment"))));
+            this.errorProvider1.SetIconPadding(this.groWeatherFdiTextBox57, ((int)(resources.GetObject("groWeatherFdiTextBox57.IconPadding"))));
+            this.groWeatherFdiTextBox57.IncludeInComm = false;
+            this.groWeatherFdiTextBox57.IncludeInLoad = false;
+            this.groWeatherFdiTextBox57.IncludeInStore = false;
+            this.groWeatherFdiTextBox57.LogicalDataValidationMethod = FieldDataItemLibrary.LogicalValidationMethod.NONE;
+            this.groWeatherFdiTextBox57.Name = "groWeatherFdiTextBox57";
+            this.groWeatherFdiTextBox57.PipeByteCount = 0;
+            this.groWeatherFdiTextBox57.PipeChildDirection = CommHelpers.PipeChildDirection.Receiving;
+            this.groWeatherFdiTextBox57.PipeCrcLength = 0;
+            this.groWeatherFdiTextBox57.PipeCrcStart = 0;
+            this.groWeatherFdiTextBox57.PipeCrcType = CommHelpers.PipeCrcType.None;
+            this.groWeatherFdiTextBox57.PipeDeEscapeType = CommHelpers.PipeDeEscapeType.None;
+            this.groWeatherFdiTextBox57.PipeName = "wrEtThresholds";
+            this.groWeatherFdiTextBox57.PipeQuery = null;
+            this.groWeatherFdiTextBox57.PipeQueryRetry = 0;
+            this.groWeatherFdiTextBox57.PipeQueryType = CommHelpers.PipeQueryType.None;
+            this.groWeatherFdiTextBox57.PipeResponseValidationMethod = null;
+            this.groWeatherFdiTextBox57.PipeTimeOut = 0;
+            this.groWeatherFdiTextBox57.PresentationMethod = FieldDataItemLibrary.PresentationMethod.METHOD;
+            this.groWeatherFdiTextBox57.PresentationMethod_WriteIn = "presentWeatherReachDailyETInMM";
+            this.groWeatherFdiTextBox57.RainClickFactor = 0D;
+            this.groWeatherFdiTextBox57.SaveDataValidationMethod = FieldDataItemLibrary.LogicalValidationMethod.NONE;
+            this.groWeatherFdiTextBox57.SofTransformMethod = FieldDataItemLibrary.SofTransformMethod.NONE;
+            this.groWeatherFdiTextBox57.TempOffset = 0D;
+            // 
+            // label70
+            // 
+            resources.ApplyResources(this.label70, "label70");
+            this.errorProvider1.SetError(this.label70, resources.GetString("label70.Error"));
+            this.errorProvider1.SetIconAlignment(this.label70, ((System.Windows.Forms.ErrorIconAlignment)(resources.GetObject("label70.IconAlignment"))));
+            this.errorProvider1.SetIconPadding(this.label70, ((int)(resources.GetObject("label70.IconPadding"))));
+            this.label70.Name = "label70";
+            // 
+            // groWeatherFdiTextBox74
+            // 
+            resources.ApplyResources(this.groWeatherFdiTextBox74, "groWeatherFdiTextBox74");
+            this.groWeatherFdiTextBox74.BarometerOffset = 0D;
+            this.groWeatherFdiTextBox74.BlockType = CommHelpers.BlockTypeInput.Output;
+            this.groWeatherFdiTextBox74.BorderStyle = System.Windows.Forms.BorderStyle.None;
+            this.groWeatherFdiTextBox74.CommAction = CommHelpers.CommAction.None;
+            this.groWeatherFdiTextBox74.CommSelection = CommHelpers.CommSelection.None;
+            this.groWeatherFdiTextBox74.ConversionMethod = AppControls.ConversionMethod.NONE;
+            this.errorProvider1.SetError(this.groWeatherFdiTextBox74, resources.GetString("groWeatherFdiTextBox74.Error"));
+            fieldParameterSpecifier3.BlockId = 0;
+            fieldParameterSpecifier3.BlockLength = 0;
+            fieldParameterSpecifier3.CoalesceAcross = CommHelpers.CoalesceType.None;
+            fieldParameterSpecifier3.DataNibbleLength = 4;
+            fieldParameterSpecifier3.DataStartPosition = 0;
+            fieldParameterSpecifier3.DataType = CommHelpers.DataTypeConstant.float32;
+            fieldParameterSpecifier3.Description = "Start A when ET = mm";
+            fieldParameterSpecifier3.Encoding1 = CommHelpers.ParameterEncoding.float4_opt;
+            fieldParameterSpecifier3.Encoding2 = CommHelpers.ParameterEncoding.None;
+            fieldParameterSpecifier3.Encoding3 = CommHelpers.ParameterEncoding.None;
+            fieldParameterSpecifier3.Encoding4 = CommHelpers.ParameterEncoding.None;
+            fieldParameterSpecifier3.Encoding5 = CommHelpers.ParameterEncoding.None;
+            fieldParameterSpecifier3.Iof = null;
+            fieldParameterSpecifier3.KeyName = null;
+            fieldParameterSpecifier3.PipeOffsetReceive = 2;
+            fieldParameterSpecifier3.PipeOffsetSend = 0;
+            fieldParameterSpecifier3.RawData = null;
+            fieldParameterSpecifier3.ValidateMethod = CommHelpers.ParmameterValidateMethod.None;
+            this.groWeatherFdiTextBox74.FieldParms.Add(fieldParameterSpecifier3);
+            this.groWeatherFdiTextBox74.HumidityOffset = 0D;
+            this.errorProvider1.SetIconAlignment(this.groWeatherFdiTextBox74, ((System.Windows.Forms.ErrorIconAlignment)(resources.GetObject("groWeatherFdiTextBox74.IconAlignment"))));
+            this.errorProvider1.SetIconPadding(this.groWeatherFdiTextBox74, ((int)(resources.GetObject("groWeatherFdiTextBox74.IconPadding"))));
+            this.groWeatherFdiTextBox74.IncludeInComm = true;
+            this.groWeatherFdiTextBox74.IncludeInLoad = false;
+            this.groWeatherFdiTextBox74.IncludeInStore = false;
+            this.groWeatherFdiTextBox74.LogicalDataValidationMethod = FieldDataItemLibrary.LogicalValidationMethod.NONE;
+            this.groWeatherFdiTextBox74.Name = "groWeatherFdiTextBox74";
+            this.groWeatherFdiTextBox74.PipeByteCount = 0;
+            this.groWeatherFdiTextBox74.PipeChildDirection = CommHelpers.PipeChildDirection.Sending;
+            this.groWeatherFdiTextBox74.PipeCrcLength = 0;
+            this.groWeatherFdiTextBox74.PipeCrcStart = 0;
+            this.groWeatherFdiTextBox74.PipeCrcType = CommHelpers.PipeCrcType.None;
+            this.groWeatherFdiTextBox74.PipeDeEscapeType = CommHelpers.PipeDeEscapeType.None;
+            this.groWeatherFdiTextBox74.PipeName = "wrEtThresholds,wrStartA";
+            this.groWeatherFdiTextBox74.PipeQuery = null;
+            this.groWeatherFdiTextBox74.PipeQueryRetry = 0;
+            this.groWeatherFdiTextBox74.PipeQueryType = CommHelpers.PipeQueryType.None;
+            this.groWeatherFdiTextBox74.PipeResponseValidationMethod = null;
+            this.groWeatherFdiTextBox74.PipeTimeOut = 0;
+            this.groWeatherFdiTextBox74.PresentationMethod = FieldDataItemLibrary.PresentationMethod.METHOD;
+            this.groWeatherFdiTextBox74.PresentationMethod_WriteIn = "presentWeatherReachDailyETInMM";
+            this.groWeatherFdiTextBox74.RainClickFactor = 0D;
+            this.groWeatherFdiTextBox74.SaveDataValidationMethod = FieldDataItemLibrary.LogicalValidationMethod.NONE;
+            this.groWeatherFdiTextBox74.SofTransformMethod = FieldDataItemLibrary.SofTransformMethod.NONE;
+            this.groWeatherFdiTextBox74.TempOffset = 0D;
+            // 
+            // label73
+            // 
+            resources.ApplyResources(this.label73, "label73");
+            this.errorProvider1.SetError(this.label73, resources.GetString("label73.Error"));
+            this.errorProvider1.SetIconAlignment(this.label73, ((System.Windows.Forms.ErrorIconAlignment)(resources.GetObject("label73.IconAlignment"))));
+            this.errorProvider1.SetIconPadding(this.label73, ((int)(resources.GetObject("label73.IconPadding"))));
+            this.label73.Name = "label73";
+            // 
+            // groWeatherFdiTextBox72
+            // 
+            resources.ApplyResources(this.groWeatherFdiTextBox72, "groWeatherFdiTextBox72");
+            this.groWeatherFdiTextBox72.BarometerOffset = 0D;
+            this.groWeatherFdiTextBox72.BlockType = CommHelpers.BlockTypeInput.Output;
+            this.groWeatherFdiTextBox72.BorderStyle = System.Windows.Forms.BorderStyle.None;
+            this.groWeatherFdiTextBox72.CommAction = CommHelpers.CommAction.None;
+            this.groWeatherFdiTextBox72.CommSelection = CommHelpers.CommSelection.None;
+            this.groWeatherFdiTextBox72.ConversionMethod = AppControls.ConversionMethod.NONE;
+            this.errorProvider1.SetError(this.groWeatherFdiTextBox72, resources.GetString("groWeatherFdiTextBox72.Error"));
+            fieldParameterSpecifier4.BlockId = 0;
+            fieldParameterSpecifier4.BlockLength = 0;
+            fieldParameterSpecifier4.CoalesceAcross = CommHelpers.CoalesceType.None;
+            fieldParameterSpecifier4.DataNibbleLength = 0;
+            fieldParameterSpecifier4.DataStartPosition = 0;
+            fieldParameterSpecifier4.DataType = CommHelpers.DataTypeConstant.float32;
+            fieldParameterSpecifier4.Description = "max hourly rain";
+            fieldParameterSpecifier4.Encoding1 = CommHelpers.ParameterEncoding.HEXToUInt8;
+            fieldParameterSpecifier4.Encoding2 = CommHelpers.ParameterEncoding.None;
+            fieldParameterSpecifier4.Encoding3 = CommHelpers.ParameterEncoding.None;
+            fieldParameterSpecifier4.Encoding4 = CommHelpers.ParameterEncoding.None;
+            fieldParameterSpecifier4.Encoding5 = CommHelpers.ParameterEncoding.None;
+            fieldParameterSpecifier4.Iof = null;
+            fieldParameterSpecifier4.KeyName = null;
+            fieldParameterSpecifier4.PipeOffsetReceive = 6;
+            fieldParameterSpecifier4.PipeOffsetSend = 1;
+            fieldParameterSpecifier4.RawData = null;
+            fieldParameterSpecifier4.ValidateMethod = CommHelpers.ParmameterValidateMethod.None;
+            this.groWeatherFdiTextBox72.FieldParms.Add(fieldParameterSpecifier4);
+            this.groWeatherFdiTextBox72.HumidityOffset = 0D;
+            this.errorProvider1.SetIconAlignment(this.groWeatherFdiTextBox72, ((System.Windows.Forms.ErrorIconAlignment)(resources.GetObject("groWeatherFdiTextBox72.IconAlignment"))));
+            this.errorProvider1.SetIconPadding(this.groWeatherFdiTextBox72, ((int)(resources.GetObject("groWeatherFdiTextBox72.IconPadding"))));
+            this.groWeatherFdiTextBox72.IncludeInComm = true;
+            this.groWeatherFdiTextBox72.IncludeInLoad = false;
+            this.groWeatherFdiTextBox72.IncludeInStore = false;
+            this.groWeatherFdiTextBox72.LogicalDataValidationMethod = FieldDataItemLibrary.LogicalValidationMethod.NONE;
+            this.groWeatherFdiTextBox72.Name = "groWeatherFdiTextBox72";
+            this.groWeatherFdiTextBox72.PipeByteCount = 0;
+            this.groWeatherFdiTextBox72.PipeChildDirection = CommHelpers.PipeChildDirection.Sending;
+            this.groWeatherFdiTextBox72.PipeCrcLength = 0;
+            this.groWeatherFdiTextBox72.PipeCrcStart = 0;
+            this.groWeatherFdiTextBox72.PipeCrcType = CommHelpers.PipeCrcType.None;
+            this.groWeatherFdiTextBox72.PipeDeEscapeType = CommHelpers.PipeDeEscapeType.None;
+            this.groWeatherFdiTextBox72.PipeName = "wrRainSetup,wrMhrAndSrh";
+            this.groWeatherFdiTextBox72.PipeQuery = null;
+            this.groWeatherFdiTextBox72.PipeQueryRetry = 0;
+            this.groWeatherFdiTextBox72.PipeQueryType = CommHelpers.PipeQueryType.None;
+            this.groWeatherFdiTextBox72.PipeResponseValidationMethod = null;
+            this.groWeatherFdiTextBox72.PipeTimeOut = 0;
+            this.groWeatherFdiTextBox72.PresentationMethod = FieldDataItemLibrary.PresentationMethod.METHOD;
+            this.groWeatherFdiTextBox72.PresentationMethod_WriteIn = "presentWeatherReachDailyETInMM";
+            this.groWeatherFdiTextBox72.RainClickFactor = 0D;
+            this.groWeatherFdiTextBox72.SaveDataValidationMethod = FieldDataItemLibrary.LogicalValidationMethod.NONE;
+            this.groWeatherFdiTextBox72.SofTransformMethod = FieldDataItemLibrary.SofTransformMethod.NONE;
+            this.groWeatherFdiTextBox72.TempOffset = 0D;
+            // 
+            // label67
+            // 
+            resources.ApplyResources(this.label67, "label67");
+            this.errorProvider1.SetError(this.label67, resources.GetString("label67.Error"));
+            this.errorProvider1.SetIconAlignment(this.label67, ((System.Windows.Forms.ErrorIconAlignment)(resources.GetObject("label67.IconAlignment"))));
+            this.errorProvider1.SetIconPadding(this.label67, ((int)(resources.GetObject("label67.IconPadding"))));
+            this.label67.Name = "label67";
+            // 
+            // label62
+            // 
+            resources.ApplyResources(this.label62, "label62");
+            this.errorProvider1.SetError(this.label62, resources.GetString("label62.Error"));
+            this.errorProvider1.SetIconAlignment(this.label62, ((System.Windows.Forms.ErrorIconAlignment)(resources.GetObject("label62.IconAlignment"))));
+            this.errorProvider1.SetIconPadding(this.label62, ((int)(resources.GetObject("label62.IconPadding"))));
+            this.label62.Name = "label62";
+            // 
+            // groWeatherFdiTextBox65
+            // 
+            resources.ApplyResources(this.groWeatherFdiTextBox65, "groWeatherFdiTextBox65");
+            this.groWeatherFdiTextBox65.BarometerOffset = 0D;
+            this.groWeatherFdiTextBox65.BlockType = CommHelpers.BlockTypeInput.Output;
+            this.groWeatherFdiTextBox65.BorderStyle = System.Windows.Forms.BorderStyle.None;
+            this.groWeatherFdiTextBox65.CommAction = CommHelpers.CommAction.None;
+            this.groWeatherFdiTextBox65.CommSelection = CommHelpers.CommSelection.None;
+            this.groWeatherFdiTextBox65.ConversionMethod = AppControls.ConversionMethod.NONE;
+            this.errorProvider1.SetError(this.groWeatherFdiTextBox65, resources.GetString("groWeatherFdiTextBox65.Error"));
+            fieldParameterSpecifier5.BlockId = 0;
+            fieldParameterSpecifier5.BlockLength = 0;
+            fieldParameterSpecifier5.CoalesceAcross = CommHelpers.CoalesceType.None;
+            fieldParameterSpecifier5.DataNibbleLength = 0;
+            fieldParameterSpecifier5.DataStartPosition = 0;
+            fieldParameterSpecifier5.DataType = CommHelpers.DataTypeConstant.float32;
+            fieldParameterSpecifier5.Description = "soil rain holding";
+            fieldParameterSpecifier5.Encoding1 = CommHelpers.ParameterEncoding.HEXToUInt8;
+            fieldParameterSpecifier5.Encoding2 = CommHelpers.ParameterEncoding.None;
+            fieldParameterSpecifier5.Encoding3 = CommHelpers.ParameterEncoding.None;
+            fieldParameterSpecifier5.Encoding4 = CommHelpers.ParameterEncoding.None;
+            fieldParameterSpecifier5.Encoding5 = CommHelpers.ParameterEncoding.None;
+            fieldParameterSpecifier5.Iof = null;
+            fieldParameterSpecifier5.KeyName = null;
+            fieldParameterSpecifier5.PipeOffsetReceive = 8;
+            fieldParameterSpecifier5.PipeOffsetSend = 3;
+            fieldParameterSpecifier5.RawData = null;
+            fieldParameterSpecifier5.ValidateMethod = CommHelpers.ParmameterValidateMethod.None;
+            this.groWeatherFdiTextBox65.FieldParms.Add(fieldParameterSpecifier5);
+            this.groWeatherFdiTextBox65.HumidityOffset = 0D;
+            this.errorProvider1.SetIconAlignment(this.groWeatherFdiTextBox65, ((System.Windows.Forms.ErrorIconAlignment)(resources.GetObject("groWeatherFdiTextBox65.IconAlignment"))));
+            this.errorProvider1.SetIconPadding(this.groWeatherFdiTextBox65, ((int)(resources.GetObject("groWeatherFdiTextBox65.IconPadding"))));
+            this.groWeatherFdiTextBox65.IncludeInComm = true;
+            this.groWeatherFdiTextBox65.IncludeInLoad = false;
+            this.groWeatherFdiTextBox65.IncludeInStore = false;
+            this.groWeatherFdiTextBox65.LogicalDataValidationMethod = FieldDataItemLibrary.LogicalValidationMethod.NONE;
+            this.groWeatherFdiTextBox65.Name = "groWeatherFdiTextBox65";
+            this.groWeatherFdiTextBox65.PipeByteCount = 0;
+            this.groWeatherFdiTextBox65.PipeChildDirection = CommHelpers.PipeChildDirection.Sending;
+            this.groWeatherFdiTextBox65.PipeCrcLength = 0;
+            this.groWeatherFdiTextBox65.PipeCrcStart = 0;
+            this.groWeatherFdiTextBox65.PipeCrcType = CommHelpers.PipeCrcType.None;
+            this.groWeatherFdiTextBox65.PipeDeEscapeType = CommHelpers.PipeDeEscapeType.None;
+            this.groWeatherFdiTextBox65.PipeName = "wrRainSetup,wrMhrAndSrh";
+            this.groWeatherFdiTextBox65.PipeQuery = null;
+            this.groWeatherFdiTextBox65.PipeQueryRetry = 0;
+            this.groWeatherFdiTextBox65.PipeQueryType = CommHelpers.PipeQueryType.None;
+            this.groWeatherFdiTextBox65.PipeResponseValidationMethod = null;
+            this.groWeatherFdiTextBox65.PipeTimeOut = 0;
+            this.groWeatherFdiTextBox65.PresentationMethod = FieldDataItemLibrary.PresentationMethod.METHOD;
+            this.groWeatherFdiTextBox65.PresentationMethod_WriteIn = "presentWeatherReachDailyETInMM";
+            this.groWeatherFdiTextBox65.RainClickFactor = 0D;
+            this.groWeatherFdiTextBox65.SaveDataValidationMethod = FieldDataItemLibrary.LogicalValidationMethod.NONE;
+            this.groWeatherFdiTextBox65.SofTransformMethod = FieldDataItemLibrary.SofTransformMethod.NONE;
+            this.groWeatherFdiTextBox65.TempOffset = 0D;
+            // 
+            // groWeatherFdiTextBox36
+            // 
+            resources.ApplyResources(this.groWeatherFdiTextBox36, "groWeatherFdiTextBox36");
+            this.groWeatherFdiTextBox36.BarometerOffset = 0D;
+            this.groWeatherFdiTextBox36.BlockType = CommHelpers.BlockTypeInput.Output;
+            this.groWeatherFdiTextBox36.BorderStyle = System.Windows.Forms.BorderStyle.None;
+            this.groWeatherFdiTextBox36.CommAction = CommHelpers.CommAction.None;
+            this.groWeatherFdiTextBox36.CommSelection = CommHelpers.CommSelection.None;
+            this.groWeatherFdiTextBox36.ConversionMethod = AppControls.ConversionMethod.NONE;
+            this.errorProvider1.SetError(this.groWeatherFdiTextBox36, resources.GetString("groWeatherFdiTextBox36.Error"));
+            fieldParameterSpecifier6.BlockId = 0;
+            fieldParameterSpecifier6.BlockLength = 0;
+            fieldParameterSpecifier6.CoalesceAcross = CommHelpers.CoalesceType.None;
+            fieldParameterSpecifier6.DataNibbleLength = 4;
+            fieldParameterSpecifier6.DataStartPosition = 0;
+            fieldParameterSpecifier6.DataType = CommHelpers.DataTypeConstant.float32;
+            fieldParameterSpecifier6.Description = "default daily et mm";
+            fieldParameterSpecifier6.Encoding1 = CommHelpers.ParameterEncoding.float4_opt;
+            fieldParameterSpecifier6.Encoding2 = CommHelpers.ParameterEncoding.None;
+            fieldParameterSpecifier6.Encoding3 = CommHelpers.ParameterEncoding.None;
+            fieldParameterSpecifier6.Encoding4 = CommHelpers.ParameterEncoding.None;
+            fieldParameterSpecifier6.Encoding5 = CommHelpers.ParameterEncoding.None;
+            fieldParameterSpecifier6.Iof = null;
+            fieldParameterSpecifier6.KeyName = null;
+            fieldParameterSpecifier6.PipeOffsetReceive = 4;
+            fieldParameterSpecifier6.PipeOffsetSend = 0;
+            fieldParameterSpecifier6.RawData = null;
+            fieldParameterSpecifier6.ValidateMethod = CommHelpers.ParmameterValidateMethod.None;
+            this.groWeatherFdiTextBox36.FieldParms.Add(fieldParameterSpecifier6);
+            this.groWeatherFdiTextBox36.HumidityOffset = 0D;
+            this.errorProvider1.SetIconAlignment(this.groWeatherFdiTextBox36, ((System.Windows.Forms.ErrorIconAlignment)(resources.GetObject("groWeatherFdiTextBox36.IconAlignment"))));
+            this.errorProvider1.SetIconPadding(this.groWeatherFdiTextBox36, ((int)(resources.GetObject("groWeatherFdiTextBox36.IconPadding"))));
+            this.groWeatherFdiTextBox36.IncludeInComm = true;
+            this.groWeatherFdiTextBox36.IncludeInLoad = false;
+            this.groWeatherFdiTextBox36.IncludeInStore = false;
+            this.groWeatherFdiTextBox36.LogicalDataValidationMethod = FieldDataItemLibrary.LogicalValidationMethod.NONE;
+            this.groWeatherFdiTextBox36.Name = "groWeatherFdiTextBox36";
+            this.groWeatherFdiTextBox36.PipeByteCount = 0;
+            this.groWeatherFdiTextBox36.PipeChildDirection = CommHelpers.PipeChildDirection.Sending;
+            this.groWeatherFdiTextBox36.PipeCrcLength = 0;
+            this.groWeatherFdiTextBox36.PipeCrcStart = 0;
+            this.groWeatherFdiTextBox36.PipeCrcType = CommHelpers.PipeCrcType.None;
+            this.groWeatherFdiTextBox36.PipeDeEscapeType = CommHelpers.PipeDeEscapeType.None;
+            this.groWeatherFdiTextBox36.PipeName = "wrEtSetup,wrDailyEt";
+            this.groWeatherFdiTextBox36.PipeQuery = null;
+            this.groWeatherFdiTextBox36.PipeQueryRetry = 0;
+            this.groWeatherFdiTextBox36.PipeQueryType = CommHelpers.PipeQueryType.None;
+            this.groWeatherFdiTextBox36.PipeResponseValidationMethod = null;
+            this.groWeatherFdiTextBox36.PipeTimeOut = 0;
+            this.groWeatherFdiTextBox36.PresentationMethod = FieldDataItemLibrary.PresentationMethod.METHOD;
+            this.groWeatherFdiTextBox36.PresentationMethod_WriteIn = "presentWeatherReachDailyETInMM";
+            this.groWeatherFdiTextBox36.RainClickFactor = 0D;
+            this.groWeatherFdiTextBox36.SaveDataValidationMethod = FieldDataItemLibrary.LogicalValidationMethod.NONE;
+            this.groWeatherFdiTextBox36.SofTransformMethod = FieldDataItemLibrary.SofTransformMethod.NONE;
+            this.groWeatherFdiTextBox36.TempOffset = 0D;
+            // 
+            // label59
+            // 
+            resources.ApplyResources(this.label59, "label59");
+            this.errorProvider1.SetError(this.label59, resources.GetString("label59.Error"));
+            this.errorProvider1.SetIconAlignment(this.label59, ((System.Windows.Forms.ErrorIconAlignment)(resources.GetObject("label59.IconAlignment"))));
+            this.errorProvider1.SetIconPadding(this.label59, ((int)(resources.GetObject("label59.IconPadding"))));
+            this.label59.Name = "label59";
+            // 
+            // fdiTextBox27
+            // 
+            resources.ApplyResources(this.fdiTextBox27, "fdiTextBox27");
+            this.fdiTextBox27.BlockType = CommHelpers.BlockTypeInput.Convert_Fahrenheit_to_Celsius;
+            this.fdiTextBox27.CommAction = CommHelpers.CommAction.None;
+            this.fdiTextBox27.CommSelection = CommHelpers.CommSelection.None;
+            this.errorProvider1.SetError(this.fdiTextBox27, resources.GetString("fdiTextBox27.Error"));
+            fieldParameterSpecifier7.BlockId = 0;
+            fieldParameterSpecifier7.BlockLength = 0;
+            fieldParameterSpecifier7.CoalesceAcross = CommHelpers.CoalesceType.None;
+            fieldParameterSpecifier7.DataNibbleLength = 0;
+            fieldParameterSpecifier7.DataStartPosition = 0;
+            fieldParameterSpecifier7.DataType = CommHelpers.DataTypeConstant.Int32;
+            fieldParameterSpecifier7.Description = "";
+            fieldParameterSpecifier7.Encoding1 = CommHelpers.ParameterEncoding.sign_nose_eidco_opt;
+            fieldParameterSpecifier7.Encoding2 = CommHelpers.ParameterEncoding.None;
+            fieldParameterSpecifier7.Encoding3 = CommHelpers.ParameterEncoding.None;
+            fieldParameterSpecifier7.Encoding4 = CommHelpers.ParameterEncoding.None;
+            fieldParameterSpecifier7.Encoding5 = CommHelpers.ParameterEncoding.None;
+            fieldParameterSpecifier7.Iof = null;
+            fieldParameterSpecifier7.KeyName = null;
+            fieldParameterSpecifier7.PipeOffsetReceive = 0;
+            fieldParameterSpecifier7.PipeOffsetSend = 0;
+            fieldParameterSpecifier7.RawData = null;
+            fieldParameterSpecifier7.ValidateMethod = CommHelpers.ParmameterValidateMethod.None;
+            this.fdiTextBox27.FieldParms.Add(fieldParameterSpecifier7);
+            this.errorProvider1.SetIconAlignment(this.fdiTextBox27, ((System.Windows.Forms.ErrorIconAlignment)(resources.GetObject("fdiTextBox27.IconAlignment"))));
+            this.errorProvider1.SetIconPadding(this.fdiTextBox27, ((int)(resources.GetObject("fdiTextBox27.IconPadding"))));
+            this.fdiTextBox27.IncludeInComm = true;
+            this.fdiTextBox27.IncludeInLoad = false;
+            this.fdiTextBox27.IncludeInStore = false;
+            this.fdiTextBox27.LogicalDataValidationMethod = FieldDataItemLibrary.LogicalValidationMethod.NONE;
+            this.fdiTextBox27.Name = "fdiTextBox27";
+            this.fdiTextBox27.PipeByteCount = 12;
+            this.fdiTextBox27.PipeChildDirection = CommHelpers.PipeChildDirection.None;
+            this.fdiTextBox27.PipeCrcLength = 0;
+            this.fdiTextBox27.PipeCrcStart = 0;
+            this.fdiTextBox27.PipeCrcType = CommHelpers.PipeCrcType.ChecksumType1;
+            this.fdiTextBox27.PipeDeEscapeType = CommHelpers.PipeDeEscapeType.None;
+            this.fdiTextBox27.PipeName = "wrStartA";
+            this.fdiTextBox27.PipeQuery = "";
+            this.fdiTextBox27.PipeQueryRetry = 0;
+            this.fdiTextBox27.PipeQueryType = CommHelpers.PipeQueryType.Standard;
+            this.fdiTextBox27.PipeResponseValidationMethod = "validateWeatherReach";
+            this.fdiTextBox27.PipeTimeOut = 10;
+            this.fdiTextBox27.PresentationMethod = FieldDataItemLibrary.PresentationMethod.NO_CONVERSION;
+            this.fdiTextBox27.PresentationMethod_WriteIn = null;
+            this.fdiTextBox27.ReadOnly = true;
+            this.fdiTextBox27.SaveDataValidationMethod = FieldDataItemLibrary.LogicalValidationMethod.NONE;
+            this.fdiTextBox27.SofTransformMethod = FieldDataItemLibrary.SofTransformMethod.NONE;
+            // 
+            // fdiTextBox26
+            // 
+            resources.ApplyResources(this.fdiTextBox26, "fdiTextBox26");
+            this.fdiTextBox26.BlockType = CommHelpers.BlockTypeInput.Convert_Fahrenheit_to_Celsius;
+            this.fdiTextBox26.CommAction = CommHelpers.CommAction.None;
+            this.fdiTextBox26.CommSelection = CommHelpers.CommSelection.None;
+            this.errorProvider1.SetError(this.fdiTextBox26, resources.GetString("fdiTextBox26.Error"));
+            fieldParameterSpecifier8.BlockId = 0;
+            fieldParameterSpecifier8.BlockLength = 0;
+            fieldParameterSpecifier8.CoalesceAcross = CommHelpers.CoalesceType.None;
+            fieldParameterSpecifier8.DataNibbleLength = 0;
+            fieldParameterSpecifier8.DataStartPosition = 0;
+            fieldParameterSpecifier8.DataType = CommHelpers.DataTypeConstant.Int32;
+            fieldParameterSpecifier8.Description = "";
+            fieldParameterSpecifier8.Encoding1 = CommHelpers.ParameterEncoding.sign_nose_eidco_opt;
+            fieldParameterSpecifier8.Encoding2 = CommHelpers.ParameterEncoding.None;
+            fieldParameterSpecifier8.Encoding3 = CommHelpers.ParameterEncoding.None;
+            fieldParameterSpecifier8.Encoding4 = CommHelpers.ParameterEncoding.None;
+            fieldParameterSpecifier8.Encoding5 = CommHelpers.ParameterEncoding.None;
+            fieldParameterSpecifier8.Iof = null;
+            fieldParameterSpecifier8.KeyName = null;
+            fieldParameterSpecifier8.PipeOffsetReceive = 0;
+            fieldParameterSpecifier8.PipeOffsetSend = 0;
+            fieldParameterSpecifier8.RawData = null;
+            fieldParameterSpecifier8.ValidateMethod = CommHelpers.ParmameterValidateMethod.None;
+            this.fdiTextBox26.FieldParms.Add(fieldParameterSpecifier8);
+            this.errorProvider1.SetIconAlignment(this.fdiTextBox26, ((System.Windows.Forms.ErrorIconAlignment)(resources.GetObject("fdiTextBox26.IconAlignment"))));
+            this.errorProvider1.SetIconPadding(this.fdiTextBox26, ((int)(resources.GetObject("fdiTextBox26.IconPadding"))));
+            this.fdiTextBox26.IncludeInComm = true;
+            this.fdiTextBox26.IncludeInLoad = false;
+            this.fdiTextBox26.IncludeInStore = false;
+            this.fdiTextBox26.LogicalDataValidationMethod = FieldDataItemLibrary.LogicalValidationMethod.NONE;
+            this.fdiTextBox26.Name = "fdiTextBox26";
+            this.fdiTextBox26.PipeByteCount = 12;
+            this.fdiTextBox26.PipeChildDirection = CommHelpers.PipeChildDirection.None;
+            this.fdiTextBox26.PipeCrcLength = 0;
+            this.fdiTextBox26.PipeCrcStart = 0;
+            this.fdiTextBox26.PipeCrcType = CommHelpers.PipeCrcType.ChecksumType1;
+            this.fdiTextBox26.PipeDeEscapeType = CommHelpers.PipeDeEscapeType.None;
+            this.fdiTextBox26.PipeName = "wrMhrAndSrh";
+            this.fdiTextBox26.PipeQuery = "";
+            this.fdiTextBox26.PipeQueryRetry = 0;
+            this.fdiTextBox26.PipeQueryType = CommHelpers.PipeQueryType.Standard;
+            this.fdiTextBox26.PipeResponseValidationMethod = "validateWeatherReach";
+            this.fdiTextBox26.PipeTimeOut = 10;
+            this.fdiTextBox26.PresentationMethod = FieldDataItemLibrary.PresentationMethod.NO_CONVERSION;
+            this.fdiTextBox26.PresentationMethod_WriteIn = null;
+            this.fdiTextBox26.ReadOnly = true;
+            this.fdiTextBox26.SaveDataValidationMethod = FieldDataItemLibrary.LogicalValidationMethod.NONE;
+            this.fdiTextBox26.SofTransformMethod = FieldDataItemLibrary.SofTransformMethod.NONE;
+            // 
+            // fdiTextBox25
+            // 
+            resources.ApplyResources(this.fdiTextBox25, "fdiTextBox25");
+            this.fdiTextBox25.BlockType = CommHelpers.BlockTypeInput.Convert_Fahrenheit_to_Celsius;
+            this.fdiTextBox25.CommAction = CommHelpers.CommAction.None;
+            this.fdiTextBox25.CommSelection = CommHelpers.CommSelection.None;
+            this.errorProvider1.SetError(this.fdiTextBox25, resources.GetString("fdiTextBox25.Error"));
+            fieldParameterSpecifier9.BlockId = 0;
+            fieldParameterSpecifier9.BlockLength = 0;
+            fieldParameterSpecifier9.CoalesceAcross = CommHelpers.CoalesceType.None;
+            fieldParameterSpecifier9.DataNibbleLength = 0;
+            fieldParameterSpecifier9.DataStartPosition = 0;
+            fieldParameterSpecifier9.DataType = CommHelpers.DataTypeConstant.Int32;
+            fieldParameterSpecifier9.Description = "";
+            fieldParameterSpecifier9.Encoding1 = CommHelpers.ParameterEncoding.sign_nose_eidco_opt;
+            fieldParameterSpecifier9.Encoding2 = CommHelpers.ParameterEncoding.None;
+            fieldParameterSpecifier9.Encoding3 = CommHelpers.ParameterEncoding.None;
+            fieldParameterSpecifier9.Encoding4 = CommHelpers.ParameterEncoding.None;
+            fieldParameterSpecifier9.Encoding5 = CommHelpers.ParameterEncoding.None;
+            fieldParameterSpecifier9.Iof = null;
+            fieldParameterSpecifier9.KeyName = null;
+            fieldParameterSpecifier9.PipeOffsetReceive = 0;
+            fieldParameterSpecifier9.PipeOffsetSend = 0;
+            fieldParameterSpecifier9.RawData = null;
+            fieldParameterSpecifier9.ValidateMethod = CommHelpers.ParmameterValidateMethod.None;
+            this.fdiTextBox25.FieldParms.Add(fieldParameterSpecifier9);
+            this.errorProvider1.SetIconAlignment(this.fdiTextBox25, ((System.Windows.Forms.ErrorIconAlignment)(resources.GetObject("fdiTextBox25.IconAlignment"))));
+            this.errorProvider1.SetIconPadding(this.fdiTextBox25, ((int)(resources.GetObject("fdiTextBox25.IconPadding"))));
+            this.fdiTextBox25.IncludeInComm = true;
+            this.fdiTextBox25.IncludeInLoad = false;
+            this.fdiTextBox25.IncludeInStore = false;
+            this.fdiTextBox25.LogicalDataValidationMethod = FieldDataItemLibrary.LogicalValidationMethod.NONE;
+            this.fdiTextBox25.Name = "fdiTextBox25";
+            this.fdiTextBox25.PipeByteCount = 12;
+            this.fdiTextBox25.PipeChildDirection = CommHelpers.PipeChildDirection.None;
+            this.fdiTextBox25.PipeCrcLength = 0;
+            this.fdiTextBox25.PipeCrcStart = 0;
+            this.fdiTextBox25.PipeCrcType = CommHelpers.PipeCrcType.ChecksumType1;
+            this.fdiTextBox25.PipeDeEscapeType = CommHelpers.PipeDeEscapeType.None;
+            this.fdiTextBox25.PipeName = "wrDailyEt";
+            this.fdiTextBox25.PipeQuery = "";
+            this.fdiTextBox25.PipeQueryRetry = 0;
+            this.fdiTextBox25.PipeQueryType = CommHelpers.PipeQueryType.Standard;
+            this.fdiTextBox25.PipeResponseValidationMethod = "validateWeatherReach";
+            this.fdiTextBox25.PipeTimeOut = 10;
+            this.fdiTextBox25.PresentationMethod = FieldDataItemLibrary.PresentationMethod.NO_CONVERSION;
+            this.fdiTextBox25.PresentationMethod_WriteIn = null;
+            this.fdiTextBox25.ReadOnly = true;
+            this.fdiTextBox25.SaveDataValidationMethod = FieldDataItemLibrary.LogicalValidationMethod.NONE;
+            this.fdiTextBox25.SofTransformMethod = FieldDataItemLibrary.SofTransformMethod.NONE;
+            // 
+            // fdiTextBox24
+            // 
+            resources.ApplyResources(this.fdiTextBox24, "fdiTextBox24");
+            this.fdiTextBox24.BlockType = CommHelpers.BlockTypeInput.Convert_Fahrenheit_to_Celsius;
+            this.fdiTextBox24.CommAction = CommHelpers.CommAction.None;
+            this.fdiTextBox24.CommSelection = CommHelpers.CommSelection.None;
+            this.errorProvider1.SetError(this.fdiTextBox24, resources.GetString("fdiTextBox24.Error"));
+            fieldParameterSpecifier10.BlockId = 0;
+            fieldParameterSpecifier10.BlockLength = 0;
+            fieldParameterSpecifier10.CoalesceAcross = CommHelpers.CoalesceType.None;
+            fieldParameterSpecifier10.DataNibbleLength = 0;
+            fieldParameterSpecifier10.DataStartPosition = 0;
+            fieldParameterSpecifier10.DataType = CommHelpers.DataTypeConstant.Int32;
+            fieldParameterSpecifier10.Description = "";
+            fieldParameterSpecifier10.Encoding1 = CommHelpers.ParameterEncoding.sign_nose_eidco_opt;
+            fieldParameterSpecifier10.Encoding2 = CommHelpers.ParameterEncoding.None;
+            fieldParameterSpecifier10.Encoding3 = CommHelpers.ParameterEncoding.None;
+            fieldParameterSpecifier10.Encoding4 = CommHelpers.ParameterEncoding.None;
+            fieldParameterSpecifier10.Encoding5 = CommHelpers.ParameterEncoding.None;
+            fieldParameterSpecifier10.Iof = null;
+            fieldParameterSpecifier10.KeyName = null;
+            fieldParameterSpecifier10.PipeOffsetReceive = 0;
+            fieldParameterSpecifier10.PipeOffsetSend = 0;
+            fieldParameterSpecifier10.RawData = null;
+            fieldParameterSpecifier10.ValidateMethod = CommHelpers.ParmameterValidateMethod.None;
+            this.fdiTextBox24.FieldParms.Add(fieldParameterSpecifier10);
+            this.errorProvider1.SetIconAlignment(this.fdiTextBox24, ((System.Windows.Forms.ErrorIconAlignment)(resources.GetObject("fdiTextBox24.IconAlignment"))));
+            this.errorProvider1.SetIconPadding(this.fdiTextBox24, ((int)(resources.GetObject("fdiTextBox24.IconPadding"))));
+            this.fdiTextBox24.IncludeInComm = true;
+            this.fdiTextBox24.IncludeInLoad = false;
+            this.fdiTextBox24.IncludeInStore = false;
+            this.fdiTextBox24.LogicalDataValidationMethod = FieldDataItemLibrary.LogicalValidationMethod.NONE;
+            this.fdiTextBox24.Name = "fdiTextBox24";
+            this.fdiTextBox24.PipeByteCount = 12;
+            this.fdiTextBox24.PipeChildDirection = CommHelpers.PipeChildDirection.None;
+            this.fdiTextBox24.PipeCrcLength = 0;
+            this.fdiTextBox24.PipeCrcStart = 0;
+            this.fdiTextBox24.PipeCrcType = CommHelpers.PipeCrcType.ChecksumType1;
+            this.fdiTextBox24.PipeDeEscapeType = CommHelpers.PipeDeEscapeType.None;
+            this.fdiTextBox24.PipeName = "wrLocalCoefficients";
+            this.fdiTextBox24.PipeQuery = "";
+            this.fdiTextBox24.PipeQueryRetry = 0;
+            this.fdiTextBox24.PipeQueryType = CommHelpers.PipeQueryType.Standard;
+            this.fdiTextBox24.PipeResponseValidationMethod = "validateWeatherReach";
+            this.fdiTextBox24.PipeTimeOut = 10;
+            this.fdiTextBox24.PresentationMethod = FieldDataItemLibrary.PresentationMethod.NO_CONVERSION;
+            this.fdiTextBox24.PresentationMethod_WriteIn = null;
+            this.fdiTextBox24.ReadOnly = true;
+            this.fdiTextBox24.SaveDataValidationMethod = FieldDataItemLibrary.LogicalValidationMethod.NONE;
+            this.fdiTextBox24.SofTransformMethod = FieldDataItemLibrary.SofTransformMethod.NONE;
+            // 
+            // button24
+            // 
+            resources.ApplyResources(this.button24, "button24");
+            this.errorProvider1.SetError(this.button24, resources.GetString("button24.Error"));
+            this.errorProvider1.SetIconAlignment(this.button24, ((System.Windows.Forms.ErrorIconAlignment)(resources.GetObject("button24.IconAlignment"))));
+            this.errorProvider1.SetIconPadding(this.button24, ((int)(resources.GetObject("button24.IconPadding"))));
+            this.button24.Name = "button24";
+            this.button24.Click += new System.EventHandler(this.button24_Click);
+            // 
+            // fdiTextBox17
+            // 
+            resources.ApplyResources(this.fdiTextBox17, "fdiTextBox17");
+            this.fdiTextBox17.BlockType = CommHelpers.BlockTypeInput.TakeString;
+            this.fdiTextBox17.CommAction = CommHelpers.CommAction.None;
+            this.fdiTextBox17.CommSelection = CommHelpers.CommSelection.None;
+            this.errorProvider1.SetError(this.fdiTextBox17, resources.GetString("fdiTextBox17.Error"));
+            fieldParameterSpecifier11.BlockId = 0;
+            fieldParameterSpecifier11.BlockLength = 0;
+            fieldParameterSpecifier11.CoalesceAcross = CommHelpers.CoalesceType.None;
+            fieldParameterSpecifier11.DataNibbleLength = 0;
+            fieldParameterSpecifier11.DataStartPosition = 0;
+            fieldParameterSpecifier11.DataType = CommHelpers.DataTypeConstant.Int32;
+            fieldParameterSpecifier11.Description = "";
+            fieldParameterSpecifier11.Encoding1 = CommHelpers.ParameterEncoding.sign_nose_eidco_opt;
+            fieldParameterSpecifier11.Encoding2 = CommHelpers.ParameterEncoding.None;
+            fieldParameterSpecifier11.Encoding3 = CommHelpers.ParameterEncoding.None;
+            fieldParameterSpecifier11.Encoding4 = CommHelpers.ParameterEncoding.None;
+            fieldParameterSpecifier11.Encoding5 = CommHelpers.ParameterEncoding.None;
+            fieldParameterSpecifier11.Iof = null;
+            fieldParameterSpecifier11.KeyName = null;
+            fieldParameterSpecifier11.PipeOffsetReceive = 0;
+            fieldParameterSpecifier11.PipeOffsetSend = 0;
+            fieldParameterSpecifier11.RawData = null;
+            fieldParameterSpecifier11.ValidateMethod = CommHelpers.ParmameterValidateMethod.None;
+            this.fdiTextBox17.FieldParms.Add(fieldParameterSpecifier11);
+            this.errorProvider1.SetIconAlignment(this.fdiTextBox17, ((System.Windows.Forms.ErrorIconAlignment)(resources.GetObject("fdiTextBox17.IconAlignment"))));
+            this.errorProvider1.SetIconPadding(this.fdiTextBox17, ((int)(resources.GetObject("fdiTextBox17.IconPadding"))));
+            this.fdiTextBox17.IncludeInComm = true;
+            this.fdiTextBox17.IncludeInLoad = false;
+            this.fdiTextBox17.IncludeInStore = false;
+            this.fdiTextBox17.LogicalDataValidationMethod = FieldDataItemLibrary.LogicalValidationMethod.NONE;
+            this.fdiTextBox17.Name = "fdiTextBox17";
+            this.fdiTextBox17.PipeByteCount = 12;
+            this.fdiTextBox17.PipeChildDirection = CommHelpers.PipeChildDirection.None;
+            this.fdiTextBox17.PipeCrcLength = 0;
+            this.fdiTextBox17.PipeCrcStart = 0;
+            this.fdiTextBox17.PipeCrcType = CommHelpers.PipeCrcType.ChecksumType1;
+            this.fdiTextBox17.PipeDeEscapeType = CommHelpers.PipeDeEscapeType.None;
+            this.fdiTextBox17.PipeName = "wrEtThresholds";
+            this.fdiTextBox17.PipeQuery = "";
+            this.fdiTextBox17.PipeQueryRetry = 0;
+            this.fdiTextBox17.PipeQueryType = CommHelpers.PipeQueryType.Standard;
+            this.fdiTextBox17.PipeResponseValidationMethod = "validateWeatherReach";
+            this.fdiTextBox17.PipeTimeOut = 10;
+            this.fdiTextBox17.PresentationMethod = FieldDataItemLibrary.PresentationMethod.NO_CONVERSION;
+            this.fdiTextBox17.PresentationMethod_WriteIn = null;
+            this.fdiTextBox17.ReadOnly = true;
+            this.fdiTextBox17.SaveDataValidationMethod = FieldDataItemLibrary.LogicalValidationMethod.NONE;
+            this.fdiTextBox17.SofTransformMethod = FieldDataItemLibrary.SofTransformMethod.NONE;
+            // 
+            // fdiTextBox22
+            // 
+            resources.ApplyResources(this.fdiTextBox22, "fdiTextBox22");
+            this.fdiTextBox22.BlockType = CommHelpers.BlockTypeInput.TakeString;
+            this.fdiTextBox22.CommAction = CommHelpers.CommAction.None;
+            this.fdiTextBox22.CommSelection = CommHelpers.CommSelection.None;
+            this.errorProvider1.SetError(this.fdiTextBox22, resources.GetString("fdiTextBox22.Error"));
+            fieldParameterSpecifier12.BlockId = 0;
+            fieldParameterSpecifier12.BlockLength = 0;
+            fieldParameterSpecifier12.CoalesceAcross = CommHelpers.CoalesceType.None;
+            fieldParameterSpecifier12.DataNibbleLength = 0;
+            fieldParameterSpecifier12.DataStartPosition = 0;
+            fieldParameterSpecifier12.DataType = CommHelpers.DataTypeConstant.Int32;
+            fieldParameterSpecifier12.Description = "";
+            fieldParameterSpecifier12.Encoding1 = CommHelpers.ParameterEncoding.sign_nose_eidco_opt;
+            fieldParameterSpecifier12.Encoding2 = CommHelpers.ParameterEncoding.None;
+            fieldParameterSpecifier12.Encoding3 = CommHelpers.ParameterEncoding.None;
+            fieldParameterSpecifier12.Encoding4 = CommHelpers.ParameterEncoding.None;
+            fieldParameterSpecifier12.Encoding5 = CommHelpers.ParameterEncoding.None;
+            fieldParameterSpecifier12.Iof = null;
+            fieldParameterSpecifier12.KeyName = null;
+            fieldParameterSpecifier12.PipeOffsetReceive = 0;
+            fieldParameterSpecifier12.PipeOffsetSend = 0;
+            fieldParameterSpecifier12.RawData = null;
+            fieldParameterSpecifier12.ValidateMethod = CommHelpers.ParmameterValidateMethod.None;
+            this.fdiTextBox22.FieldParms.Add(fieldParameterSpecifier12);
+            this.errorProvider1.SetIconAlignment(this.fdiTextBox22, ((System.Windows.Forms.ErrorIconAlignment)(resources.GetObject("fdiTextBox22.IconAlignment"))));
+            this.errorProvider1.SetIconPadding(this.fdiTextBox22, ((int)(resources.GetObject("fdiTextBox22.IconPadding"))));
+            this.fdiTextBox22.IncludeInComm = true;
+            this.fdiTextBox22.IncludeInLoad = false;
+            this.fdiTextBox22.IncludeInStore = false;
+            this.fdiTextBox22.LogicalDataValidationMethod = FieldDataItemLibrary.LogicalValidationMethod.NONE;
+            this.fdiTextBox22.Name = "fdiTextBox22";
+            this.fdiTextBox22.PipeByteCount = 12;
+            this.fdiTextBox22.PipeChildDirection = CommHelpers.PipeChildDirection.None;
+            this.fdiTextBox22.PipeCrcLength = 0;
+            this.fdiTextBox22.PipeCrcStart = 0;
+            this.fdiTextBox22.PipeCrcType = CommHelpers.PipeCrcType.ChecksumType1;
+            this.fdiTextBox22.PipeDeEscapeType = CommHelpers.PipeDeEscapeType.None;
+            this.fdiTextBox22.PipeName = "wrRainSetup";
+            this.fdiTextBox22.PipeQuery = "";
+            this.fdiTextBox22.PipeQueryRetry = 0;
+            this.fdiTextBox22.PipeQueryType = CommHelpers.PipeQueryType.Standard;
+            this.fdiTextBox22.PipeResponseValidationMethod = "validateWeatherReach";
+            this.fdiTextBox22.PipeTimeOut = 10;
+            this.fdiTextBox22.PresentationMethod = FieldDataItemLibrary.PresentationMethod.NO_CONVERSION;
+            this.fdiTextBox22.PresentationMethod_WriteIn = null;
+            this.fdiTextBox22.ReadOnly = true;
+            this.fdiTextBox22.SaveDataValidationMethod = FieldDataItemLibrary.LogicalValidationMethod.NONE;
+            this.fdiTextBox22.SofTransformMethod = FieldDataItemLibrary.SofTransformMethod.NONE;
+            // 
+            // groWeatherFdiTextBox41
+            // 
+            resources.ApplyResources(this.groWeatherFdiTextBox41, "groWeatherFdiTextBox41");
+            this.groWeatherFdiTextBox41.BarometerOffset = 0D;
+            this.groWeatherFdiTextBox41.BlockType = CommHelpers.BlockTypeInput.Output;
+            this.groWeatherFdiTextBox41.BorderStyle = System.Windows.Forms.BorderStyle.None;
+            this.groWeatherFdiTextBox41.CommAction = CommHelpers.CommAction.None;
+            this.groWeatherFdiTextBox41.CommSelection = CommHelpers.CommSelection.None;
+            this.groWeatherFdiTextBox41.ConversionMethod = AppControls.ConversionMethod.NONE;
+            this.errorProvider1.SetError(this.groWeatherFdiTextBox41, resources.GetString("groWeatherFdiTextBox41.Error"));
+            fieldParameterSpecifier13.BlockId = 0;
+            fieldParameterSpecifier13.BlockLength = 0;
+            fieldParameterSpecifier13.CoalesceAcross = CommHelpers.CoalesceType.None;
+            fieldParameterSpecifier13.DataNibbleLength = 0;
+            fieldParameterSpecifier13.DataStartPosition = 0;
+            fieldParameterSpecifier13.DataType = CommHelpers.DataTypeConstant.float32;
+            fieldParameterSpecifier13.Description = "local wind coefficient";
+            fieldParameterSpecifier13.Encoding1 = CommHelpers.ParameterEncoding.HEXToUInt8;
+            fieldParameterSpecifier13.Encoding2 = CommHelpers.ParameterEncoding.None;
+            fieldParameterSpecifier13.Encoding3 = CommHelpers.ParameterEncoding.None;
+            fieldParameterSpecifier13.Encoding4 = CommHelpers.ParameterEncoding.None;
+            fieldParameterSpecifier13.Encoding5 = CommHelpers.ParameterEncoding.None;
+            fieldParameterSpecifier13.Iof = null;
+            fieldParameterSpecifier13.KeyName = null;
+            fieldParameterSpecifier13.PipeOffsetReceive = 3;
+            fieldParameterSpecifier13.PipeOffsetSend = 1;
+            fieldParameterSpecifier13.RawData = null;
+            fieldParameterSpecifier13.ValidateMethod = CommHelpers.ParmameterValidateMethod.None;
+            this.groWeatherFdiTextBox41.FieldParms.Add(fieldParameterSpecifier13);
+            this.groWeatherFdiTextBox41.HumidityOffset = 0D;
+            this.errorProvider1.SetIconAlignment(this.groWeatherFdiTextBox41, ((System.Windows.Forms.ErrorIconAlignment)(resources.GetObject("groWeatherFdiTextBox41.IconAlignment"))));
+            this.errorProvider1.SetIconPadding(this.groWeatherFdiTextBox41, ((int)(resources.GetObject("groWeatherFdiTextBox41.IconPadding"))));
+            this.groWeatherFdiTextBox41.IncludeInComm = true;
+            this.groWeatherFdiTextBox41.IncludeInLoad = false;
+            this.groWeatherFdiTextBox41.IncludeInStore = false;
+            this.groWeatherFdiTextBox41.LogicalDataValidationMethod = FieldDataItemLibrary.LogicalValidationMethod.NONE;
+            this.groWeatherFdiTextBox41.Name = "groWeatherFdiTextBox41";
+            this.groWeatherFdiTextBox41.PipeByteCount = 0;
+            this.groWeatherFdiTextBox41.PipeChildDirection = CommHelpers.PipeChildDirection.Sending;
+            this.groWeatherFdiTextBox41.PipeCrcLength = 0;
+            this.groWeatherFdiTextBox41.PipeCrcStart = 0;
+            this.groWeatherFdiTextBox41.PipeCrcType = CommHelpers.PipeCrcType.None;
+            this.groWeatherFdiTextBox41.PipeDeEscapeType = CommHelpers.PipeDeEscapeType.None;
+            this.groWeatherFdiTextBox41.PipeName = "wrLocalCoefficients,wrEtSetup";
+            this.groWeatherFdiTextBox41.PipeQuery = null;
+            this.groWeatherFdiTextBox41.PipeQueryRetry = 0;
+            this.groWeatherFdiTextBox41.PipeQueryType = CommHelpers.PipeQueryType.None;
+            this.groWeatherFdiTextBox41.PipeResponseValidationMethod = null;
+            this.groWeatherFdiTextBox41.PipeTimeOut = 0;
+            this.groWeatherFdiTextBox41.PresentationMethod = FieldDataItemLibrary.PresentationMethod.PERCENT;
+            this.groWeatherFdiTextBox41.PresentationMethod_WriteIn = "";
+            this.groWeatherFdiTextBox41.RainClickFactor = 0D;
+            this.groWeatherFdiTextBox41.SaveDataValidationMethod = FieldDataItemLibrary.LogicalValidationMethod.NONE;
+            this.groWeatherFdiTextBox41.SofTransformMethod = FieldDataItemLibrary.SofTransformMethod.NONE;
+            this.groWeatherFdiTextBox41.TempOffset = 0D;
+            // 
+            // groWeatherFdiTextBox52
+            // 
+            resources.ApplyResources(this.groWeatherFdiTextBox52, "groWeatherFdiTextBox52");
+            this.groWeatherFdiTextBox52.BarometerOffset = 0D;
+            this.groWeatherFdiTextBox52.BlockType = CommHelpers.BlockTypeInput.Output;
+            this.groWeatherFdiTextBox52.BorderStyle = System.Windows.Forms.BorderStyle.None;
+            this.groWeatherFdiTextBox52.CommAction = CommHelpers.CommAction.None;
+            this.groWeatherFdiTextBox52.CommSelection = CommHelpers.CommSelection.None;
+            this.groWeatherFdiTextBox52.ConversionMethod = AppControls.ConversionMethod.NONE;
+            this.errorProvider1.SetError(this.groWeatherFdiTextBox52, resources.GetString("groWeatherFdiTextBox52.Error"));
+        }
+    }
+}
