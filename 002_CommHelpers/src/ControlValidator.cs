@@ -15,7 +15,7 @@ namespace CommHelpers
                 case ValidateMethod.unitCodeString:
                     // The description argument is passed by value, so any message the callee sets
                     // is lost to the caller.
-                    return Validate.unitCodeString(inputString, validationDescription);
+                    return unitCodeString(inputString, validationDescription);
  
              
 				default:
