@@ -2,7 +2,6 @@ using System;
 using System.Linq;
 using System.Text;
 using System.Data.OleDb;
-using LANROLIOData;
 using DataBeans;
 
 /// <summary>

@@ -654,7 +654,7 @@ namespace DataBeans
         /// its text form, so any value that prints as a whole number within the int range is
         /// accepted.
         /// </summary>
-        public static SortedDictionary<int, int> getAllFlowZonesWithMaximums(OleDbConnection cn)
+        public static SortedDictionary<int, int> getAllFlowZonesWithMaximums(OleDbConnection cn = null)
         {
             bool externalConnection = false;
             SortedDictionary<int, int> ret = new SortedDictionary<int, int>();

@@ -2,7 +2,6 @@ using System;
 using System.Collections;
 using System.Data.OleDb;
 using System.Text; 
-using DataBeans.Util;
 
 namespace DataBeans {
     /// <summary>

@@ -1,7 +1,6 @@
 using System;
 using System.Text;
 using System.Data.OleDb;
-using SdmEntities;
 
 namespace DataBeans
 {

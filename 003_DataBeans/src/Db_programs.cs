@@ -635,7 +635,7 @@ namespace DataBeans
 
         //Returns an array of boolean indicating whether or not prog x is eligible for theo eng
         //returns bool[16], true for each program found eligible for the theo engine.
-        public static bool[] getAllProgramsEligibleForTheoEngine(String unitCode, OleDbConnection cn)
+        public static bool[] getAllProgramsEligibleForTheoEngine(String unitCode, OleDbConnection cn = null)
         {
             bool[] result = new bool[16]; //defaults to false
             String clusterPrg;

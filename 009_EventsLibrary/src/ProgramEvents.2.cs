@@ -1401,7 +1401,7 @@ namespace EventsLibrary
                                 strForLine.Append(string.Format(normalLabelPostSpace, stn.UnitCode));}
                         }//end non-count case
                     
-                    strForLine.Append(stn.getProgAndStn(UseProgramId: true));
+                    strForLine.Append(stn.getProgAndStn(includeProg: true));
 
                 }//end foreach loop
 

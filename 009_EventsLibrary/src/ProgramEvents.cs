@@ -4,7 +4,6 @@ using System.Linq;
 using System.Windows.Forms;
 using FieldUnitUtility;
 using DataBeans;
-using ActiveUserControls;
 using CommHelpers;
 
 namespace EventsLibrary

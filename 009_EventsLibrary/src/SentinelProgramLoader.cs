@@ -6,7 +6,6 @@ using System.Text;
 using System.Data.OleDb;
 using DataBeans;
 using FieldUnitUtility;
-using SatelliteCommunications;
 using RichTextBoxPrintCtrl;
 using System.Windows.Forms;
 using System.Resources;
@@ -62,10 +61,10 @@ namespace EventsLibrary
 
             // Only firmware that reports the seasonal-adjust version as received gets the rounded
             // percent-scale formula. Any other firmware gets the truncating one.
-            VType vt = Versioning.getVType(udc.firmwareVersion, VersionDiscriminator.seasonalAdjust);
+            VType vt = Versioning.getVType(udc.firmwareVersion, VersionDiscriminator.PScale_Calc);
 
 
-            origAutoCycle = getFullCycleFromDB(udc.unit, charCluster.ToString(),startPrgID,true, (vt == VType.received) );
+            origAutoCycle = getFullCycleFromDB(udc.unit, charCluster.ToString(),startPrgID,true, (vt == VType.PSCALE_ROUND) );
             
 
             //Get Cycle Duration

@@ -4,7 +4,7 @@ using System.Text;
 using System.Collections;
 
 
-namespace GaldaNix 
+namespace DataBeans 
 {
 public class  Db_Slots : IDataBean
 {
@@ -96,7 +96,7 @@ public class  Db_Slots : IDataBean
         else
         {
             // no connection supplied create one and dispose of it
-            cn = GaldaNix.DBUtil.GetConnection();
+            cn = DBUtil.GetConnection();
         }
 
         // Appends the filter for one program. Parameter order must match the "?" order: unit code,
@@ -139,7 +139,7 @@ public class  Db_Slots : IDataBean
     /// <param name="unitCode"></param>
     /// <param name="cn"></param>
     /// <returns></returns>
-    public static ArrayList getAllSlotsProgsWithStationsUsedForThisUnit(string unitCode, OleDbConnection cn)
+    public static ArrayList getAllSlotsProgsWithStationsUsedForThisUnit(string unitCode, OleDbConnection cn = null)
     {
         ArrayList alRet = new ArrayList();
 
@@ -154,7 +154,7 @@ public class  Db_Slots : IDataBean
         else
         {
             // no connection supplied create one and dispose of it
-            cn = GaldaNix.DBUtil.GetConnection();
+            cn = DBUtil.GetConnection();
         }
 
 
@@ -209,7 +209,7 @@ public class  Db_Slots : IDataBean
         ArrayList alRet = new ArrayList();
 
         // This method always opens its own connection and closes it when done.
-        OleDbConnection cn = GaldaNix.DBUtil.GetConnection();
+        OleDbConnection cn = DBUtil.GetConnection();
 
 
 
@@ -296,7 +296,7 @@ public class  Db_Slots : IDataBean
     {
         // With a supplied connection, the caller keeps ownership and the connection stays open
         // afterwards. Otherwise a new connection is opened and closed within this call.
-        OleDbConnection cn = (useSuppliedConnection == true) ? externalConnection : GaldaNix.DBUtil.GetConnection();
+        OleDbConnection cn = (useSuppliedConnection == true) ? externalConnection : DBUtil.GetConnection();
         OleDbCommand cmd = new OleDbCommand(Db_Slots.selectSQL + " WHERE [Unit Code] = ? and Cluster = ? and program = ? and slot = ?", cn);
         cmd.Parameters.Add("@[Unit Code]", OleDbType.WChar);
         cmd.Parameters[0].Value = pkey;
@@ -337,7 +337,7 @@ public class  Db_Slots : IDataBean
     /// </summary>
     public void delete() 
     {
-        OleDbConnection cn = (useSuppliedConnection == true) ? externalConnection : GaldaNix.DBUtil.GetConnection();              
+        OleDbConnection cn = (useSuppliedConnection == true) ? externalConnection : DBUtil.GetConnection();              
         try 
         {
 
@@ -345,13 +345,13 @@ public class  Db_Slots : IDataBean
             // cluster, program and slot are removed.
             OleDbCommand cmd = new OleDbCommand("delete from slots  WHERE [Unit Code] = ? and Cluster = ? and program = ? and slot = ?" , cn);
             cmd.Parameters.Add("@[Unit Code]", OleDbType.WChar);
-            cmd.Parameters[0].Value = GaldaNix.DBUtil.nullCheck(this.getUnitCode());
+            cmd.Parameters[0].Value = DBUtil.nullCheck(this.getUnitCode());
             cmd.Parameters.Add("@[Cluster]", OleDbType.WChar);
-            cmd.Parameters[1].Value = GaldaNix.DBUtil.nullCheck(this.getCluster());
+            cmd.Parameters[1].Value = DBUtil.nullCheck(this.getCluster());
             cmd.Parameters.Add("@[program]", OleDbType.Integer);
-            cmd.Parameters[2].Value = GaldaNix.DBUtil.nullCheck(this.getProgram());
+            cmd.Parameters[2].Value = DBUtil.nullCheck(this.getProgram());
             cmd.Parameters.Add("@[slot]", OleDbType.Integer);
-            cmd.Parameters[3].Value = GaldaNix.DBUtil.nullCheck(this.getSlot());
+            cmd.Parameters[3].Value = DBUtil.nullCheck(this.getSlot());
 
             cmd.ExecuteNonQuery();
             
@@ -376,7 +376,7 @@ public class  Db_Slots : IDataBean
     public void store() 
     {
 
-        OleDbConnection cn = (useSuppliedConnection == true) ? externalConnection : GaldaNix.DBUtil.GetConnection();
+        OleDbConnection cn = (useSuppliedConnection == true) ? externalConnection : DBUtil.GetConnection();
       
         try
        {
@@ -392,17 +392,17 @@ public class  Db_Slots : IDataBean
                     String SQL = "insert into slots ([Unit Code], Cluster, program, slot, station, [run time] ) values (?,?,?,?,?,?) ";
                     OleDbCommand cmd = new OleDbCommand(SQL, cn);
                     cmd.Parameters.Add("@[Unit Code]", OleDbType.WChar);
-                    cmd.Parameters[0].Value = GaldaNix.DBUtil.nullCheck(this.getUnitCode());
+                    cmd.Parameters[0].Value = DBUtil.nullCheck(this.getUnitCode());
                     cmd.Parameters.Add("@[Cluster]", OleDbType.WChar);
-                    cmd.Parameters[1].Value = GaldaNix.DBUtil.nullCheck(this.getCluster());
+                    cmd.Parameters[1].Value = DBUtil.nullCheck(this.getCluster());
                     cmd.Parameters.Add("@[program]", OleDbType.Integer);
-                    cmd.Parameters[2].Value = GaldaNix.DBUtil.nullCheck(this.getProgram());
+                    cmd.Parameters[2].Value = DBUtil.nullCheck(this.getProgram());
                     cmd.Parameters.Add("@[slot]", OleDbType.Integer);
-                    cmd.Parameters[3].Value = GaldaNix.DBUtil.nullCheck(this.getSlot());
+                    cmd.Parameters[3].Value = DBUtil.nullCheck(this.getSlot());
                     cmd.Parameters.Add("@station", OleDbType.Integer);
-                    cmd.Parameters[4].Value = GaldaNix.DBUtil.nullCheck(this.getStation());
+                    cmd.Parameters[4].Value = DBUtil.nullCheck(this.getStation());
                     cmd.Parameters.Add("@[run time]", OleDbType.Integer);
-                    cmd.Parameters[5].Value = GaldaNix.DBUtil.nullCheck(this.getRunTime());
+                    cmd.Parameters[5].Value = DBUtil.nullCheck(this.getRunTime());
 
                     cmd.ExecuteNonQuery();
                 } 
@@ -419,17 +419,17 @@ public class  Db_Slots : IDataBean
                 String SQL = "update slots set station = ?, [run time] = ?  where [Unit Code] = ? and Cluster = ? and program = ? and slot = ? ";
                 OleDbCommand cmd = new OleDbCommand(SQL, cn);
                 cmd.Parameters.Add("@station", OleDbType.Integer);
-                cmd.Parameters[0].Value = GaldaNix.DBUtil.nullCheck(this.getStation());
+                cmd.Parameters[0].Value = DBUtil.nullCheck(this.getStation());
                 cmd.Parameters.Add("@[run time]", OleDbType.Integer);
-                cmd.Parameters[1].Value = GaldaNix.DBUtil.nullCheck(this.getRunTime());
+                cmd.Parameters[1].Value = DBUtil.nullCheck(this.getRunTime());
                 cmd.Parameters.Add("@[Unit Code]", OleDbType.WChar);
-                cmd.Parameters[2].Value = GaldaNix.DBUtil.nullCheck(this.getUnitCode());
+                cmd.Parameters[2].Value = DBUtil.nullCheck(this.getUnitCode());
                 cmd.Parameters.Add("@[Cluster]", OleDbType.WChar);
-                cmd.Parameters[3].Value = GaldaNix.DBUtil.nullCheck(this.getCluster());
+                cmd.Parameters[3].Value = DBUtil.nullCheck(this.getCluster());
                 cmd.Parameters.Add("@[program]", OleDbType.Integer);
-                cmd.Parameters[4].Value = GaldaNix.DBUtil.nullCheck(this.getProgram());
+                cmd.Parameters[4].Value = DBUtil.nullCheck(this.getProgram());
                 cmd.Parameters.Add("@[slot]", OleDbType.Integer);
-                cmd.Parameters[5].Value = GaldaNix.DBUtil.nullCheck(this.getSlot());
+                cmd.Parameters[5].Value = DBUtil.nullCheck(this.getSlot());
 
                 cmd.ExecuteNonQuery();
             } // do update
@@ -446,7 +446,7 @@ public class  Db_Slots : IDataBean
     /// </summary>
     public  int getCount() 
     {
-        OleDbConnection cn = (useSuppliedConnection == true) ? externalConnection : GaldaNix.DBUtil.GetConnection();
+        OleDbConnection cn = (useSuppliedConnection == true) ? externalConnection : DBUtil.GetConnection();
         int retVal = 0;
         try
         {
@@ -456,13 +456,13 @@ public class  Db_Slots : IDataBean
 
             OleDbCommand cmd = new OleDbCommand(SQL, cn);
             cmd.Parameters.Add("@[Unit Code]", OleDbType.WChar);
-            cmd.Parameters[0].Value = GaldaNix.DBUtil.nullCheck(this.getUnitCode());
+            cmd.Parameters[0].Value = DBUtil.nullCheck(this.getUnitCode());
             cmd.Parameters.Add("@[Cluster]", OleDbType.WChar);
-            cmd.Parameters[1].Value = GaldaNix.DBUtil.nullCheck(this.getCluster());
+            cmd.Parameters[1].Value = DBUtil.nullCheck(this.getCluster());
             cmd.Parameters.Add("@[program]", OleDbType.Integer);
-            cmd.Parameters[2].Value = GaldaNix.DBUtil.nullCheck(this.getProgram());
+            cmd.Parameters[2].Value = DBUtil.nullCheck(this.getProgram());
             cmd.Parameters.Add("@[slot]", OleDbType.Integer);
-            cmd.Parameters[3].Value = GaldaNix.DBUtil.nullCheck(this.getSlot());
+            cmd.Parameters[3].Value = DBUtil.nullCheck(this.getSlot());
 
             retVal = System.Convert.ToInt32(cmd.ExecuteScalar());
         } // try
@@ -488,12 +488,12 @@ public class  Db_Slots : IDataBean
         {
             // Column names are looked up through the reader's indexer. The casts to string require
             // the text columns, once DBNull is handled, to be strings or null.
-            setUnitCode((string) GaldaNix.DBUtil.dbNullCheck(rdr["unit code"]));
-            setCluster((string) GaldaNix.DBUtil.dbNullCheck(rdr["Cluster"]));
-            setProgram(GaldaNix.DBUtil.dbNullCheck(rdr["program"]));
-            setSlot(GaldaNix.DBUtil.dbNullCheck(rdr["slot"]));
-            setStation(GaldaNix.DBUtil.dbNullCheck(rdr["station"]));
-            setRunTime(GaldaNix.DBUtil.dbNullCheck(rdr["run time"]));
+            setUnitCode((string) DBUtil.dbNullCheck(rdr["unit code"]));
+            setCluster((string) DBUtil.dbNullCheck(rdr["Cluster"]));
+            setProgram(DBUtil.dbNullCheck(rdr["program"]));
+            setSlot(DBUtil.dbNullCheck(rdr["slot"]));
+            setStation(DBUtil.dbNullCheck(rdr["station"]));
+            setRunTime(DBUtil.dbNullCheck(rdr["run time"]));
         } 
         catch (Exception ex) 
         {
@@ -639,4 +639,4 @@ public class  Db_Slots : IDataBean
 
 
 } // Db_Slots
-} // namespace GaldaNix
+} // namespace DataBeans
