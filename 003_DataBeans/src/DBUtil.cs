@@ -151,6 +151,16 @@ namespace DataBeans
         public static void setDbPath(string path)
         {
             dbPath = path;
+            // A new file in an existing folder becomes an empty database made from the schema
+            // shipped beside the program.
+            if (path != "" && !System.IO.File.Exists(path) && System.IO.Directory.Exists(System.IO.Path.GetDirectoryName(System.IO.Path.GetFullPath(path))))
+            {
+                System.IO.File.Create(path).Close();
+                OleDbConnection cn = BuildConnection(path);
+                foreach (string ddl in System.IO.File.ReadAllText(System.IO.Path.Combine(AppDomain.CurrentDomain.BaseDirectory, "database", "schema.sql")).Split(';'))
+                    if (ddl.Trim() != "") new OleDbCommand(ddl, cn).ExecuteNonQuery();
+                cn.Close();
+            }
         }
 
         public static String getDbPath()

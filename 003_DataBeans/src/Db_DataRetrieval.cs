@@ -221,7 +221,7 @@ namespace DataBeans
                 if (getCount() == 0)
                 {
                     //INSERT
-                    sql = "insert into Data_Retrieval ([Unit Code], k_factor, offset, flow_processing, min_flow, al1_open, al1_closed, al1_shutdown, al1_CA, al1_CB, al1_CC, al1_CD,al1_Page, al2_open, al2_closed, al2_shutdown, al2_CA, al2_CB, al2_CC, al2_CD,al2_Page, page_3_al1, page_4_al1, page_5_al1, page_6_al1, al1_start, al1_startCA,al1_startCB, al1_startCC, al1_startCD, masterAlarmThresholdFlow, flowStabilizationDelay, zeroFlowThreshold,zeroFlowMode, lowFlowMode, highFlowMode, k_factor_m2, offset_m2, flowOnly_m1, flowOnly_m2, noisefilter_m1, noisefilter_m2   values (?,?,?,?,?,?,?,?,?,?,?,?,?,?,?,?,?,?,?,?,?,?,?,?,?,?,?,?,?,?,?,?,?,?,?,?,?,?,?,?,?,?) ";
+                    sql = "insert into Data_Retrieval ([Unit Code], k_factor, offset, flow_processing, min_flow, al1_open, al1_closed, al1_shutdown, al1_CA, al1_CB, al1_CC, al1_CD,al1_Page, al2_open, al2_closed, al2_shutdown, al2_CA, al2_CB, al2_CC, al2_CD,al2_Page, page_3_al1, page_4_al1, page_5_al1, page_6_al1, al1_start, al1_startCA,al1_startCB, al1_startCC, al1_startCD, masterAlarmThresholdFlow, flowStabilizationDelay, zeroFlowThreshold,zeroFlowMode, lowFlowMode, highFlowMode, k_factor_m2, offset_m2, flowOnly_m1, flowOnly_m2, noisefilter_m1, noisefilter_m2)  values (?,?,?,?,?,?,?,?,?,?,?,?,?,?,?,?,?,?,?,?,?,?,?,?,?,?,?,?,?,?,?,?,?,?,?,?,?,?,?,?,?,?) ";
                     OleDbCommand cmd = new OleDbCommand(sql, cn);
 						// The names passed to Parameters.Add are only labels, because OLE DB uses
 						// the ? markers in order. A name that does not match its column has no

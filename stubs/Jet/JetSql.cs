@@ -91,7 +91,7 @@ namespace System.Data.OleDb
             string target = Text(t, first + 1, from);
             if (target.Length == 0) return string.Concat(t);
             target = target.Substring(0, target.LastIndexOf('.')).Trim();
-            return "DELETE FROM " + target + " WHERE rowid IN (SELECT " + target + ".rowid" + Text(t, from - 1, t.Count) + ")";
+            return "DELETE FROM " + target + " WHERE rowid IN (SELECT " + target + ".rowid " + Text(t, from, t.Count) + ")";
         }
 
         /// <summary>Jet lets a column use the alias of an earlier column; SQLite needs the expression.</summary>

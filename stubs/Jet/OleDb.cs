@@ -53,10 +53,10 @@ namespace System.Data.OleDb
             string path = DataSource;
             if (!File.Exists(path))
                 throw new OleDbException("Could not find file '" + path + "'.", 0);
-            Inner = new SqliteConnection(new SqliteConnectionStringBuilder { DataSource = path }.ConnectionString);
-            Inner.Open();
             // Jet lets one connection read while another writes; WAL gives SQLite the same.
-            using (SqliteCommand c = new SqliteCommand("PRAGMA busy_timeout=10000; PRAGMA journal_mode=WAL;", Inner))
+            Inner = new SqliteConnection(new SqliteConnectionStringBuilder { DataSource = path }.ConnectionString + ";Journal Mode=WAL");
+            Inner.Open();
+            using (SqliteCommand c = new SqliteCommand("PRAGMA busy_timeout=10000", Inner))
                 c.ExecuteNonQuery();
         }
 
