@@ -67,7 +67,7 @@ namespace Xceed.Editors
         public WinButton(ButtonType buttonType)
         {
             type = buttonType;
-            SetStyle(ControlStyles.UserPaint | ControlStyles.AllPaintingInWmPaint | ControlStyles.OptimizedDoubleBuffer, true);
+            SetStyle(ControlStyles.UserPaint | ControlStyles.AllPaintingInWmPaint, true);
             Size = new Size(17, 17);
         }
 

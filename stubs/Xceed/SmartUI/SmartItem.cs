@@ -56,7 +56,6 @@ namespace Xceed.SmartUI
 
         public string Name { get; set; }
         public string Key { get; set; }
-        public object Tag { get; set; }
         public string AccessibleName { get; set; }
         public string AccessibleDescription { get; set; }
         public string AccessibleDefaultActionDescription { get; set; }
@@ -214,7 +213,7 @@ namespace Xceed.SmartUI
         }
     }
 
-    public class SmartItemCollection : IEnumerable, ICollection
+    public class SmartItemCollection : IEnumerable
     {
         private readonly ArrayList list = new ArrayList();
         private readonly SmartItem parent;
@@ -284,9 +283,7 @@ namespace Xceed.SmartUI
             while (list.Count > 0) Remove((SmartItem)list[list.Count - 1]);
         }
 
-        public int IndexOf(SmartItem item) { return list.IndexOf(item); }
-
-        public bool Contains(SmartItem item) { return list.Contains(item); }
+        internal int IndexOf(SmartItem item) { return list.IndexOf(item); }
 
         private SmartItem NewChild(string text, int imageIndex)
         {
@@ -300,9 +297,5 @@ namespace Xceed.SmartUI
         }
 
         public IEnumerator GetEnumerator() { return ((ArrayList)list.Clone()).GetEnumerator(); }
-
-        bool ICollection.IsSynchronized { get { return false; } }
-        object ICollection.SyncRoot { get { return list; } }
-        void ICollection.CopyTo(Array array, int index) { list.CopyTo(array, index); }
     }
 }

@@ -217,7 +217,7 @@ namespace Xceed.SmartUI.Controls.ToolBar
             AutoSize = true,
             AutoSizeMode = AutoSizeMode.GrowAndShrink,
             WrapContents = false,
-            BackColor = Color.Transparent,
+            BackColor = SystemColors.Control,
             Margin = Padding.Empty,
             Padding = Padding.Empty
         })

@@ -15,11 +15,7 @@ namespace Xceed.SmartUI.Controls.TreeView
     {
         private bool expanded;
 
-        public Node() { }
-
         public Node(string text) : base(text) { }
-
-        public Node(string text, int imageIndex) : base(text, imageIndex) { }
 
         public bool Expanded
         {
@@ -36,7 +32,7 @@ namespace Xceed.SmartUI.Controls.TreeView
 
         internal void SetExpanded(bool value) { expanded = value; }
 
-        internal override SmartItem CreateChild(string text, int imageIndex) { return new Node(text, imageIndex); }
+        internal override SmartItem CreateChild(string text, int imageIndex) { return new Node(text) { ImageIndex = imageIndex }; }
     }
 
     public class SmartTreeView : System.Windows.Forms.TreeView, ISupportInitialize, ISmartHost
@@ -46,13 +42,12 @@ namespace Xceed.SmartUI.Controls.TreeView
         private bool dirty;
         private bool quiet;
 
-        public SmartTreeView()
+        public SmartTreeView(IContainer container)
         {
             Items = new SmartItemCollection(null, this);
             HideSelection = false;
+            container?.Add(this);
         }
-
-        public SmartTreeView(IContainer container) : this() { container?.Add(this); }
 
         public event SmartItemClickEventHandler ItemClick;
         public event EventHandler SelectedItemChanged;
@@ -120,6 +115,7 @@ namespace Xceed.SmartUI.Controls.TreeView
             foreach (SmartItem item in Items) Show(item);
             EndUpdate();
             quiet = false;
+            if (selected != null && selected.Host != this) SelectedItem = null;
             ShowSelection();
         }
 
@@ -217,7 +213,7 @@ namespace Xceed.SmartUI.Controls.TreeView
 
         void ISmartHost.RaiseItemClick(SmartItem item) { ItemClick?.Invoke(this, new SmartItemClickEventArgs(item)); }
 
-        SmartItem ISmartHost.CreateChild(string text, int imageIndex) { return new Node(text, imageIndex); }
+        SmartItem ISmartHost.CreateChild(string text, int imageIndex) { return new Node(text) { ImageIndex = imageIndex }; }
 
         // ---- what the user does to the TreeView ----
 
