@@ -6,7 +6,7 @@ using Microsoft.VisualBasic.CompilerServices;
 
 namespace MDBUpdater
 {
-	internal static partial class UpdateModule
+	internal sealed partial class UpdateModule
 	{
 
 		/// <summary>

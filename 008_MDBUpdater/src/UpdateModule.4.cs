@@ -4,7 +4,7 @@ using DAO;
 
 namespace MDBUpdater
 {
-	static partial class UpdateModule
+	sealed partial class UpdateModule
 	{
         /// <summary>
         /// Leaves the table unchanged.

@@ -404,10 +404,8 @@ namespace MDBUpdater
 					UpgradeSupport.DAODBEngine_definst.CommitTrans(0);
 				}
 			}
-			// The update flag is not cleared before this step. If fieldDataChanged was added just
-			// above, this loop still sets MinFlow to 0 on every row, even when MinFlow already
-			// existed.
 			found = false;
+			update = false;
             System.Collections.IEnumerator tempEnum17;
             tempEnum17 = Tb.Fields.GetEnumerator();
 			while (tempEnum17.MoveNext())
@@ -532,6 +530,7 @@ namespace MDBUpdater
 				Tb.Fields.Append(Fld);
 			}
 			found = false;
+			update = false;
             System.Collections.IEnumerator tempEnum23;
             tempEnum23 = Tb.Fields.GetEnumerator();
 			while (tempEnum23.MoveNext())
@@ -549,8 +548,6 @@ namespace MDBUpdater
 				Tb.Fields.Append(Fld);
 				update = true;
 			}
-			// update may still be true from an earlier step, so CycleSoak can be reset to false on
-			// all rows even when the column was already there.
 			if (update == true)
 			{
 				Recordset rs = db.OpenRecordset("Stations");

@@ -2,7 +2,7 @@
 
 namespace MDBUpdater
 {
-    internal static partial class UpdateModule
+    internal sealed partial class UpdateModule
     {
 
 		/// <summary>

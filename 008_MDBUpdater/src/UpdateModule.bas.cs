@@ -12,7 +12,7 @@ namespace MDBUpdater
 	/// the database. Both methods open and close the database themselves, and unit codes are always
 	/// matched with text comparison, so case is ignored.
 	/// </summary>
-	internal sealed class UpdateModule
+	internal sealed partial class UpdateModule
 	{
 		public static void delete_unit(string dbPath, string txt_newcode)
 		{

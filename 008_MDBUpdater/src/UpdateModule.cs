@@ -202,9 +202,10 @@ namespace MDBUpdater
         }
 
         /// <summary>
-        /// Creates FlowSources when it is missing. Otherwise it adds, one at a time, any of
-        /// SourceType, KFactor, Offset, WobCapacity, WobPrecode, WobBoard and WobSocket that are
-        /// absent. Each check is independent, so a file missing only some of them gets just those.
+        /// Creates FlowSources when it is missing. Then it adds, one at a time, any of SourceType,
+        /// KFactor, Offset, WobCapacity, WobPrecode, WobBoard and WobSocket that are absent, also
+        /// to a table just created. Each check is independent, so a file missing only some of them
+        /// gets just those.
         /// </summary>
         public static void Update_DB_FlowSources(ref Database db)
         {
@@ -269,7 +270,6 @@ namespace MDBUpdater
                 }, null, null, null, true);
                 persistTable.Indexes.Append(persistIndex);
                 db.TableDefs.Append(persistTable);
-                return;
             }
             // From here on, each column check resets fieldExists and rescans the live Fields
             // collection, so an append in one step is visible to the next. The order of the steps

@@ -623,6 +623,92 @@ namespace MDBUpdater
         }
 
         /// <summary>
+        /// Brings [unit table] up to the layout the DataBeans read from it (Qb_UnitDataBySystem,
+        /// Sp_SelectedUnits) by appending each missing column. Existing rows get false in a newly
+        /// appended packetComm and 0 in a newly appended cloudServer, as config_tbl's CloudServer
+        /// does. Columns already present are never touched, so a second run changes nothing.
+        /// </summary>
+        public static void Update_DB_Unit_Table(ref Database db)
+        {
+            TableDef tblDef = db.TableDefs["unit table"];
+            string[] names = { "unit des", "comm_port", "InitString", "FieldPhone", "field_version", "Alarms", "Selected", "UnitURL", "FirmwareChecksum",
+                "packetComm", "DestAddress", "DestAddressEscape", "PostInitString", "commProfileCode", "cloudServer", "cloudUser", "cloudPW" };
+            DataTypeEnum[] types = { DataTypeEnum.dbText, DataTypeEnum.dbInteger, DataTypeEnum.dbText, DataTypeEnum.dbText, DataTypeEnum.dbText,
+                DataTypeEnum.dbText, DataTypeEnum.dbText, DataTypeEnum.dbText, DataTypeEnum.dbText, DataTypeEnum.dbBoolean, DataTypeEnum.dbText,
+                DataTypeEnum.dbText, DataTypeEnum.dbText, DataTypeEnum.dbInteger, DataTypeEnum.dbInteger, DataTypeEnum.dbText, DataTypeEnum.dbText };
+            // Text sizes match the ones config_tbl uses for the same cloud settings (40 and 150).
+            int[] sizes = { 50, 2, 50, 50, 50, 50, 50, 255, 50, 1, 50, 50, 50, 2, 2, 40, 150 };
+            object[] fills = { null, null, null, null, null, null, null, null, null, false, null, null, null, null, 0, null, null };
+
+            for (int i = 0; i < names.Length; i++)
+            {
+                bool found = false;
+                foreach (Field fld in tblDef.Fields)
+                {
+                    if (string.Compare(fld.Name, names[i], true) == 0)
+                    {
+                        found = true;
+                        break;
+                    }
+                }
+                if (found)
+                {
+                    continue;
+                }
+                Field ufld = tblDef.CreateField(names[i], types[i], sizes[i]);
+                ufld.AllowZeroLength = types[i] == DataTypeEnum.dbText;
+                tblDef.Fields.Append(ufld);
+                if (fills[i] != null)
+                {
+                    Recordset rec = db.OpenRecordset("unit table");
+                    if (rec.RecordCount > 0)
+                    {
+                        rec.MoveFirst();
+                        while (!rec.EOF)
+                        {
+                            rec.Edit();
+                            rec.Fields[names[i]].Value = fills[i];
+                            rec.Update();
+                            rec.MoveNext();
+                        }
+                    }
+                    rec.Close();
+                }
+            }
+        }
+
+        /// <summary>
+        /// Turns a Boolean column into a column of the given type (an integer type code) keeping its
+        /// values: true becomes 1, false 0 and Null stays Null. As with the StnDesc widening in
+        /// Update_DB_Stations, the values go into a new column, the old column is deleted and the
+        /// new one takes its name. Returns true once the column has the new type.
+        /// </summary>
+        public static bool ChangeBooFieldToInt(ref Database db, string tableName, string fieldName, short newType)
+        {
+            TableDef td = db.TableDefs[tableName];
+            Field fld = td.CreateField(fieldName + "New", newType, 2);
+            td.Fields.Append(fld);
+            Recordset rec = db.OpenRecordset(tableName);
+            if (rec.RecordCount > 0)
+            {
+                rec.MoveFirst();
+                while (!rec.EOF)
+                {
+                    rec.Edit();
+                    object value = rec.Fields[fieldName].Value;
+                    rec.Fields[fieldName + "New"].Value = value is DBNull ? value : Convert.ToInt16(value);
+                    rec.Update();
+                    rec.MoveNext();
+                }
+            }
+            rec.Close();
+            td = db.TableDefs[tableName];
+            td.Fields.Delete(fieldName);
+            fld.Name = fieldName;
+            return true;
+        }
+
+        /// <summary>
         /// Replaces nulls in two tables. A null field_version becomes a single space, and a null
         /// Tier Delay becomes 1. Rows that already hold a value are left unchanged.
         /// </summary>
