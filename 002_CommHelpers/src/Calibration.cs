@@ -213,7 +213,7 @@ namespace CommHelpers
 				object value, 
 				Type destType) { 
 
-				if (destType == typeof(string) && value is FieldParameterSpecifier) { 
+				if (destType == typeof(string) && value is CalibrationParameter) { 
 					CalibrationParameter cp = (CalibrationParameter)value; 
 					return cp.Name + ", " + cp.Coefficient + ", " + cp.Type + ", " + cp.Description;
 				} 

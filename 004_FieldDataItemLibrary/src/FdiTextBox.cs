@@ -596,7 +596,7 @@ namespace FieldDataItemLibrary {
         /// <summary>
         /// Runs the static-style validator named by PipeResponseValidationMethod on
         /// CommHelpers.PipeSupport. The response is passed as the single argument, and the
-        /// validator's bool is returned. An empty name means no check, and the response counts as
+        /// validator's bool is returned. An empty or null name means no check, and the response counts as
         /// valid.
         /// </summary>
         public bool pipeResponseValidate(string responseToValidate) {
@@ -607,7 +607,7 @@ namespace FieldDataItemLibrary {
             // prepare data parms         
             object[] dataParms = new object[1] { responseToValidate };
             
-            if(methodName!=""){
+            if(!String.IsNullOrEmpty(methodName)){
                 return (bool)t.InvokeMember(methodName, System.Reflection.BindingFlags.InvokeMethod, null, this, dataParms);
             }else{ 
                 return true;
@@ -1304,10 +1304,10 @@ namespace FieldDataItemLibrary {
                         string formatWriteIn = PresentationMethod_WriteIn;
                         // The conversion method is named by PresentationMethod_WriteIn and found
                         // by reflection on this control's runtime type. It receives the direction
-                        // as its only argument. An empty name does nothing.
+                        // as its only argument. An empty or null name does nothing.
                         Type t = this.GetType();
                         object[] dataParms = new object[1] { presentationDirection };
-                        if (formatWriteIn != "") {
+                        if (!String.IsNullOrEmpty(formatWriteIn)) {
                             t.InvokeMember(formatWriteIn, System.Reflection.BindingFlags.InvokeMethod,
                                                     null, this, dataParms);
                         }

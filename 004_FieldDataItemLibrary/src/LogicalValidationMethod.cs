@@ -33,6 +33,20 @@ namespace FieldDataItemLibrary
         one_byte_div5 = 22,
         fourByteSignedPositive = 23,
         fourByteSignedPositiveb = 24,
-        byte0_204 = 25
+        byte0_204 = 25,
+        // Other words the forms' code uses for these rules.
+        None = noAdditionalRequired,
+        NONE = noAdditionalRequired,
+        none = noAdditionalRequired,
+        NO_VALIDATION = noAdditionalRequired,
+        NoCheck = noAdditionalRequired,
+        NoCondition = noAdditionalRequired,
+        NoValidation = noAdditionalRequired,
+        Nothing = noAdditionalRequired,
+        IfNumeric = noAdditionalRequired,
+        F2MErrorsAsNonfatalExceptions = noAdditionalRequired,
+        ControllerValuePreviouslyCached = noAdditionalRequired,
+        IsPositiveUnder100d = byte0_255,
+        IsPositiveUnder5MMsFormat_NN_NN = one_byte_div100
 	}
 }

@@ -6,5 +6,16 @@ namespace FieldDataItemLibrary
     public enum SofTransformMethod : byte
     {
         String,
+        // No transform; the forms' designer code spells it in several ways.
+        None,
+        NONE = None,
+        none = None,
+        NOT_IMPLEMENTED = None,
+        NoTransform = None,
+        Noop = None,
+        Normal = None,
+        Nothing = None,
+        Off = None,
+        SofTransformNone = None
     }
 }

@@ -1,0 +1,11 @@
+namespace CommHelpers
+{
+	/// <summary>
+	/// The keys a control's BeanMappers use or share.
+	/// </summary>
+	public class BeanKeys : System.Collections.CollectionBase
+	{
+		public BeanKeys()
+		{}
+	}
+}

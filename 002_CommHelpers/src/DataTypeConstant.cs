@@ -1,0 +1,57 @@
+namespace CommHelpers
+{
+	/// <summary>
+	/// The kind of value a field parameter holds. Spellings of one word are one value.
+	/// </summary>
+	public enum DataTypeConstant
+	{
+		None = 0,
+		Undefined = None,
+		ASCII,
+		Ascii = ASCII,
+		BCD,
+		Bcd = BCD,
+		Float,
+		FLOAT = Float,
+		Integer,
+		INTEGER = Integer,
+		String,
+		STRING = String,
+		Bit16,
+		Byte,
+		Char,
+		CurrentValue,
+		DATE,
+		DTC_Bits,
+		DataTypeAsciiString,
+		DataTypeBinary,
+		Decimal,
+		DecimalInt,
+		DecimalUnsigned,
+		Double,
+		FieldData,
+		Fixed,
+		FloatingPoint,
+		Header,
+		Hex,
+		HexInt,
+		Int,
+		Int32,
+		Integer_Signed_16_bit,
+		Integer_Unsigned_16_bit,
+		PipeReceive,
+		RAW,
+		Signed,
+		Single,
+		TITLE,
+		Time,
+		UInt,
+		Uint64,
+		Unsigned,
+		UnsignedInt,
+		YesNo,
+		asciiChar,
+		float32,
+		output
+	}
+}
