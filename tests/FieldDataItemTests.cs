@@ -178,5 +178,14 @@ namespace Tests
             Assert.Equal("Gain, 1.5, float, Amp gain", converter.ConvertTo(cp, typeof(string)));
             Assert.Throws<ArgumentException>(() => converter.ConvertFrom("Gain, 1.5"));
         }
+
+        [Fact]
+        public void ByteRangeValidatorRefusesOutOfRangeText()
+        {
+            Assert.Equal("", ParameterValidator.validateIntegerWByteRange("255"));
+            Assert.NotEqual("", ParameterValidator.validateIntegerWByteRange("256"));
+            Assert.NotEqual("", ParameterValidator.validateIntegerWByteRange("-1"));
+            Assert.NotEqual("", ParameterValidator.validateIntegerWByteRange("1.5"));
+        }
     }
 }
