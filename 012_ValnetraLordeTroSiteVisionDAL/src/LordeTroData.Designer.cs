@@ -665,4 +665,6489 @@ namespace Valnetra.LordeTro.SiteVision.DAL {
     }
 }
 
+namespace Valnetra.LordeTro.SiteVision.DAL {
+    
+    
+    ///<summary>
+    ///Represents a strongly typed in-memory cache of data.
+    ///</summary>
+    [global::System.CodeDom.Compiler.GeneratedCodeAttribute("System.Data.Design.TypedDataSetGenerator", "2.0.0.0")]
+    [global::System.Serializable()]
+    [global::System.ComponentModel.DesignerCategoryAttribute("code")]
+    [global::System.ComponentModel.ToolboxItem(true)]
+    [global::System.Xml.Serialization.XmlSchemaProviderAttribute("GetTypedDataSetSchema")]
+    [global::System.Xml.Serialization.XmlRootAttribute("LordeTroData")]
+    [global::System.ComponentModel.Design.HelpKeywordAttribute("vs.data.DataSet")]
+    public partial class LordeTroData : global::System.Data.DataSet {
+        private sensorinfoDataTable tablesensorinfo;
+
+        private notesDataTable tablenotes;
+
+        private groupsDataTable tablegroups;
+
+        private LocationNamesDataTable tableLocationNames;
+
+        private MinutelyReadingsDataTable tableMinutelyReadings;
+
+        private HourlyReadingsDataTable tableHourlyReadings;
+
+        private MultiHourlyReadingsDataTable tableMultiHourlyReadings;
+
+        private TabularDataViewDataTable tableTabularDataView;
+
+        private SensorVoltagesDataTable tableSensorVoltages;
+
+        private wsdataDataTable tablewsdata;
+
+        private BaseStationMapDataTable tableBaseStationMap;
+
+        private NewestEntryDataTable tableNewestEntry;
+
+        private CommCheckViewDataTable tableCommCheckView;
+
+        private global::System.Data.SchemaSerializationMode _schemaSerializationMode = global::System.Data.SchemaSerializationMode.IncludeSchema;
+
+        [global::System.Diagnostics.DebuggerNonUserCodeAttribute()]
+        public LordeTroData() {
+            this.BeginInit();
+            this.InitClass();
+            global::System.ComponentModel.CollectionChangeEventHandler schemaChangedHandler = new global::System.ComponentModel.CollectionChangeEventHandler(this.SchemaChanged);
+            base.Tables.CollectionChanged += schemaChangedHandler;
+            base.Relations.CollectionChanged += schemaChangedHandler;
+            this.EndInit();
+        }
+
+        [global::System.Diagnostics.DebuggerNonUserCodeAttribute()]
+        protected LordeTroData(global::System.Runtime.Serialization.SerializationInfo info, global::System.Runtime.Serialization.StreamingContext context) : 
+                base(info, context, false) {
+            if ((this.IsBinarySerialized(info, context) == true)) {
+                this.InitVars(false);
+                global::System.ComponentModel.CollectionChangeEventHandler schemaChangedHandler1 = new global::System.ComponentModel.CollectionChangeEventHandler(this.SchemaChanged);
+                this.Tables.CollectionChanged += schemaChangedHandler1;
+                this.Relations.CollectionChanged += schemaChangedHandler1;
+                return;
+            }
+            string strSchema = ((string)(info.GetValue("XmlSchema", typeof(string))));
+            if ((this.DetermineSchemaSerializationMode(info, context) == global::System.Data.SchemaSerializationMode.IncludeSchema)) {
+                global::System.Data.DataSet ds = new global::System.Data.DataSet();
+                ds.ReadXmlSchema(new global::System.Xml.XmlTextReader(new global::System.IO.StringReader(strSchema)));
+                if ((ds.Tables["sensorinfo"] != null)) {
+                    base.Tables.Add(new sensorinfoDataTable(ds.Tables["sensorinfo"]));
+                }
+                if ((ds.Tables["notes"] != null)) {
+                    base.Tables.Add(new notesDataTable(ds.Tables["notes"]));
+                }
+                if ((ds.Tables["groups"] != null)) {
+                    base.Tables.Add(new groupsDataTable(ds.Tables["groups"]));
+                }
+                if ((ds.Tables["LocationNames"] != null)) {
+                    base.Tables.Add(new LocationNamesDataTable(ds.Tables["LocationNames"]));
+                }
+                if ((ds.Tables["MinutelyReadings"] != null)) {
+                    base.Tables.Add(new MinutelyReadingsDataTable(ds.Tables["MinutelyReadings"]));
+                }
+                if ((ds.Tables["HourlyReadings"] != null)) {
+                    base.Tables.Add(new HourlyReadingsDataTable(ds.Tables["HourlyReadings"]));
+                }
+                if ((ds.Tables["MultiHourlyReadings"] != null)) {
+                    base.Tables.Add(new MultiHourlyReadingsDataTable(ds.Tables["MultiHourlyReadings"]));
+                }
+                if ((ds.Tables["TabularDataView"] != null)) {
+                    base.Tables.Add(new TabularDataViewDataTable(ds.Tables["TabularDataView"]));
+                }
+                if ((ds.Tables["SensorVoltages"] != null)) {
+                    base.Tables.Add(new SensorVoltagesDataTable(ds.Tables["SensorVoltages"]));
+                }
+                if ((ds.Tables["wsdata"] != null)) {
+                    base.Tables.Add(new wsdataDataTable(ds.Tables["wsdata"]));
+                }
+                if ((ds.Tables["BaseStationMap"] != null)) {
+                    base.Tables.Add(new BaseStationMapDataTable(ds.Tables["BaseStationMap"]));
+                }
+                if ((ds.Tables["NewestEntry"] != null)) {
+                    base.Tables.Add(new NewestEntryDataTable(ds.Tables["NewestEntry"]));
+                }
+                if ((ds.Tables["CommCheckView"] != null)) {
+                    base.Tables.Add(new CommCheckViewDataTable(ds.Tables["CommCheckView"]));
+                }
+                this.DataSetName = ds.DataSetName;
+                this.Prefix = ds.Prefix;
+                this.Namespace = ds.Namespace;
+                this.Locale = ds.Locale;
+                this.CaseSensitive = ds.CaseSensitive;
+                this.EnforceConstraints = ds.EnforceConstraints;
+                this.Merge(ds, false, global::System.Data.MissingSchemaAction.Add);
+                this.InitVars();
+            }
+            else {
+                this.ReadXmlSchema(new global::System.Xml.XmlTextReader(new global::System.IO.StringReader(strSchema)));
+            }
+            this.GetSerializationData(info, context);
+            global::System.ComponentModel.CollectionChangeEventHandler schemaChangedHandler = new global::System.ComponentModel.CollectionChangeEventHandler(this.SchemaChanged);
+            base.Tables.CollectionChanged += schemaChangedHandler;
+            this.Relations.CollectionChanged += schemaChangedHandler;
+        }
+
+        [global::System.Diagnostics.DebuggerNonUserCodeAttribute()]
+        [global::System.ComponentModel.Browsable(false)]
+        [global::System.ComponentModel.DesignerSerializationVisibility(global::System.ComponentModel.DesignerSerializationVisibility.Content)]
+        public sensorinfoDataTable sensorinfo {
+            get {
+                return this.tablesensorinfo;
+            }
+        }
+
+        [global::System.Diagnostics.DebuggerNonUserCodeAttribute()]
+        [global::System.ComponentModel.Browsable(false)]
+        [global::System.ComponentModel.DesignerSerializationVisibility(global::System.ComponentModel.DesignerSerializationVisibility.Content)]
+        public notesDataTable notes {
+            get {
+                return this.tablenotes;
+            }
+        }
+
+        [global::System.Diagnostics.DebuggerNonUserCodeAttribute()]
+        [global::System.ComponentModel.Browsable(false)]
+        [global::System.ComponentModel.DesignerSerializationVisibility(global::System.ComponentModel.DesignerSerializationVisibility.Content)]
+        public groupsDataTable groups {
+            get {
+                return this.tablegroups;
+            }
+        }
+
+        [global::System.Diagnostics.DebuggerNonUserCodeAttribute()]
+        [global::System.ComponentModel.Browsable(false)]
+        [global::System.ComponentModel.DesignerSerializationVisibility(global::System.ComponentModel.DesignerSerializationVisibility.Content)]
+        public LocationNamesDataTable LocationNames {
+            get {
+                return this.tableLocationNames;
+            }
+        }
+
+        [global::System.Diagnostics.DebuggerNonUserCodeAttribute()]
+        [global::System.ComponentModel.Browsable(false)]
+        [global::System.ComponentModel.DesignerSerializationVisibility(global::System.ComponentModel.DesignerSerializationVisibility.Content)]
+        public MinutelyReadingsDataTable MinutelyReadings {
+            get {
+                return this.tableMinutelyReadings;
+            }
+        }
+
+        [global::System.Diagnostics.DebuggerNonUserCodeAttribute()]
+        [global::System.ComponentModel.Browsable(false)]
+        [global::System.ComponentModel.DesignerSerializationVisibility(global::System.ComponentModel.DesignerSerializationVisibility.Content)]
+        public HourlyReadingsDataTable HourlyReadings {
+            get {
+                return this.tableHourlyReadings;
+            }
+        }
+
+        [global::System.Diagnostics.DebuggerNonUserCodeAttribute()]
+        [global::System.ComponentModel.Browsable(false)]
+        [global::System.ComponentModel.DesignerSerializationVisibility(global::System.ComponentModel.DesignerSerializationVisibility.Content)]
+        public MultiHourlyReadingsDataTable MultiHourlyReadings {
+            get {
+                return this.tableMultiHourlyReadings;
+            }
+        }
+
+        [global::System.Diagnostics.DebuggerNonUserCodeAttribute()]
+        [global::System.ComponentModel.Browsable(false)]
+        [global::System.ComponentModel.DesignerSerializationVisibility(global::System.ComponentModel.DesignerSerializationVisibility.Content)]
+        public TabularDataViewDataTable TabularDataView {
+            get {
+                return this.tableTabularDataView;
+            }
+        }
+
+        [global::System.Diagnostics.DebuggerNonUserCodeAttribute()]
+        [global::System.ComponentModel.Browsable(false)]
+        [global::System.ComponentModel.DesignerSerializationVisibility(global::System.ComponentModel.DesignerSerializationVisibility.Content)]
+        public SensorVoltagesDataTable SensorVoltages {
+            get {
+                return this.tableSensorVoltages;
+            }
+        }
+
+        [global::System.Diagnostics.DebuggerNonUserCodeAttribute()]
+        [global::System.ComponentModel.Browsable(false)]
+        [global::System.ComponentModel.DesignerSerializationVisibility(global::System.ComponentModel.DesignerSerializationVisibility.Content)]
+        public wsdataDataTable wsdata {
+            get {
+                return this.tablewsdata;
+            }
+        }
+
+        [global::System.Diagnostics.DebuggerNonUserCodeAttribute()]
+        [global::System.ComponentModel.Browsable(false)]
+        [global::System.ComponentModel.DesignerSerializationVisibility(global::System.ComponentModel.DesignerSerializationVisibility.Content)]
+        public BaseStationMapDataTable BaseStationMap {
+            get {
+                return this.tableBaseStationMap;
+            }
+        }
+
+        [global::System.Diagnostics.DebuggerNonUserCodeAttribute()]
+        [global::System.ComponentModel.Browsable(false)]
+        [global::System.ComponentModel.DesignerSerializationVisibility(global::System.ComponentModel.DesignerSerializationVisibility.Content)]
+        public NewestEntryDataTable NewestEntry {
+            get {
+                return this.tableNewestEntry;
+            }
+        }
+
+        [global::System.Diagnostics.DebuggerNonUserCodeAttribute()]
+        [global::System.ComponentModel.Browsable(false)]
+        [global::System.ComponentModel.DesignerSerializationVisibility(global::System.ComponentModel.DesignerSerializationVisibility.Content)]
+        public CommCheckViewDataTable CommCheckView {
+            get {
+                return this.tableCommCheckView;
+            }
+        }
+
+        [global::System.Diagnostics.DebuggerNonUserCodeAttribute()]
+        [global::System.ComponentModel.BrowsableAttribute(true)]
+        [global::System.ComponentModel.DesignerSerializationVisibilityAttribute(global::System.ComponentModel.DesignerSerializationVisibility.Visible)]
+        public override global::System.Data.SchemaSerializationMode SchemaSerializationMode {
+            get {
+                return this._schemaSerializationMode;
+            }
+            set {
+                this._schemaSerializationMode = value;
+            }
+        }
+
+        [global::System.Diagnostics.DebuggerNonUserCodeAttribute()]
+        [global::System.ComponentModel.DesignerSerializationVisibilityAttribute(global::System.ComponentModel.DesignerSerializationVisibility.Hidden)]
+        public new global::System.Data.DataTableCollection Tables {
+            get {
+                return base.Tables;
+            }
+        }
+
+        [global::System.Diagnostics.DebuggerNonUserCodeAttribute()]
+        [global::System.ComponentModel.DesignerSerializationVisibilityAttribute(global::System.ComponentModel.DesignerSerializationVisibility.Hidden)]
+        public new global::System.Data.DataRelationCollection Relations {
+            get {
+                return base.Relations;
+            }
+        }
+
+        [global::System.Diagnostics.DebuggerNonUserCodeAttribute()]
+        protected override void InitializeDerivedDataSet() {
+            this.BeginInit();
+            this.InitClass();
+            this.EndInit();
+        }
+
+        [global::System.Diagnostics.DebuggerNonUserCodeAttribute()]
+        public override global::System.Data.DataSet Clone() {
+            LordeTroData cln = ((LordeTroData)(base.Clone()));
+            cln.InitVars();
+            cln.SchemaSerializationMode = this.SchemaSerializationMode;
+            return cln;
+        }
+
+        [global::System.Diagnostics.DebuggerNonUserCodeAttribute()]
+        protected override bool ShouldSerializeTables() {
+            return false;
+        }
+
+        [global::System.Diagnostics.DebuggerNonUserCodeAttribute()]
+        protected override bool ShouldSerializeRelations() {
+            return false;
+        }
+
+        [global::System.Diagnostics.DebuggerNonUserCodeAttribute()]
+        protected override void ReadXmlSerializable(global::System.Xml.XmlReader reader) {
+            if ((this.DetermineSchemaSerializationMode(reader) == global::System.Data.SchemaSerializationMode.IncludeSchema)) {
+                this.Reset();
+                global::System.Data.DataSet ds = new global::System.Data.DataSet();
+                ds.ReadXml(reader);
+                if ((ds.Tables["sensorinfo"] != null)) {
+                    base.Tables.Add(new sensorinfoDataTable(ds.Tables["sensorinfo"]));
+                }
+                if ((ds.Tables["notes"] != null)) {
+                    base.Tables.Add(new notesDataTable(ds.Tables["notes"]));
+                }
+                if ((ds.Tables["groups"] != null)) {
+                    base.Tables.Add(new groupsDataTable(ds.Tables["groups"]));
+                }
+                if ((ds.Tables["LocationNames"] != null)) {
+                    base.Tables.Add(new LocationNamesDataTable(ds.Tables["LocationNames"]));
+                }
+                if ((ds.Tables["MinutelyReadings"] != null)) {
+                    base.Tables.Add(new MinutelyReadingsDataTable(ds.Tables["MinutelyReadings"]));
+                }
+                if ((ds.Tables["HourlyReadings"] != null)) {
+                    base.Tables.Add(new HourlyReadingsDataTable(ds.Tables["HourlyReadings"]));
+                }
+                if ((ds.Tables["MultiHourlyReadings"] != null)) {
+                    base.Tables.Add(new MultiHourlyReadingsDataTable(ds.Tables["MultiHourlyReadings"]));
+                }
+                if ((ds.Tables["TabularDataView"] != null)) {
+                    base.Tables.Add(new TabularDataViewDataTable(ds.Tables["TabularDataView"]));
+                }
+                if ((ds.Tables["SensorVoltages"] != null)) {
+                    base.Tables.Add(new SensorVoltagesDataTable(ds.Tables["SensorVoltages"]));
+                }
+                if ((ds.Tables["wsdata"] != null)) {
+                    base.Tables.Add(new wsdataDataTable(ds.Tables["wsdata"]));
+                }
+                if ((ds.Tables["BaseStationMap"] != null)) {
+                    base.Tables.Add(new BaseStationMapDataTable(ds.Tables["BaseStationMap"]));
+                }
+                if ((ds.Tables["NewestEntry"] != null)) {
+                    base.Tables.Add(new NewestEntryDataTable(ds.Tables["NewestEntry"]));
+                }
+                if ((ds.Tables["CommCheckView"] != null)) {
+                    base.Tables.Add(new CommCheckViewDataTable(ds.Tables["CommCheckView"]));
+                }
+                this.DataSetName = ds.DataSetName;
+                this.Prefix = ds.Prefix;
+                this.Namespace = ds.Namespace;
+                this.Locale = ds.Locale;
+                this.CaseSensitive = ds.CaseSensitive;
+                this.EnforceConstraints = ds.EnforceConstraints;
+                this.Merge(ds, false, global::System.Data.MissingSchemaAction.Add);
+                this.InitVars();
+            }
+            else {
+                this.ReadXml(reader);
+                this.InitVars();
+            }
+        }
+
+        [global::System.Diagnostics.DebuggerNonUserCodeAttribute()]
+        protected override global::System.Xml.Schema.XmlSchema GetSchemaSerializable() {
+            global::System.IO.MemoryStream stream = new global::System.IO.MemoryStream();
+            this.WriteXmlSchema(new global::System.Xml.XmlTextWriter(stream, null));
+            stream.Position = 0;
+            return global::System.Xml.Schema.XmlSchema.Read(new global::System.Xml.XmlTextReader(stream), null);
+        }
+
+        [global::System.Diagnostics.DebuggerNonUserCodeAttribute()]
+        internal void InitVars() {
+            this.InitVars(true);
+        }
+
+        [global::System.Diagnostics.DebuggerNonUserCodeAttribute()]
+        internal void InitVars(bool initTable) {
+            this.tablesensorinfo = ((sensorinfoDataTable)(base.Tables["sensorinfo"]));
+            if ((initTable == true)) {
+                if ((this.tablesensorinfo != null)) {
+                    this.tablesensorinfo.InitVars();
+                }
+            }
+            this.tablenotes = ((notesDataTable)(base.Tables["notes"]));
+            if ((initTable == true)) {
+                if ((this.tablenotes != null)) {
+                    this.tablenotes.InitVars();
+                }
+            }
+            this.tablegroups = ((groupsDataTable)(base.Tables["groups"]));
+            if ((initTable == true)) {
+                if ((this.tablegroups != null)) {
+                    this.tablegroups.InitVars();
+                }
+            }
+            this.tableLocationNames = ((LocationNamesDataTable)(base.Tables["LocationNames"]));
+            if ((initTable == true)) {
+                if ((this.tableLocationNames != null)) {
+                    this.tableLocationNames.InitVars();
+                }
+            }
+            this.tableMinutelyReadings = ((MinutelyReadingsDataTable)(base.Tables["MinutelyReadings"]));
+            if ((initTable == true)) {
+                if ((this.tableMinutelyReadings != null)) {
+                    this.tableMinutelyReadings.InitVars();
+                }
+            }
+            this.tableHourlyReadings = ((HourlyReadingsDataTable)(base.Tables["HourlyReadings"]));
+            if ((initTable == true)) {
+                if ((this.tableHourlyReadings != null)) {
+                    this.tableHourlyReadings.InitVars();
+                }
+            }
+            this.tableMultiHourlyReadings = ((MultiHourlyReadingsDataTable)(base.Tables["MultiHourlyReadings"]));
+            if ((initTable == true)) {
+                if ((this.tableMultiHourlyReadings != null)) {
+                    this.tableMultiHourlyReadings.InitVars();
+                }
+            }
+            this.tableTabularDataView = ((TabularDataViewDataTable)(base.Tables["TabularDataView"]));
+            if ((initTable == true)) {
+                if ((this.tableTabularDataView != null)) {
+                    this.tableTabularDataView.InitVars();
+                }
+            }
+            this.tableSensorVoltages = ((SensorVoltagesDataTable)(base.Tables["SensorVoltages"]));
+            if ((initTable == true)) {
+                if ((this.tableSensorVoltages != null)) {
+                    this.tableSensorVoltages.InitVars();
+                }
+            }
+            this.tablewsdata = ((wsdataDataTable)(base.Tables["wsdata"]));
+            if ((initTable == true)) {
+                if ((this.tablewsdata != null)) {
+                    this.tablewsdata.InitVars();
+                }
+            }
+            this.tableBaseStationMap = ((BaseStationMapDataTable)(base.Tables["BaseStationMap"]));
+            if ((initTable == true)) {
+                if ((this.tableBaseStationMap != null)) {
+                    this.tableBaseStationMap.InitVars();
+                }
+            }
+            this.tableNewestEntry = ((NewestEntryDataTable)(base.Tables["NewestEntry"]));
+            if ((initTable == true)) {
+                if ((this.tableNewestEntry != null)) {
+                    this.tableNewestEntry.InitVars();
+                }
+            }
+            this.tableCommCheckView = ((CommCheckViewDataTable)(base.Tables["CommCheckView"]));
+            if ((initTable == true)) {
+                if ((this.tableCommCheckView != null)) {
+                    this.tableCommCheckView.InitVars();
+                }
+            }
+        }
+
+        [global::System.Diagnostics.DebuggerNonUserCodeAttribute()]
+        private void InitClass() {
+            this.DataSetName = "LordeTroData";
+            this.Prefix = "";
+            this.Namespace = "http://tempuri.org/LordeTroData.xsd";
+            this.EnforceConstraints = true;
+            this.SchemaSerializationMode = global::System.Data.SchemaSerializationMode.IncludeSchema;
+            this.tablesensorinfo = new sensorinfoDataTable();
+            base.Tables.Add(this.tablesensorinfo);
+            this.tablenotes = new notesDataTable();
+            base.Tables.Add(this.tablenotes);
+            this.tablegroups = new groupsDataTable();
+            base.Tables.Add(this.tablegroups);
+            this.tableLocationNames = new LocationNamesDataTable();
+            base.Tables.Add(this.tableLocationNames);
+            this.tableMinutelyReadings = new MinutelyReadingsDataTable();
+            base.Tables.Add(this.tableMinutelyReadings);
+            this.tableHourlyReadings = new HourlyReadingsDataTable();
+            base.Tables.Add(this.tableHourlyReadings);
+            this.tableMultiHourlyReadings = new MultiHourlyReadingsDataTable();
+            base.Tables.Add(this.tableMultiHourlyReadings);
+            this.tableTabularDataView = new TabularDataViewDataTable();
+            base.Tables.Add(this.tableTabularDataView);
+            this.tableSensorVoltages = new SensorVoltagesDataTable();
+            base.Tables.Add(this.tableSensorVoltages);
+            this.tablewsdata = new wsdataDataTable();
+            base.Tables.Add(this.tablewsdata);
+            this.tableBaseStationMap = new BaseStationMapDataTable();
+            base.Tables.Add(this.tableBaseStationMap);
+            this.tableNewestEntry = new NewestEntryDataTable();
+            base.Tables.Add(this.tableNewestEntry);
+            this.tableCommCheckView = new CommCheckViewDataTable();
+            base.Tables.Add(this.tableCommCheckView);
+        }
+
+        [global::System.Diagnostics.DebuggerNonUserCodeAttribute()]
+        private bool ShouldSerializesensorinfo() {
+            return false;
+        }
+
+        [global::System.Diagnostics.DebuggerNonUserCodeAttribute()]
+        private bool ShouldSerializenotes() {
+            return false;
+        }
+
+        [global::System.Diagnostics.DebuggerNonUserCodeAttribute()]
+        private bool ShouldSerializegroups() {
+            return false;
+        }
+
+        [global::System.Diagnostics.DebuggerNonUserCodeAttribute()]
+        private bool ShouldSerializeLocationNames() {
+            return false;
+        }
+
+        [global::System.Diagnostics.DebuggerNonUserCodeAttribute()]
+        private bool ShouldSerializeMinutelyReadings() {
+            return false;
+        }
+
+        [global::System.Diagnostics.DebuggerNonUserCodeAttribute()]
+        private bool ShouldSerializeHourlyReadings() {
+            return false;
+        }
+
+        [global::System.Diagnostics.DebuggerNonUserCodeAttribute()]
+        private bool ShouldSerializeMultiHourlyReadings() {
+            return false;
+        }
+
+        [global::System.Diagnostics.DebuggerNonUserCodeAttribute()]
+        private bool ShouldSerializeTabularDataView() {
+            return false;
+        }
+
+        [global::System.Diagnostics.DebuggerNonUserCodeAttribute()]
+        private bool ShouldSerializeSensorVoltages() {
+            return false;
+        }
+
+        [global::System.Diagnostics.DebuggerNonUserCodeAttribute()]
+        private bool ShouldSerializewsdata() {
+            return false;
+        }
+
+        [global::System.Diagnostics.DebuggerNonUserCodeAttribute()]
+        private bool ShouldSerializeBaseStationMap() {
+            return false;
+        }
+
+        [global::System.Diagnostics.DebuggerNonUserCodeAttribute()]
+        private bool ShouldSerializeNewestEntry() {
+            return false;
+        }
+
+        [global::System.Diagnostics.DebuggerNonUserCodeAttribute()]
+        private bool ShouldSerializeCommCheckView() {
+            return false;
+        }
+
+        [global::System.Diagnostics.DebuggerNonUserCodeAttribute()]
+        private void SchemaChanged(object sender, global::System.ComponentModel.CollectionChangeEventArgs e) {
+            if ((e.Action == global::System.ComponentModel.CollectionChangeAction.Remove)) {
+                this.InitVars();
+            }
+        }
+
+        [global::System.Diagnostics.DebuggerNonUserCodeAttribute()]
+        public static global::System.Xml.Schema.XmlSchemaComplexType GetTypedDataSetSchema(global::System.Xml.Schema.XmlSchemaSet xs) {
+            LordeTroData ds = new LordeTroData();
+            global::System.Xml.Schema.XmlSchemaComplexType type = new global::System.Xml.Schema.XmlSchemaComplexType();
+            global::System.Xml.Schema.XmlSchemaSequence sequence = new global::System.Xml.Schema.XmlSchemaSequence();
+            global::System.Xml.Schema.XmlSchemaAny any = new global::System.Xml.Schema.XmlSchemaAny();
+            any.Namespace = ds.Namespace;
+            sequence.Items.Add(any);
+            type.Particle = sequence;
+            global::System.Xml.Schema.XmlSchema dsSchema = ds.GetSchemaSerializable();
+            if (xs.Contains(dsSchema.TargetNamespace)) {
+                global::System.IO.MemoryStream s1 = new global::System.IO.MemoryStream();
+                global::System.IO.MemoryStream s2 = new global::System.IO.MemoryStream();
+                try {
+                    global::System.Xml.Schema.XmlSchema schema = null;
+                    dsSchema.Write(s1);
+                    for (global::System.Collections.IEnumerator schemas = xs.Schemas(dsSchema.TargetNamespace).GetEnumerator(); schemas.MoveNext(); ) {
+                        schema = ((global::System.Xml.Schema.XmlSchema)(schemas.Current));
+                        s2.SetLength(0);
+                        schema.Write(s2);
+                        if ((s1.Length == s2.Length)) {
+                            s1.Position = 0;
+                            s2.Position = 0;
+                            for (; ((s1.Position != s1.Length) 
+                                        && (s1.ReadByte() == s2.ReadByte())); ) {
+                                ;
+                            }
+                            if ((s1.Position == s1.Length)) {
+                                return type;
+                            }
+                        }
+                    }
+                }
+                finally {
+                    if ((s1 != null)) {
+                        s1.Close();
+                    }
+                    if ((s2 != null)) {
+                        s2.Close();
+                    }
+                }
+            }
+            xs.Add(dsSchema);
+            return type;
+        }
+
+        public delegate void sensorinfoRowChangeEventHandler(object sender, sensorinfoRowChangeEvent e);
+
+        public delegate void notesRowChangeEventHandler(object sender, notesRowChangeEvent e);
+
+        public delegate void groupsRowChangeEventHandler(object sender, groupsRowChangeEvent e);
+
+        public delegate void LocationNamesRowChangeEventHandler(object sender, LocationNamesRowChangeEvent e);
+
+        public delegate void MinutelyReadingsRowChangeEventHandler(object sender, MinutelyReadingsRowChangeEvent e);
+
+        public delegate void HourlyReadingsRowChangeEventHandler(object sender, HourlyReadingsRowChangeEvent e);
+
+        public delegate void MultiHourlyReadingsRowChangeEventHandler(object sender, MultiHourlyReadingsRowChangeEvent e);
+
+        public delegate void TabularDataViewRowChangeEventHandler(object sender, TabularDataViewRowChangeEvent e);
+
+        public delegate void SensorVoltagesRowChangeEventHandler(object sender, SensorVoltagesRowChangeEvent e);
+
+        public delegate void wsdataRowChangeEventHandler(object sender, wsdataRowChangeEvent e);
+
+        public delegate void BaseStationMapRowChangeEventHandler(object sender, BaseStationMapRowChangeEvent e);
+
+        public delegate void NewestEntryRowChangeEventHandler(object sender, NewestEntryRowChangeEvent e);
+
+        public delegate void CommCheckViewRowChangeEventHandler(object sender, CommCheckViewRowChangeEvent e);
+
+        ///<summary>
+        ///Represents the strongly named DataTable class.
+        ///</summary>
+        [global::System.CodeDom.Compiler.GeneratedCodeAttribute("System.Data.Design.TypedDataSetGenerator", "2.0.0.0")]
+        [global::System.Serializable()]
+        [global::System.Xml.Serialization.XmlSchemaProviderAttribute("GetTypedTableSchema")]
+        public partial class sensorinfoDataTable : global::System.Data.TypedTableBase<sensorinfoRow> {
+            private global::System.Data.DataColumn columnNodeID;
+
+            private global::System.Data.DataColumn columnSerialNumber;
+
+            private global::System.Data.DataColumn columnX;
+
+            private global::System.Data.DataColumn columnY;
+
+            private global::System.Data.DataColumn columnHoleNumber;
+
+            private global::System.Data.DataColumn columnDescription;
+
+            private global::System.Data.DataColumn columnSensorTypeCode;
+
+            private global::System.Data.DataColumn columnLocationType;
+
+            private global::System.Data.DataColumn columnInService;
+
+            private global::System.Data.DataColumn columnScale;
+
+            private global::System.Data.DataColumn columnPlacementDescription;
+
+            private global::System.Data.DataColumn columnWaterScale;
+
+            private global::System.Data.DataColumn columnWaterOffset;
+
+            private global::System.Data.DataColumn columnSaltTemp;
+
+            private global::System.Data.DataColumn columnSaltWater;
+
+            private global::System.Data.DataColumn columnSaltOffset;
+
+            private global::System.Data.DataColumn columnTempOffset;
+
+            private global::System.Data.DataColumn columnactive;
+
+            private global::System.Data.DataColumn columnWaterOffset_lower;
+
+            private global::System.Data.DataColumn columnSaltOffset_lower;
+
+            private global::System.Data.DataColumn columnTempOffset_lower;
+
+            private global::System.Data.DataColumn columnlat;
+
+            private global::System.Data.DataColumn columnlon;
+
+            private global::System.Data.DataColumn columnSprinkler;
+
+            private global::System.Data.DataColumn columnWaterMin;
+
+            private global::System.Data.DataColumn columnWaterMax;
+
+            private global::System.Data.DataColumn columnTempMin;
+
+            private global::System.Data.DataColumn columnTempMax;
+
+            private global::System.Data.DataColumn columnSaltMin;
+
+            private global::System.Data.DataColumn columnSaltMax;
+
+            private global::System.Data.DataColumn columnLastReport;
+
+            [global::System.Diagnostics.DebuggerNonUserCodeAttribute()]
+            public sensorinfoDataTable() {
+                this.TableName = "sensorinfo";
+                this.BeginInit();
+                this.InitClass();
+                this.EndInit();
+            }
+
+            [global::System.Diagnostics.DebuggerNonUserCodeAttribute()]
+            internal sensorinfoDataTable(global::System.Data.DataTable table) {
+                this.TableName = table.TableName;
+                if ((table.CaseSensitive != table.DataSet.CaseSensitive)) {
+                    this.CaseSensitive = table.CaseSensitive;
+                }
+                if ((table.Locale.ToString() != table.DataSet.Locale.ToString())) {
+                    this.Locale = table.Locale;
+                }
+                if ((table.Namespace != table.DataSet.Namespace)) {
+                    this.Namespace = table.Namespace;
+                }
+                this.Prefix = table.Prefix;
+                this.MinimumCapacity = table.MinimumCapacity;
+            }
+
+            [global::System.Diagnostics.DebuggerNonUserCodeAttribute()]
+            protected sensorinfoDataTable(global::System.Runtime.Serialization.SerializationInfo info, global::System.Runtime.Serialization.StreamingContext context) : 
+                    base(info, context) {
+                this.InitVars();
+            }
+
+            [global::System.Diagnostics.DebuggerNonUserCodeAttribute()]
+            public global::System.Data.DataColumn NodeIDColumn {
+                get {
+                    return this.columnNodeID;
+                }
+            }
+
+            [global::System.Diagnostics.DebuggerNonUserCodeAttribute()]
+            public global::System.Data.DataColumn SerialNumberColumn {
+                get {
+                    return this.columnSerialNumber;
+                }
+            }
+
+            [global::System.Diagnostics.DebuggerNonUserCodeAttribute()]
+            public global::System.Data.DataColumn XColumn {
+                get {
+                    return this.columnX;
+                }
+            }
+
+            [global::System.Diagnostics.DebuggerNonUserCodeAttribute()]
+            public global::System.Data.DataColumn YColumn {
+                get {
+                    return this.columnY;
+                }
+            }
+
+            [global::System.Diagnostics.DebuggerNonUserCodeAttribute()]
+            public global::System.Data.DataColumn HoleNumberColumn {
+                get {
+                    return this.columnHoleNumber;
+                }
+            }
+
+            [global::System.Diagnostics.DebuggerNonUserCodeAttribute()]
+            public global::System.Data.DataColumn DescriptionColumn {
+                get {
+                    return this.columnDescription;
+                }
+            }
+
+            [global::System.Diagnostics.DebuggerNonUserCodeAttribute()]
+            public global::System.Data.DataColumn SensorTypeCodeColumn {
+                get {
+                    return this.columnSensorTypeCode;
+                }
+            }
+
+            [global::System.Diagnostics.DebuggerNonUserCodeAttribute()]
+            public global::System.Data.DataColumn LocationTypeColumn {
+                get {
+                    return this.columnLocationType;
+                }
+            }
+
+            [global::System.Diagnostics.DebuggerNonUserCodeAttribute()]
+            public global::System.Data.DataColumn InServiceColumn {
+                get {
+                    return this.columnInService;
+                }
+            }
+
+            [global::System.Diagnostics.DebuggerNonUserCodeAttribute()]
+            public global::System.Data.DataColumn ScaleColumn {
+                get {
+                    return this.columnScale;
+                }
+            }
+
+            [global::System.Diagnostics.DebuggerNonUserCodeAttribute()]
+            public global::System.Data.DataColumn PlacementDescriptionColumn {
+                get {
+                    return this.columnPlacementDescription;
+                }
+            }
+
+            [global::System.Diagnostics.DebuggerNonUserCodeAttribute()]
+            public global::System.Data.DataColumn WaterScaleColumn {
+                get {
+                    return this.columnWaterScale;
+                }
+            }
+
+            [global::System.Diagnostics.DebuggerNonUserCodeAttribute()]
+            public global::System.Data.DataColumn WaterOffsetColumn {
+                get {
+                    return this.columnWaterOffset;
+                }
+            }
+
+            [global::System.Diagnostics.DebuggerNonUserCodeAttribute()]
+            public global::System.Data.DataColumn SaltTempColumn {
+                get {
+                    return this.columnSaltTemp;
+                }
+            }
+
+            [global::System.Diagnostics.DebuggerNonUserCodeAttribute()]
+            public global::System.Data.DataColumn SaltWaterColumn {
+                get {
+                    return this.columnSaltWater;
+                }
+            }
+        }
+
+        ///<summary>
+        ///Represents the strongly named DataTable class.
+        ///</summary>
+        [global::System.CodeDom.Compiler.GeneratedCodeAttribute("System.Data.Design.TypedDataSetGenerator", "2.0.0.0")]
+        [global::System.Serializable()]
+        [global::System.Xml.Serialization.XmlSchemaProviderAttribute("GetTypedTableSchema")]
+        public partial class notesDataTable : global::System.Data.TypedTableBase<notesRow> {
+            private global::System.Data.DataColumn columnNID;
+
+            private global::System.Data.DataColumn columnTime;
+
+            private global::System.Data.DataColumn columnHoleNumber;
+
+            private global::System.Data.DataColumn columnLocationType;
+
+            private global::System.Data.DataColumn columnNote;
+
+            [global::System.Diagnostics.DebuggerNonUserCodeAttribute()]
+            public notesDataTable() {
+                this.TableName = "notes";
+                this.BeginInit();
+                this.InitClass();
+                this.EndInit();
+            }
+
+            [global::System.Diagnostics.DebuggerNonUserCodeAttribute()]
+            internal notesDataTable(global::System.Data.DataTable table) {
+                this.TableName = table.TableName;
+                if ((table.CaseSensitive != table.DataSet.CaseSensitive)) {
+                    this.CaseSensitive = table.CaseSensitive;
+                }
+                if ((table.Locale.ToString() != table.DataSet.Locale.ToString())) {
+                    this.Locale = table.Locale;
+                }
+                if ((table.Namespace != table.DataSet.Namespace)) {
+                    this.Namespace = table.Namespace;
+                }
+                this.Prefix = table.Prefix;
+                this.MinimumCapacity = table.MinimumCapacity;
+            }
+
+            [global::System.Diagnostics.DebuggerNonUserCodeAttribute()]
+            protected notesDataTable(global::System.Runtime.Serialization.SerializationInfo info, global::System.Runtime.Serialization.StreamingContext context) : 
+                    base(info, context) {
+                this.InitVars();
+            }
+
+            [global::System.Diagnostics.DebuggerNonUserCodeAttribute()]
+            public global::System.Data.DataColumn NIDColumn {
+                get {
+                    return this.columnNID;
+                }
+            }
+
+            [global::System.Diagnostics.DebuggerNonUserCodeAttribute()]
+            public global::System.Data.DataColumn TimeColumn {
+                get {
+                    return this.columnTime;
+                }
+            }
+
+            [global::System.Diagnostics.DebuggerNonUserCodeAttribute()]
+            public global::System.Data.DataColumn HoleNumberColumn {
+                get {
+                    return this.columnHoleNumber;
+                }
+            }
+
+            [global::System.Diagnostics.DebuggerNonUserCodeAttribute()]
+            public global::System.Data.DataColumn LocationTypeColumn {
+                get {
+                    return this.columnLocationType;
+                }
+            }
+
+            [global::System.Diagnostics.DebuggerNonUserCodeAttribute()]
+            public global::System.Data.DataColumn NoteColumn {
+                get {
+                    return this.columnNote;
+                }
+            }
+
+            [global::System.Diagnostics.DebuggerNonUserCodeAttribute()]
+            [global::System.ComponentModel.Browsable(false)]
+            public int Count {
+                get {
+                    return this.Rows.Count;
+                }
+            }
+
+            [global::System.Diagnostics.DebuggerNonUserCodeAttribute()]
+            public notesRow this[int index] {
+                get {
+                    return ((notesRow)(this.Rows[index]));
+                }
+            }
+
+            public event notesRowChangeEventHandler notesRowChanging;
+
+            public event notesRowChangeEventHandler notesRowChanged;
+
+            public event notesRowChangeEventHandler notesRowDeleting;
+
+            public event notesRowChangeEventHandler notesRowDeleted;
+
+            [global::System.Diagnostics.DebuggerNonUserCodeAttribute()]
+            public void AddnotesRow(notesRow row) {
+                this.Rows.Add(row);
+            }
+
+            [global::System.Diagnostics.DebuggerNonUserCodeAttribute()]
+            public notesRow AddnotesRow(System.DateTime Time, sbyte HoleNumber, sbyte LocationType, string Note) {
+                notesRow rownotesRow = ((notesRow)(this.NewRow()));
+                object[] columnValuesArray = new object[] {
+                        null,
+                        Time,
+                        HoleNumber,
+                        LocationType,
+                        Note};
+                rownotesRow.ItemArray = columnValuesArray;
+                this.Rows.Add(rownotesRow);
+                return rownotesRow;
+            }
+
+            [global::System.Diagnostics.DebuggerNonUserCodeAttribute()]
+            public notesRow FindByNID(int NID) {
+                return ((notesRow)(this.Rows.Find(new object[] {
+                            NID})));
+            }
+
+            [global::System.Diagnostics.DebuggerNonUserCodeAttribute()]
+            public override global::System.Data.DataTable Clone() {
+                notesDataTable cln = ((notesDataTable)(base.Clone()));
+                cln.InitVars();
+                return cln;
+            }
+
+            [global::System.Diagnostics.DebuggerNonUserCodeAttribute()]
+            protected override global::System.Data.DataTable CreateInstance() {
+                return new notesDataTable();
+            }
+
+            [global::System.Diagnostics.DebuggerNonUserCodeAttribute()]
+            internal void InitVars() {
+                this.columnNID = base.Columns["NID"];
+                this.columnTime = base.Columns["Time"];
+                this.columnHoleNumber = base.Columns["HoleNumber"];
+                this.columnLocationType = base.Columns["LocationType"];
+                this.columnNote = base.Columns["Note"];
+            }
+
+            [global::System.Diagnostics.DebuggerNonUserCodeAttribute()]
+            private void InitClass() {
+                this.columnNID = new global::System.Data.DataColumn("NID", typeof(int), null, global::System.Data.MappingType.Element);
+                base.Columns.Add(this.columnNID);
+                this.columnTime = new global::System.Data.DataColumn("Time", typeof(global::System.DateTime), null, global::System.Data.MappingType.Element);
+                base.Columns.Add(this.columnTime);
+                this.columnHoleNumber = new global::System.Data.DataColumn("HoleNumber", typeof(sbyte), null, global::System.Data.MappingType.Element);
+                base.Columns.Add(this.columnHoleNumber);
+                this.columnLocationType = new global::System.Data.DataColumn("LocationType", typeof(sbyte), null, global::System.Data.MappingType.Element);
+                base.Columns.Add(this.columnLocationType);
+                this.columnNote = new global::System.Data.DataColumn("Note", typeof(string), null, global::System.Data.MappingType.Element);
+                base.Columns.Add(this.columnNote);
+                this.Constraints.Add(new global::System.Data.UniqueConstraint("Constraint1", new global::System.Data.DataColumn[] {
+                            this.columnNID}, true));
+                this.columnNID.AutoIncrement = true;
+                this.columnNID.AutoIncrementSeed = -1;
+                this.columnNID.AutoIncrementStep = -1;
+                this.columnNID.AllowDBNull = false;
+                this.columnNID.Unique = true;
+                this.columnTime.AllowDBNull = false;
+                this.columnTime.DateTimeMode = global::System.Data.DataSetDateTime.Local;
+                this.columnHoleNumber.AllowDBNull = false;
+                this.columnLocationType.AllowDBNull = false;
+                this.columnNote.MaxLength = 65535;
+            }
+
+            [global::System.Diagnostics.DebuggerNonUserCodeAttribute()]
+            public notesRow NewnotesRow() {
+                return ((notesRow)(this.NewRow()));
+            }
+
+            [global::System.Diagnostics.DebuggerNonUserCodeAttribute()]
+            protected override global::System.Data.DataRow NewRowFromBuilder(global::System.Data.DataRowBuilder builder) {
+                return new notesRow(builder);
+            }
+
+            [global::System.Diagnostics.DebuggerNonUserCodeAttribute()]
+            protected override global::System.Type GetRowType() {
+                return typeof(notesRow);
+            }
+
+            [global::System.Diagnostics.DebuggerNonUserCodeAttribute()]
+            protected override void OnRowChanged(global::System.Data.DataRowChangeEventArgs e) {
+                base.OnRowChanged(e);
+                if ((this.notesRowChanged != null)) {
+                    this.notesRowChanged(this, new notesRowChangeEvent(((notesRow)(e.Row)), e.Action));
+                }
+            }
+
+            [global::System.Diagnostics.DebuggerNonUserCodeAttribute()]
+            protected override void OnRowChanging(global::System.Data.DataRowChangeEventArgs e) {
+                base.OnRowChanging(e);
+                if ((this.notesRowChanging != null)) {
+                    this.notesRowChanging(this, new notesRowChangeEvent(((notesRow)(e.Row)), e.Action));
+                }
+            }
+
+            [global::System.Diagnostics.DebuggerNonUserCodeAttribute()]
+            protected override void OnRowDeleted(global::System.Data.DataRowChangeEventArgs e) {
+                base.OnRowDeleted(e);
+                if ((this.notesRowDeleted != null)) {
+                    this.notesRowDeleted(this, new notesRowChangeEvent(((notesRow)(e.Row)), e.Action));
+                }
+            }
+
+            [global::System.Diagnostics.DebuggerNonUserCodeAttribute()]
+            protected override void OnRowDeleting(global::System.Data.DataRowChangeEventArgs e) {
+                base.OnRowDeleting(e);
+                if ((this.notesRowDeleting != null)) {
+                    this.notesRowDeleting(this, new notesRowChangeEvent(((notesRow)(e.Row)), e.Action));
+                }
+            }
+
+            [global::System.Diagnostics.DebuggerNonUserCodeAttribute()]
+            public void RemovenotesRow(notesRow row) {
+                this.Rows.Remove(row);
+            }
+
+            [global::System.Diagnostics.DebuggerNonUserCodeAttribute()]
+            public static global::System.Xml.Schema.XmlSchemaComplexType GetTypedTableSchema(global::System.Xml.Schema.XmlSchemaSet xs) {
+                global::System.Xml.Schema.XmlSchemaComplexType type = new global::System.Xml.Schema.XmlSchemaComplexType();
+                global::System.Xml.Schema.XmlSchemaSequence sequence = new global::System.Xml.Schema.XmlSchemaSequence();
+                LordeTroData ds = new LordeTroData();
+                global::System.Xml.Schema.XmlSchemaAny any1 = new global::System.Xml.Schema.XmlSchemaAny();
+                any1.Namespace = "http://www.w3.org/2001/XMLSchema";
+                any1.MinOccurs = new decimal(0);
+                any1.MaxOccurs = decimal.MaxValue;
+                any1.ProcessContents = global::System.Xml.Schema.XmlSchemaContentProcessing.Lax;
+                sequence.Items.Add(any1);
+                global::System.Xml.Schema.XmlSchemaAny any2 = new global::System.Xml.Schema.XmlSchemaAny();
+                any2.Namespace = "urn:schemas-microsoft-com:xml-diffgram-v1";
+                any2.MinOccurs = new decimal(1);
+                any2.ProcessContents = global::System.Xml.Schema.XmlSchemaContentProcessing.Lax;
+                sequence.Items.Add(any2);
+                global::System.Xml.Schema.XmlSchemaAttribute attribute1 = new global::System.Xml.Schema.XmlSchemaAttribute();
+                attribute1.Name = "namespace";
+                attribute1.FixedValue = ds.Namespace;
+                type.Attributes.Add(attribute1);
+                global::System.Xml.Schema.XmlSchemaAttribute attribute2 = new global::System.Xml.Schema.XmlSchemaAttribute();
+                attribute2.Name = "tableTypeName";
+                attribute2.FixedValue = "notesDataTable";
+                type.Attributes.Add(attribute2);
+                type.Particle = sequence;
+                global::System.Xml.Schema.XmlSchema dsSchema = ds.GetSchemaSerializable();
+                if (xs.Contains(dsSchema.TargetNamespace)) {
+                    global::System.IO.MemoryStream s1 = new global::System.IO.MemoryStream();
+                    global::System.IO.MemoryStream s2 = new global::System.IO.MemoryStream();
+                    try {
+                        global::System.Xml.Schema.XmlSchema schema = null;
+                        dsSchema.Write(s1);
+                        for (global::System.Collections.IEnumerator schemas = xs.Schemas(dsSchema.TargetNamespace).GetEnumerator(); schemas.MoveNext(); ) {
+                            schema = ((global::System.Xml.Schema.XmlSchema)(schemas.Current));
+                            s2.SetLength(0);
+                            schema.Write(s2);
+                            if ((s1.Length == s2.Length)) {
+                                s1.Position = 0;
+                                s2.Position = 0;
+                                for (; ((s1.Position != s1.Length) 
+                                            && (s1.ReadByte() == s2.ReadByte())); ) {
+                                    ;
+                                }
+                                if ((s1.Position == s1.Length)) {
+                                    return type;
+                                }
+                            }
+                        }
+                    }
+                    finally {
+                        if ((s1 != null)) {
+                            s1.Close();
+                        }
+                        if ((s2 != null)) {
+                            s2.Close();
+                        }
+                    }
+                }
+                xs.Add(dsSchema);
+                return type;
+            }
+        }
+
+        ///<summary>
+        ///Represents the strongly named DataTable class.
+        ///</summary>
+        [global::System.CodeDom.Compiler.GeneratedCodeAttribute("System.Data.Design.TypedDataSetGenerator", "2.0.0.0")]
+        [global::System.Serializable()]
+        [global::System.Xml.Serialization.XmlSchemaProviderAttribute("GetTypedTableSchema")]
+        public partial class groupsDataTable : global::System.Data.TypedTableBase<groupsRow> {
+            private global::System.Data.DataColumn columnID;
+
+            private global::System.Data.DataColumn columnName;
+
+            [global::System.Diagnostics.DebuggerNonUserCodeAttribute()]
+            public groupsDataTable() {
+                this.TableName = "groups";
+                this.BeginInit();
+                this.InitClass();
+                this.EndInit();
+            }
+
+            [global::System.Diagnostics.DebuggerNonUserCodeAttribute()]
+            internal groupsDataTable(global::System.Data.DataTable table) {
+                this.TableName = table.TableName;
+                if ((table.CaseSensitive != table.DataSet.CaseSensitive)) {
+                    this.CaseSensitive = table.CaseSensitive;
+                }
+                if ((table.Locale.ToString() != table.DataSet.Locale.ToString())) {
+                    this.Locale = table.Locale;
+                }
+                if ((table.Namespace != table.DataSet.Namespace)) {
+                    this.Namespace = table.Namespace;
+                }
+                this.Prefix = table.Prefix;
+                this.MinimumCapacity = table.MinimumCapacity;
+            }
+
+            [global::System.Diagnostics.DebuggerNonUserCodeAttribute()]
+            protected groupsDataTable(global::System.Runtime.Serialization.SerializationInfo info, global::System.Runtime.Serialization.StreamingContext context) : 
+                    base(info, context) {
+                this.InitVars();
+            }
+
+            [global::System.Diagnostics.DebuggerNonUserCodeAttribute()]
+            public global::System.Data.DataColumn IDColumn {
+                get {
+                    return this.columnID;
+                }
+            }
+
+            [global::System.Diagnostics.DebuggerNonUserCodeAttribute()]
+            public global::System.Data.DataColumn NameColumn {
+                get {
+                    return this.columnName;
+                }
+            }
+
+            [global::System.Diagnostics.DebuggerNonUserCodeAttribute()]
+            [global::System.ComponentModel.Browsable(false)]
+            public int Count {
+                get {
+                    return this.Rows.Count;
+                }
+            }
+
+            [global::System.Diagnostics.DebuggerNonUserCodeAttribute()]
+            public groupsRow this[int index] {
+                get {
+                    return ((groupsRow)(this.Rows[index]));
+                }
+            }
+
+            public event groupsRowChangeEventHandler groupsRowChanging;
+
+            public event groupsRowChangeEventHandler groupsRowChanged;
+
+            public event groupsRowChangeEventHandler groupsRowDeleting;
+
+            public event groupsRowChangeEventHandler groupsRowDeleted;
+
+            [global::System.Diagnostics.DebuggerNonUserCodeAttribute()]
+            public void AddgroupsRow(groupsRow row) {
+                this.Rows.Add(row);
+            }
+
+            [global::System.Diagnostics.DebuggerNonUserCodeAttribute()]
+            public groupsRow AddgroupsRow(short ID, string Name) {
+                groupsRow rowgroupsRow = ((groupsRow)(this.NewRow()));
+                object[] columnValuesArray = new object[] {
+                        ID,
+                        Name};
+                rowgroupsRow.ItemArray = columnValuesArray;
+                this.Rows.Add(rowgroupsRow);
+                return rowgroupsRow;
+            }
+
+            [global::System.Diagnostics.DebuggerNonUserCodeAttribute()]
+            public groupsRow FindByID(short ID) {
+                return ((groupsRow)(this.Rows.Find(new object[] {
+                            ID})));
+            }
+
+            [global::System.Diagnostics.DebuggerNonUserCodeAttribute()]
+            public override global::System.Data.DataTable Clone() {
+                groupsDataTable cln = ((groupsDataTable)(base.Clone()));
+                cln.InitVars();
+                return cln;
+            }
+
+            [global::System.Diagnostics.DebuggerNonUserCodeAttribute()]
+            protected override global::System.Data.DataTable CreateInstance() {
+                return new groupsDataTable();
+            }
+
+            [global::System.Diagnostics.DebuggerNonUserCodeAttribute()]
+            internal void InitVars() {
+                this.columnID = base.Columns["ID"];
+                this.columnName = base.Columns["Name"];
+            }
+
+            [global::System.Diagnostics.DebuggerNonUserCodeAttribute()]
+            private void InitClass() {
+                this.columnID = new global::System.Data.DataColumn("ID", typeof(short), null, global::System.Data.MappingType.Element);
+                base.Columns.Add(this.columnID);
+                this.columnName = new global::System.Data.DataColumn("Name", typeof(string), null, global::System.Data.MappingType.Element);
+                base.Columns.Add(this.columnName);
+                this.Constraints.Add(new global::System.Data.UniqueConstraint("Constraint1", new global::System.Data.DataColumn[] {
+                            this.columnID}, true));
+                this.columnID.AllowDBNull = false;
+                this.columnID.Unique = true;
+                this.columnName.MaxLength = 50;
+            }
+
+            [global::System.Diagnostics.DebuggerNonUserCodeAttribute()]
+            public groupsRow NewgroupsRow() {
+                return ((groupsRow)(this.NewRow()));
+            }
+
+            [global::System.Diagnostics.DebuggerNonUserCodeAttribute()]
+            protected override global::System.Data.DataRow NewRowFromBuilder(global::System.Data.DataRowBuilder builder) {
+                return new groupsRow(builder);
+            }
+
+            [global::System.Diagnostics.DebuggerNonUserCodeAttribute()]
+            protected override global::System.Type GetRowType() {
+                return typeof(groupsRow);
+            }
+
+            [global::System.Diagnostics.DebuggerNonUserCodeAttribute()]
+            protected override void OnRowChanged(global::System.Data.DataRowChangeEventArgs e) {
+                base.OnRowChanged(e);
+                if ((this.groupsRowChanged != null)) {
+                    this.groupsRowChanged(this, new groupsRowChangeEvent(((groupsRow)(e.Row)), e.Action));
+                }
+            }
+
+            [global::System.Diagnostics.DebuggerNonUserCodeAttribute()]
+            protected override void OnRowChanging(global::System.Data.DataRowChangeEventArgs e) {
+                base.OnRowChanging(e);
+                if ((this.groupsRowChanging != null)) {
+                    this.groupsRowChanging(this, new groupsRowChangeEvent(((groupsRow)(e.Row)), e.Action));
+                }
+            }
+
+            [global::System.Diagnostics.DebuggerNonUserCodeAttribute()]
+            protected override void OnRowDeleted(global::System.Data.DataRowChangeEventArgs e) {
+                base.OnRowDeleted(e);
+                if ((this.groupsRowDeleted != null)) {
+                    this.groupsRowDeleted(this, new groupsRowChangeEvent(((groupsRow)(e.Row)), e.Action));
+                }
+            }
+
+            [global::System.Diagnostics.DebuggerNonUserCodeAttribute()]
+            protected override void OnRowDeleting(global::System.Data.DataRowChangeEventArgs e) {
+                base.OnRowDeleting(e);
+                if ((this.groupsRowDeleting != null)) {
+                    this.groupsRowDeleting(this, new groupsRowChangeEvent(((groupsRow)(e.Row)), e.Action));
+                }
+            }
+
+            [global::System.Diagnostics.DebuggerNonUserCodeAttribute()]
+            public void RemovegroupsRow(groupsRow row) {
+                this.Rows.Remove(row);
+            }
+
+            [global::System.Diagnostics.DebuggerNonUserCodeAttribute()]
+            public static global::System.Xml.Schema.XmlSchemaComplexType GetTypedTableSchema(global::System.Xml.Schema.XmlSchemaSet xs) {
+                global::System.Xml.Schema.XmlSchemaComplexType type = new global::System.Xml.Schema.XmlSchemaComplexType();
+                global::System.Xml.Schema.XmlSchemaSequence sequence = new global::System.Xml.Schema.XmlSchemaSequence();
+                LordeTroData ds = new LordeTroData();
+                global::System.Xml.Schema.XmlSchemaAny any1 = new global::System.Xml.Schema.XmlSchemaAny();
+                any1.Namespace = "http://www.w3.org/2001/XMLSchema";
+                any1.MinOccurs = new decimal(0);
+                any1.MaxOccurs = decimal.MaxValue;
+                any1.ProcessContents = global::System.Xml.Schema.XmlSchemaContentProcessing.Lax;
+                sequence.Items.Add(any1);
+                global::System.Xml.Schema.XmlSchemaAny any2 = new global::System.Xml.Schema.XmlSchemaAny();
+                any2.Namespace = "urn:schemas-microsoft-com:xml-diffgram-v1";
+                any2.MinOccurs = new decimal(1);
+                any2.ProcessContents = global::System.Xml.Schema.XmlSchemaContentProcessing.Lax;
+                sequence.Items.Add(any2);
+                global::System.Xml.Schema.XmlSchemaAttribute attribute1 = new global::System.Xml.Schema.XmlSchemaAttribute();
+                attribute1.Name = "namespace";
+                attribute1.FixedValue = ds.Namespace;
+                type.Attributes.Add(attribute1);
+                global::System.Xml.Schema.XmlSchemaAttribute attribute2 = new global::System.Xml.Schema.XmlSchemaAttribute();
+                attribute2.Name = "tableTypeName";
+                attribute2.FixedValue = "groupsDataTable";
+                type.Attributes.Add(attribute2);
+                type.Particle = sequence;
+                global::System.Xml.Schema.XmlSchema dsSchema = ds.GetSchemaSerializable();
+                if (xs.Contains(dsSchema.TargetNamespace)) {
+                    global::System.IO.MemoryStream s1 = new global::System.IO.MemoryStream();
+                    global::System.IO.MemoryStream s2 = new global::System.IO.MemoryStream();
+                    try {
+                        global::System.Xml.Schema.XmlSchema schema = null;
+                        dsSchema.Write(s1);
+                        for (global::System.Collections.IEnumerator schemas = xs.Schemas(dsSchema.TargetNamespace).GetEnumerator(); schemas.MoveNext(); ) {
+                            schema = ((global::System.Xml.Schema.XmlSchema)(schemas.Current));
+                            s2.SetLength(0);
+                            schema.Write(s2);
+                            if ((s1.Length == s2.Length)) {
+                                s1.Position = 0;
+                                s2.Position = 0;
+                                for (; ((s1.Position != s1.Length) 
+                                            && (s1.ReadByte() == s2.ReadByte())); ) {
+                                    ;
+                                }
+                                if ((s1.Position == s1.Length)) {
+                                    return type;
+                                }
+                            }
+                        }
+                    }
+                    finally {
+                        if ((s1 != null)) {
+                            s1.Close();
+                        }
+                        if ((s2 != null)) {
+                            s2.Close();
+                        }
+                    }
+                }
+                xs.Add(dsSchema);
+                return type;
+            }
+        }
+
+        ///<summary>
+        ///Represents the strongly named DataTable class.
+        ///</summary>
+        [global::System.CodeDom.Compiler.GeneratedCodeAttribute("System.Data.Design.TypedDataSetGenerator", "2.0.0.0")]
+        [global::System.Serializable()]
+        [global::System.Xml.Serialization.XmlSchemaProviderAttribute("GetTypedTableSchema")]
+        public partial class LocationNamesDataTable : global::System.Data.TypedTableBase<LocationNamesRow> {
+            private global::System.Data.DataColumn columnID;
+
+            private global::System.Data.DataColumn columnName;
+
+            private global::System.Data.DataColumn columnAbbrev;
+
+            [global::System.Diagnostics.DebuggerNonUserCodeAttribute()]
+            public LocationNamesDataTable() {
+                this.TableName = "LocationNames";
+                this.BeginInit();
+                this.InitClass();
+                this.EndInit();
+            }
+
+            [global::System.Diagnostics.DebuggerNonUserCodeAttribute()]
+            internal LocationNamesDataTable(global::System.Data.DataTable table) {
+                this.TableName = table.TableName;
+                if ((table.CaseSensitive != table.DataSet.CaseSensitive)) {
+                    this.CaseSensitive = table.CaseSensitive;
+                }
+                if ((table.Locale.ToString() != table.DataSet.Locale.ToString())) {
+                    this.Locale = table.Locale;
+                }
+                if ((table.Namespace != table.DataSet.Namespace)) {
+                    this.Namespace = table.Namespace;
+                }
+                this.Prefix = table.Prefix;
+                this.MinimumCapacity = table.MinimumCapacity;
+            }
+
+            [global::System.Diagnostics.DebuggerNonUserCodeAttribute()]
+            protected LocationNamesDataTable(global::System.Runtime.Serialization.SerializationInfo info, global::System.Runtime.Serialization.StreamingContext context) : 
+                    base(info, context) {
+                this.InitVars();
+            }
+
+            [global::System.Diagnostics.DebuggerNonUserCodeAttribute()]
+            public global::System.Data.DataColumn IDColumn {
+                get {
+                    return this.columnID;
+                }
+            }
+
+            [global::System.Diagnostics.DebuggerNonUserCodeAttribute()]
+            public global::System.Data.DataColumn NameColumn {
+                get {
+                    return this.columnName;
+                }
+            }
+
+            [global::System.Diagnostics.DebuggerNonUserCodeAttribute()]
+            public global::System.Data.DataColumn AbbrevColumn {
+                get {
+                    return this.columnAbbrev;
+                }
+            }
+
+            [global::System.Diagnostics.DebuggerNonUserCodeAttribute()]
+            [global::System.ComponentModel.Browsable(false)]
+            public int Count {
+                get {
+                    return this.Rows.Count;
+                }
+            }
+
+            [global::System.Diagnostics.DebuggerNonUserCodeAttribute()]
+            public LocationNamesRow this[int index] {
+                get {
+                    return ((LocationNamesRow)(this.Rows[index]));
+                }
+            }
+
+            public event LocationNamesRowChangeEventHandler LocationNamesRowChanging;
+
+            public event LocationNamesRowChangeEventHandler LocationNamesRowChanged;
+
+            public event LocationNamesRowChangeEventHandler LocationNamesRowDeleting;
+
+            public event LocationNamesRowChangeEventHandler LocationNamesRowDeleted;
+
+            [global::System.Diagnostics.DebuggerNonUserCodeAttribute()]
+            public void AddLocationNamesRow(LocationNamesRow row) {
+                this.Rows.Add(row);
+            }
+
+            [global::System.Diagnostics.DebuggerNonUserCodeAttribute()]
+            public LocationNamesRow AddLocationNamesRow(short ID, string Name, string Abbrev) {
+                LocationNamesRow rowLocationNamesRow = ((LocationNamesRow)(this.NewRow()));
+                object[] columnValuesArray = new object[] {
+                        ID,
+                        Name,
+                        Abbrev};
+                rowLocationNamesRow.ItemArray = columnValuesArray;
+                this.Rows.Add(rowLocationNamesRow);
+                return rowLocationNamesRow;
+            }
+
+            [global::System.Diagnostics.DebuggerNonUserCodeAttribute()]
+            public LocationNamesRow FindByID(short ID) {
+                return ((LocationNamesRow)(this.Rows.Find(new object[] {
+                            ID})));
+            }
+
+            [global::System.Diagnostics.DebuggerNonUserCodeAttribute()]
+            public override global::System.Data.DataTable Clone() {
+                LocationNamesDataTable cln = ((LocationNamesDataTable)(base.Clone()));
+                cln.InitVars();
+                return cln;
+            }
+
+            [global::System.Diagnostics.DebuggerNonUserCodeAttribute()]
+            protected override global::System.Data.DataTable CreateInstance() {
+                return new LocationNamesDataTable();
+            }
+
+            [global::System.Diagnostics.DebuggerNonUserCodeAttribute()]
+            internal void InitVars() {
+                this.columnID = base.Columns["ID"];
+                this.columnName = base.Columns["Name"];
+                this.columnAbbrev = base.Columns["Abbrev"];
+            }
+
+            [global::System.Diagnostics.DebuggerNonUserCodeAttribute()]
+            private void InitClass() {
+                this.columnID = new global::System.Data.DataColumn("ID", typeof(short), null, global::System.Data.MappingType.Element);
+                base.Columns.Add(this.columnID);
+                this.columnName = new global::System.Data.DataColumn("Name", typeof(string), null, global::System.Data.MappingType.Element);
+                base.Columns.Add(this.columnName);
+                this.columnAbbrev = new global::System.Data.DataColumn("Abbrev", typeof(string), null, global::System.Data.MappingType.Element);
+                base.Columns.Add(this.columnAbbrev);
+                this.Constraints.Add(new global::System.Data.UniqueConstraint("Constraint1", new global::System.Data.DataColumn[] {
+                            this.columnID}, true));
+                this.columnID.AllowDBNull = false;
+                this.columnID.Unique = true;
+                this.columnName.MaxLength = 50;
+                this.columnAbbrev.MaxLength = 10;
+            }
+
+            [global::System.Diagnostics.DebuggerNonUserCodeAttribute()]
+            public LocationNamesRow NewLocationNamesRow() {
+                return ((LocationNamesRow)(this.NewRow()));
+            }
+
+            [global::System.Diagnostics.DebuggerNonUserCodeAttribute()]
+            protected override global::System.Data.DataRow NewRowFromBuilder(global::System.Data.DataRowBuilder builder) {
+                return new LocationNamesRow(builder);
+            }
+
+            [global::System.Diagnostics.DebuggerNonUserCodeAttribute()]
+            protected override global::System.Type GetRowType() {
+                return typeof(LocationNamesRow);
+            }
+
+            [global::System.Diagnostics.DebuggerNonUserCodeAttribute()]
+            protected override void OnRowChanged(global::System.Data.DataRowChangeEventArgs e) {
+                base.OnRowChanged(e);
+                if ((this.LocationNamesRowChanged != null)) {
+                    this.LocationNamesRowChanged(this, new LocationNamesRowChangeEvent(((LocationNamesRow)(e.Row)), e.Action));
+                }
+            }
+
+            [global::System.Diagnostics.DebuggerNonUserCodeAttribute()]
+            protected override void OnRowChanging(global::System.Data.DataRowChangeEventArgs e) {
+                base.OnRowChanging(e);
+                if ((this.LocationNamesRowChanging != null)) {
+                    this.LocationNamesRowChanging(this, new LocationNamesRowChangeEvent(((LocationNamesRow)(e.Row)), e.Action));
+                }
+            }
+
+            [global::System.Diagnostics.DebuggerNonUserCodeAttribute()]
+            protected override void OnRowDeleted(global::System.Data.DataRowChangeEventArgs e) {
+                base.OnRowDeleted(e);
+                if ((this.LocationNamesRowDeleted != null)) {
+                    this.LocationNamesRowDeleted(this, new LocationNamesRowChangeEvent(((LocationNamesRow)(e.Row)), e.Action));
+                }
+            }
+
+            [global::System.Diagnostics.DebuggerNonUserCodeAttribute()]
+            protected override void OnRowDeleting(global::System.Data.DataRowChangeEventArgs e) {
+                base.OnRowDeleting(e);
+                if ((this.LocationNamesRowDeleting != null)) {
+                    this.LocationNamesRowDeleting(this, new LocationNamesRowChangeEvent(((LocationNamesRow)(e.Row)), e.Action));
+                }
+            }
+
+            [global::System.Diagnostics.DebuggerNonUserCodeAttribute()]
+            public void RemoveLocationNamesRow(LocationNamesRow row) {
+                this.Rows.Remove(row);
+            }
+
+            [global::System.Diagnostics.DebuggerNonUserCodeAttribute()]
+            public static global::System.Xml.Schema.XmlSchemaComplexType GetTypedTableSchema(global::System.Xml.Schema.XmlSchemaSet xs) {
+                global::System.Xml.Schema.XmlSchemaComplexType type = new global::System.Xml.Schema.XmlSchemaComplexType();
+                global::System.Xml.Schema.XmlSchemaSequence sequence = new global::System.Xml.Schema.XmlSchemaSequence();
+                LordeTroData ds = new LordeTroData();
+                global::System.Xml.Schema.XmlSchemaAny any1 = new global::System.Xml.Schema.XmlSchemaAny();
+                any1.Namespace = "http://www.w3.org/2001/XMLSchema";
+                any1.MinOccurs = new decimal(0);
+                any1.MaxOccurs = decimal.MaxValue;
+                any1.ProcessContents = global::System.Xml.Schema.XmlSchemaContentProcessing.Lax;
+                sequence.Items.Add(any1);
+                global::System.Xml.Schema.XmlSchemaAny any2 = new global::System.Xml.Schema.XmlSchemaAny();
+                any2.Namespace = "urn:schemas-microsoft-com:xml-diffgram-v1";
+                any2.MinOccurs = new decimal(1);
+                any2.ProcessContents = global::System.Xml.Schema.XmlSchemaContentProcessing.Lax;
+                sequence.Items.Add(any2);
+                global::System.Xml.Schema.XmlSchemaAttribute attribute1 = new global::System.Xml.Schema.XmlSchemaAttribute();
+                attribute1.Name = "namespace";
+                attribute1.FixedValue = ds.Namespace;
+                type.Attributes.Add(attribute1);
+                global::System.Xml.Schema.XmlSchemaAttribute attribute2 = new global::System.Xml.Schema.XmlSchemaAttribute();
+                attribute2.Name = "tableTypeName";
+                attribute2.FixedValue = "LocationNamesDataTable";
+                type.Attributes.Add(attribute2);
+                type.Particle = sequence;
+                global::System.Xml.Schema.XmlSchema dsSchema = ds.GetSchemaSerializable();
+                if (xs.Contains(dsSchema.TargetNamespace)) {
+                    global::System.IO.MemoryStream s1 = new global::System.IO.MemoryStream();
+                    global::System.IO.MemoryStream s2 = new global::System.IO.MemoryStream();
+                    try {
+                        global::System.Xml.Schema.XmlSchema schema = null;
+                        dsSchema.Write(s1);
+                        for (global::System.Collections.IEnumerator schemas = xs.Schemas(dsSchema.TargetNamespace).GetEnumerator(); schemas.MoveNext(); ) {
+                            schema = ((global::System.Xml.Schema.XmlSchema)(schemas.Current));
+                            s2.SetLength(0);
+                            schema.Write(s2);
+                            if ((s1.Length == s2.Length)) {
+                                s1.Position = 0;
+                                s2.Position = 0;
+                                for (; ((s1.Position != s1.Length) 
+                                            && (s1.ReadByte() == s2.ReadByte())); ) {
+                                    ;
+                                }
+                                if ((s1.Position == s1.Length)) {
+                                    return type;
+                                }
+                            }
+                        }
+                    }
+                    finally {
+                        if ((s1 != null)) {
+                            s1.Close();
+                        }
+                        if ((s2 != null)) {
+                            s2.Close();
+                        }
+                    }
+                }
+                xs.Add(dsSchema);
+                return type;
+            }
+        }
+
+        ///<summary>
+        ///Represents the strongly named DataTable class.
+        ///</summary>
+        [global::System.CodeDom.Compiler.GeneratedCodeAttribute("System.Data.Design.TypedDataSetGenerator", "2.0.0.0")]
+        [global::System.Serializable()]
+        [global::System.Xml.Serialization.XmlSchemaProviderAttribute("GetTypedTableSchema")]
+        public partial class MinutelyReadingsDataTable : global::System.Data.TypedTableBase<MinutelyReadingsRow> {
+            private global::System.Data.DataColumn columnRecordID;
+
+            private global::System.Data.DataColumn columnNodeID;
+
+            private global::System.Data.DataColumn columnTime;
+
+            private global::System.Data.DataColumn columnPercentage;
+
+            private global::System.Data.DataColumn columnTemp;
+
+            private global::System.Data.DataColumn columnSalt;
+
+            private global::System.Data.DataColumn columntype;
+
+            [global::System.Diagnostics.DebuggerNonUserCodeAttribute()]
+            public MinutelyReadingsDataTable() {
+                this.TableName = "MinutelyReadings";
+                this.BeginInit();
+                this.InitClass();
+                this.EndInit();
+            }
+
+            [global::System.Diagnostics.DebuggerNonUserCodeAttribute()]
+            internal MinutelyReadingsDataTable(global::System.Data.DataTable table) {
+                this.TableName = table.TableName;
+                if ((table.CaseSensitive != table.DataSet.CaseSensitive)) {
+                    this.CaseSensitive = table.CaseSensitive;
+                }
+                if ((table.Locale.ToString() != table.DataSet.Locale.ToString())) {
+                    this.Locale = table.Locale;
+                }
+                if ((table.Namespace != table.DataSet.Namespace)) {
+                    this.Namespace = table.Namespace;
+                }
+                this.Prefix = table.Prefix;
+                this.MinimumCapacity = table.MinimumCapacity;
+            }
+
+            [global::System.Diagnostics.DebuggerNonUserCodeAttribute()]
+            protected MinutelyReadingsDataTable(global::System.Runtime.Serialization.SerializationInfo info, global::System.Runtime.Serialization.StreamingContext context) : 
+                    base(info, context) {
+                this.InitVars();
+            }
+
+            [global::System.Diagnostics.DebuggerNonUserCodeAttribute()]
+            public global::System.Data.DataColumn RecordIDColumn {
+                get {
+                    return this.columnRecordID;
+                }
+            }
+
+            [global::System.Diagnostics.DebuggerNonUserCodeAttribute()]
+            public global::System.Data.DataColumn NodeIDColumn {
+                get {
+                    return this.columnNodeID;
+                }
+            }
+
+            [global::System.Diagnostics.DebuggerNonUserCodeAttribute()]
+            public global::System.Data.DataColumn TimeColumn {
+                get {
+                    return this.columnTime;
+                }
+            }
+
+            [global::System.Diagnostics.DebuggerNonUserCodeAttribute()]
+            public global::System.Data.DataColumn PercentageColumn {
+                get {
+                    return this.columnPercentage;
+                }
+            }
+
+            [global::System.Diagnostics.DebuggerNonUserCodeAttribute()]
+            public global::System.Data.DataColumn TempColumn {
+                get {
+                    return this.columnTemp;
+                }
+            }
+
+            [global::System.Diagnostics.DebuggerNonUserCodeAttribute()]
+            public global::System.Data.DataColumn SaltColumn {
+                get {
+                    return this.columnSalt;
+                }
+            }
+
+            [global::System.Diagnostics.DebuggerNonUserCodeAttribute()]
+            public global::System.Data.DataColumn typeColumn {
+                get {
+                    return this.columntype;
+                }
+            }
+
+            [global::System.Diagnostics.DebuggerNonUserCodeAttribute()]
+            [global::System.ComponentModel.Browsable(false)]
+            public int Count {
+                get {
+                    return this.Rows.Count;
+                }
+            }
+
+            [global::System.Diagnostics.DebuggerNonUserCodeAttribute()]
+            public MinutelyReadingsRow this[int index] {
+                get {
+                    return ((MinutelyReadingsRow)(this.Rows[index]));
+                }
+            }
+
+            public event MinutelyReadingsRowChangeEventHandler MinutelyReadingsRowChanging;
+
+            public event MinutelyReadingsRowChangeEventHandler MinutelyReadingsRowChanged;
+
+            public event MinutelyReadingsRowChangeEventHandler MinutelyReadingsRowDeleting;
+
+            public event MinutelyReadingsRowChangeEventHandler MinutelyReadingsRowDeleted;
+
+            [global::System.Diagnostics.DebuggerNonUserCodeAttribute()]
+            public void AddMinutelyReadingsRow(MinutelyReadingsRow row) {
+                this.Rows.Add(row);
+            }
+
+            [global::System.Diagnostics.DebuggerNonUserCodeAttribute()]
+            public MinutelyReadingsRow AddMinutelyReadingsRow(int RecordID, int NodeID, System.DateTime Time, double Percentage, double Temp, double Salt, sbyte type) {
+                MinutelyReadingsRow rowMinutelyReadingsRow = ((MinutelyReadingsRow)(this.NewRow()));
+                object[] columnValuesArray = new object[] {
+                        RecordID,
+                        NodeID,
+                        Time,
+                        Percentage,
+                        Temp,
+                        Salt,
+                        type};
+                rowMinutelyReadingsRow.ItemArray = columnValuesArray;
+                this.Rows.Add(rowMinutelyReadingsRow);
+                return rowMinutelyReadingsRow;
+            }
+
+            [global::System.Diagnostics.DebuggerNonUserCodeAttribute()]
+            public MinutelyReadingsRow FindByRecordID(int RecordID) {
+                return ((MinutelyReadingsRow)(this.Rows.Find(new object[] {
+                            RecordID})));
+            }
+
+            [global::System.Diagnostics.DebuggerNonUserCodeAttribute()]
+            public override global::System.Data.DataTable Clone() {
+                MinutelyReadingsDataTable cln = ((MinutelyReadingsDataTable)(base.Clone()));
+                cln.InitVars();
+                return cln;
+            }
+
+            [global::System.Diagnostics.DebuggerNonUserCodeAttribute()]
+            protected override global::System.Data.DataTable CreateInstance() {
+                return new MinutelyReadingsDataTable();
+            }
+
+            [global::System.Diagnostics.DebuggerNonUserCodeAttribute()]
+            internal void InitVars() {
+                this.columnRecordID = base.Columns["RecordID"];
+                this.columnNodeID = base.Columns["NodeID"];
+                this.columnTime = base.Columns["Time"];
+                this.columnPercentage = base.Columns["Percentage"];
+                this.columnTemp = base.Columns["Temp"];
+                this.columnSalt = base.Columns["Salt"];
+                this.columntype = base.Columns["type"];
+            }
+
+            [global::System.Diagnostics.DebuggerNonUserCodeAttribute()]
+            private void InitClass() {
+                this.columnRecordID = new global::System.Data.DataColumn("RecordID", typeof(int), null, global::System.Data.MappingType.Element);
+                base.Columns.Add(this.columnRecordID);
+                this.columnNodeID = new global::System.Data.DataColumn("NodeID", typeof(int), null, global::System.Data.MappingType.Element);
+                base.Columns.Add(this.columnNodeID);
+                this.columnTime = new global::System.Data.DataColumn("Time", typeof(global::System.DateTime), null, global::System.Data.MappingType.Element);
+                base.Columns.Add(this.columnTime);
+                this.columnPercentage = new global::System.Data.DataColumn("Percentage", typeof(double), null, global::System.Data.MappingType.Element);
+                base.Columns.Add(this.columnPercentage);
+                this.columnTemp = new global::System.Data.DataColumn("Temp", typeof(double), null, global::System.Data.MappingType.Element);
+                base.Columns.Add(this.columnTemp);
+                this.columnSalt = new global::System.Data.DataColumn("Salt", typeof(double), null, global::System.Data.MappingType.Element);
+                base.Columns.Add(this.columnSalt);
+                this.columntype = new global::System.Data.DataColumn("type", typeof(sbyte), null, global::System.Data.MappingType.Element);
+                base.Columns.Add(this.columntype);
+                this.Constraints.Add(new global::System.Data.UniqueConstraint("Constraint1", new global::System.Data.DataColumn[] {
+                            this.columnRecordID}, true));
+                this.columnRecordID.AllowDBNull = false;
+                this.columnRecordID.Unique = true;
+                this.columnNodeID.AllowDBNull = false;
+                this.columnTime.AllowDBNull = false;
+                this.columnTime.DateTimeMode = global::System.Data.DataSetDateTime.Local;
+                this.columntype.AllowDBNull = false;
+            }
+
+            [global::System.Diagnostics.DebuggerNonUserCodeAttribute()]
+            public MinutelyReadingsRow NewMinutelyReadingsRow() {
+                return ((MinutelyReadingsRow)(this.NewRow()));
+            }
+
+            [global::System.Diagnostics.DebuggerNonUserCodeAttribute()]
+            protected override global::System.Data.DataRow NewRowFromBuilder(global::System.Data.DataRowBuilder builder) {
+                return new MinutelyReadingsRow(builder);
+            }
+
+            [global::System.Diagnostics.DebuggerNonUserCodeAttribute()]
+            protected override global::System.Type GetRowType() {
+                return typeof(MinutelyReadingsRow);
+            }
+
+            [global::System.Diagnostics.DebuggerNonUserCodeAttribute()]
+            protected override void OnRowChanged(global::System.Data.DataRowChangeEventArgs e) {
+                base.OnRowChanged(e);
+                if ((this.MinutelyReadingsRowChanged != null)) {
+                    this.MinutelyReadingsRowChanged(this, new MinutelyReadingsRowChangeEvent(((MinutelyReadingsRow)(e.Row)), e.Action));
+                }
+            }
+
+            [global::System.Diagnostics.DebuggerNonUserCodeAttribute()]
+            protected override void OnRowChanging(global::System.Data.DataRowChangeEventArgs e) {
+                base.OnRowChanging(e);
+                if ((this.MinutelyReadingsRowChanging != null)) {
+                    this.MinutelyReadingsRowChanging(this, new MinutelyReadingsRowChangeEvent(((MinutelyReadingsRow)(e.Row)), e.Action));
+                }
+            }
+
+            [global::System.Diagnostics.DebuggerNonUserCodeAttribute()]
+            protected override void OnRowDeleted(global::System.Data.DataRowChangeEventArgs e) {
+                base.OnRowDeleted(e);
+                if ((this.MinutelyReadingsRowDeleted != null)) {
+                    this.MinutelyReadingsRowDeleted(this, new MinutelyReadingsRowChangeEvent(((MinutelyReadingsRow)(e.Row)), e.Action));
+                }
+            }
+
+            [global::System.Diagnostics.DebuggerNonUserCodeAttribute()]
+            protected override void OnRowDeleting(global::System.Data.DataRowChangeEventArgs e) {
+                base.OnRowDeleting(e);
+                if ((this.MinutelyReadingsRowDeleting != null)) {
+                    this.MinutelyReadingsRowDeleting(this, new MinutelyReadingsRowChangeEvent(((MinutelyReadingsRow)(e.Row)), e.Action));
+                }
+            }
+
+            [global::System.Diagnostics.DebuggerNonUserCodeAttribute()]
+            public void RemoveMinutelyReadingsRow(MinutelyReadingsRow row) {
+                this.Rows.Remove(row);
+            }
+
+            [global::System.Diagnostics.DebuggerNonUserCodeAttribute()]
+            public static global::System.Xml.Schema.XmlSchemaComplexType GetTypedTableSchema(global::System.Xml.Schema.XmlSchemaSet xs) {
+                global::System.Xml.Schema.XmlSchemaComplexType type = new global::System.Xml.Schema.XmlSchemaComplexType();
+                global::System.Xml.Schema.XmlSchemaSequence sequence = new global::System.Xml.Schema.XmlSchemaSequence();
+                LordeTroData ds = new LordeTroData();
+                global::System.Xml.Schema.XmlSchemaAny any1 = new global::System.Xml.Schema.XmlSchemaAny();
+                any1.Namespace = "http://www.w3.org/2001/XMLSchema";
+                any1.MinOccurs = new decimal(0);
+                any1.MaxOccurs = decimal.MaxValue;
+                any1.ProcessContents = global::System.Xml.Schema.XmlSchemaContentProcessing.Lax;
+                sequence.Items.Add(any1);
+                global::System.Xml.Schema.XmlSchemaAny any2 = new global::System.Xml.Schema.XmlSchemaAny();
+                any2.Namespace = "urn:schemas-microsoft-com:xml-diffgram-v1";
+                any2.MinOccurs = new decimal(1);
+                any2.ProcessContents = global::System.Xml.Schema.XmlSchemaContentProcessing.Lax;
+                sequence.Items.Add(any2);
+                global::System.Xml.Schema.XmlSchemaAttribute attribute1 = new global::System.Xml.Schema.XmlSchemaAttribute();
+                attribute1.Name = "namespace";
+                attribute1.FixedValue = ds.Namespace;
+                type.Attributes.Add(attribute1);
+                global::System.Xml.Schema.XmlSchemaAttribute attribute2 = new global::System.Xml.Schema.XmlSchemaAttribute();
+                attribute2.Name = "tableTypeName";
+                attribute2.FixedValue = "MinutelyReadingsDataTable";
+                type.Attributes.Add(attribute2);
+                type.Particle = sequence;
+                global::System.Xml.Schema.XmlSchema dsSchema = ds.GetSchemaSerializable();
+                if (xs.Contains(dsSchema.TargetNamespace)) {
+                    global::System.IO.MemoryStream s1 = new global::System.IO.MemoryStream();
+                    global::System.IO.MemoryStream s2 = new global::System.IO.MemoryStream();
+                    try {
+                        global::System.Xml.Schema.XmlSchema schema = null;
+                        dsSchema.Write(s1);
+                        for (global::System.Collections.IEnumerator schemas = xs.Schemas(dsSchema.TargetNamespace).GetEnumerator(); schemas.MoveNext(); ) {
+                            schema = ((global::System.Xml.Schema.XmlSchema)(schemas.Current));
+                            s2.SetLength(0);
+                            schema.Write(s2);
+                            if ((s1.Length == s2.Length)) {
+                                s1.Position = 0;
+                                s2.Position = 0;
+                                for (; ((s1.Position != s1.Length) 
+                                            && (s1.ReadByte() == s2.ReadByte())); ) {
+                                    ;
+                                }
+                                if ((s1.Position == s1.Length)) {
+                                    return type;
+                                }
+                            }
+                        }
+                    }
+                    finally {
+                        if ((s1 != null)) {
+                            s1.Close();
+                        }
+                        if ((s2 != null)) {
+                            s2.Close();
+                        }
+                    }
+                }
+                xs.Add(dsSchema);
+                return type;
+            }
+        }
+
+        ///<summary>
+        ///Represents the strongly named DataTable class.
+        ///</summary>
+        [global::System.CodeDom.Compiler.GeneratedCodeAttribute("System.Data.Design.TypedDataSetGenerator", "2.0.0.0")]
+        [global::System.Serializable()]
+        [global::System.Xml.Serialization.XmlSchemaProviderAttribute("GetTypedTableSchema")]
+        public partial class HourlyReadingsDataTable : global::System.Data.TypedTableBase<HourlyReadingsRow> {
+            private global::System.Data.DataColumn columnRecordID;
+
+            private global::System.Data.DataColumn columnNodeID;
+
+            private global::System.Data.DataColumn columnTime;
+
+            private global::System.Data.DataColumn columnPercentage;
+
+            private global::System.Data.DataColumn columnTemp;
+
+            private global::System.Data.DataColumn columnSalt;
+
+            private global::System.Data.DataColumn columntype;
+
+            [global::System.Diagnostics.DebuggerNonUserCodeAttribute()]
+            public HourlyReadingsDataTable() {
+                this.TableName = "HourlyReadings";
+                this.BeginInit();
+                this.InitClass();
+                this.EndInit();
+            }
+
+            [global::System.Diagnostics.DebuggerNonUserCodeAttribute()]
+            internal HourlyReadingsDataTable(global::System.Data.DataTable table) {
+                this.TableName = table.TableName;
+                if ((table.CaseSensitive != table.DataSet.CaseSensitive)) {
+                    this.CaseSensitive = table.CaseSensitive;
+                }
+                if ((table.Locale.ToString() != table.DataSet.Locale.ToString())) {
+                    this.Locale = table.Locale;
+                }
+                if ((table.Namespace != table.DataSet.Namespace)) {
+                    this.Namespace = table.Namespace;
+                }
+                this.Prefix = table.Prefix;
+                this.MinimumCapacity = table.MinimumCapacity;
+            }
+
+            [global::System.Diagnostics.DebuggerNonUserCodeAttribute()]
+            protected HourlyReadingsDataTable(global::System.Runtime.Serialization.SerializationInfo info, global::System.Runtime.Serialization.StreamingContext context) : 
+                    base(info, context) {
+                this.InitVars();
+            }
+
+            [global::System.Diagnostics.DebuggerNonUserCodeAttribute()]
+            public global::System.Data.DataColumn RecordIDColumn {
+                get {
+                    return this.columnRecordID;
+                }
+            }
+
+            [global::System.Diagnostics.DebuggerNonUserCodeAttribute()]
+            public global::System.Data.DataColumn NodeIDColumn {
+                get {
+                    return this.columnNodeID;
+                }
+            }
+
+            [global::System.Diagnostics.DebuggerNonUserCodeAttribute()]
+            public global::System.Data.DataColumn TimeColumn {
+                get {
+                    return this.columnTime;
+                }
+            }
+
+            [global::System.Diagnostics.DebuggerNonUserCodeAttribute()]
+            public global::System.Data.DataColumn PercentageColumn {
+                get {
+                    return this.columnPercentage;
+                }
+            }
+
+            [global::System.Diagnostics.DebuggerNonUserCodeAttribute()]
+            public global::System.Data.DataColumn TempColumn {
+                get {
+                    return this.columnTemp;
+                }
+            }
+
+            [global::System.Diagnostics.DebuggerNonUserCodeAttribute()]
+            public global::System.Data.DataColumn SaltColumn {
+                get {
+                    return this.columnSalt;
+                }
+            }
+
+            [global::System.Diagnostics.DebuggerNonUserCodeAttribute()]
+            public global::System.Data.DataColumn typeColumn {
+                get {
+                    return this.columntype;
+                }
+            }
+
+            [global::System.Diagnostics.DebuggerNonUserCodeAttribute()]
+            [global::System.ComponentModel.Browsable(false)]
+            public int Count {
+                get {
+                    return this.Rows.Count;
+                }
+            }
+
+            [global::System.Diagnostics.DebuggerNonUserCodeAttribute()]
+            public HourlyReadingsRow this[int index] {
+                get {
+                    return ((HourlyReadingsRow)(this.Rows[index]));
+                }
+            }
+
+            public event HourlyReadingsRowChangeEventHandler HourlyReadingsRowChanging;
+
+            public event HourlyReadingsRowChangeEventHandler HourlyReadingsRowChanged;
+
+            public event HourlyReadingsRowChangeEventHandler HourlyReadingsRowDeleting;
+
+            public event HourlyReadingsRowChangeEventHandler HourlyReadingsRowDeleted;
+
+            [global::System.Diagnostics.DebuggerNonUserCodeAttribute()]
+            public void AddHourlyReadingsRow(HourlyReadingsRow row) {
+                this.Rows.Add(row);
+            }
+
+            [global::System.Diagnostics.DebuggerNonUserCodeAttribute()]
+            public HourlyReadingsRow AddHourlyReadingsRow(int RecordID, int NodeID, System.DateTime Time, double Percentage, double Temp, double Salt, sbyte type) {
+                HourlyReadingsRow rowHourlyReadingsRow = ((HourlyReadingsRow)(this.NewRow()));
+                object[] columnValuesArray = new object[] {
+                        RecordID,
+                        NodeID,
+                        Time,
+                        Percentage,
+                        Temp,
+                        Salt,
+                        type};
+                rowHourlyReadingsRow.ItemArray = columnValuesArray;
+                this.Rows.Add(rowHourlyReadingsRow);
+                return rowHourlyReadingsRow;
+            }
+
+            [global::System.Diagnostics.DebuggerNonUserCodeAttribute()]
+            public HourlyReadingsRow FindByRecordID(int RecordID) {
+                return ((HourlyReadingsRow)(this.Rows.Find(new object[] {
+                            RecordID})));
+            }
+
+            [global::System.Diagnostics.DebuggerNonUserCodeAttribute()]
+            public override global::System.Data.DataTable Clone() {
+                HourlyReadingsDataTable cln = ((HourlyReadingsDataTable)(base.Clone()));
+                cln.InitVars();
+                return cln;
+            }
+
+            [global::System.Diagnostics.DebuggerNonUserCodeAttribute()]
+            protected override global::System.Data.DataTable CreateInstance() {
+                return new HourlyReadingsDataTable();
+            }
+
+            [global::System.Diagnostics.DebuggerNonUserCodeAttribute()]
+            internal void InitVars() {
+                this.columnRecordID = base.Columns["RecordID"];
+                this.columnNodeID = base.Columns["NodeID"];
+                this.columnTime = base.Columns["Time"];
+                this.columnPercentage = base.Columns["Percentage"];
+                this.columnTemp = base.Columns["Temp"];
+                this.columnSalt = base.Columns["Salt"];
+                this.columntype = base.Columns["type"];
+            }
+
+            [global::System.Diagnostics.DebuggerNonUserCodeAttribute()]
+            private void InitClass() {
+                this.columnRecordID = new global::System.Data.DataColumn("RecordID", typeof(int), null, global::System.Data.MappingType.Element);
+                base.Columns.Add(this.columnRecordID);
+                this.columnNodeID = new global::System.Data.DataColumn("NodeID", typeof(int), null, global::System.Data.MappingType.Element);
+                base.Columns.Add(this.columnNodeID);
+                this.columnTime = new global::System.Data.DataColumn("Time", typeof(global::System.DateTime), null, global::System.Data.MappingType.Element);
+                base.Columns.Add(this.columnTime);
+                this.columnPercentage = new global::System.Data.DataColumn("Percentage", typeof(double), null, global::System.Data.MappingType.Element);
+                base.Columns.Add(this.columnPercentage);
+                this.columnTemp = new global::System.Data.DataColumn("Temp", typeof(double), null, global::System.Data.MappingType.Element);
+                base.Columns.Add(this.columnTemp);
+                this.columnSalt = new global::System.Data.DataColumn("Salt", typeof(double), null, global::System.Data.MappingType.Element);
+                base.Columns.Add(this.columnSalt);
+                this.columntype = new global::System.Data.DataColumn("type", typeof(sbyte), null, global::System.Data.MappingType.Element);
+                base.Columns.Add(this.columntype);
+                this.Constraints.Add(new global::System.Data.UniqueConstraint("Constraint1", new global::System.Data.DataColumn[] {
+                            this.columnRecordID}, true));
+                this.columnRecordID.AllowDBNull = false;
+                this.columnRecordID.Unique = true;
+                this.columnNodeID.AllowDBNull = false;
+                this.columnTime.AllowDBNull = false;
+                this.columnTime.DateTimeMode = global::System.Data.DataSetDateTime.Local;
+                this.columntype.AllowDBNull = false;
+            }
+
+            [global::System.Diagnostics.DebuggerNonUserCodeAttribute()]
+            public HourlyReadingsRow NewHourlyReadingsRow() {
+                return ((HourlyReadingsRow)(this.NewRow()));
+            }
+
+            [global::System.Diagnostics.DebuggerNonUserCodeAttribute()]
+            protected override global::System.Data.DataRow NewRowFromBuilder(global::System.Data.DataRowBuilder builder) {
+                return new HourlyReadingsRow(builder);
+            }
+
+            [global::System.Diagnostics.DebuggerNonUserCodeAttribute()]
+            protected override global::System.Type GetRowType() {
+                return typeof(HourlyReadingsRow);
+            }
+
+            [global::System.Diagnostics.DebuggerNonUserCodeAttribute()]
+            protected override void OnRowChanged(global::System.Data.DataRowChangeEventArgs e) {
+                base.OnRowChanged(e);
+                if ((this.HourlyReadingsRowChanged != null)) {
+                    this.HourlyReadingsRowChanged(this, new HourlyReadingsRowChangeEvent(((HourlyReadingsRow)(e.Row)), e.Action));
+                }
+            }
+
+            [global::System.Diagnostics.DebuggerNonUserCodeAttribute()]
+            protected override void OnRowChanging(global::System.Data.DataRowChangeEventArgs e) {
+                base.OnRowChanging(e);
+                if ((this.HourlyReadingsRowChanging != null)) {
+                    this.HourlyReadingsRowChanging(this, new HourlyReadingsRowChangeEvent(((HourlyReadingsRow)(e.Row)), e.Action));
+                }
+            }
+
+            [global::System.Diagnostics.DebuggerNonUserCodeAttribute()]
+            protected override void OnRowDeleted(global::System.Data.DataRowChangeEventArgs e) {
+                base.OnRowDeleted(e);
+                if ((this.HourlyReadingsRowDeleted != null)) {
+                    this.HourlyReadingsRowDeleted(this, new HourlyReadingsRowChangeEvent(((HourlyReadingsRow)(e.Row)), e.Action));
+                }
+            }
+
+            [global::System.Diagnostics.DebuggerNonUserCodeAttribute()]
+            protected override void OnRowDeleting(global::System.Data.DataRowChangeEventArgs e) {
+                base.OnRowDeleting(e);
+                if ((this.HourlyReadingsRowDeleting != null)) {
+                    this.HourlyReadingsRowDeleting(this, new HourlyReadingsRowChangeEvent(((HourlyReadingsRow)(e.Row)), e.Action));
+                }
+            }
+
+            [global::System.Diagnostics.DebuggerNonUserCodeAttribute()]
+            public void RemoveHourlyReadingsRow(HourlyReadingsRow row) {
+                this.Rows.Remove(row);
+            }
+
+            [global::System.Diagnostics.DebuggerNonUserCodeAttribute()]
+            public static global::System.Xml.Schema.XmlSchemaComplexType GetTypedTableSchema(global::System.Xml.Schema.XmlSchemaSet xs) {
+                global::System.Xml.Schema.XmlSchemaComplexType type = new global::System.Xml.Schema.XmlSchemaComplexType();
+                global::System.Xml.Schema.XmlSchemaSequence sequence = new global::System.Xml.Schema.XmlSchemaSequence();
+                LordeTroData ds = new LordeTroData();
+                global::System.Xml.Schema.XmlSchemaAny any1 = new global::System.Xml.Schema.XmlSchemaAny();
+                any1.Namespace = "http://www.w3.org/2001/XMLSchema";
+                any1.MinOccurs = new decimal(0);
+                any1.MaxOccurs = decimal.MaxValue;
+                any1.ProcessContents = global::System.Xml.Schema.XmlSchemaContentProcessing.Lax;
+                sequence.Items.Add(any1);
+                global::System.Xml.Schema.XmlSchemaAny any2 = new global::System.Xml.Schema.XmlSchemaAny();
+                any2.Namespace = "urn:schemas-microsoft-com:xml-diffgram-v1";
+                any2.MinOccurs = new decimal(1);
+                any2.ProcessContents = global::System.Xml.Schema.XmlSchemaContentProcessing.Lax;
+                sequence.Items.Add(any2);
+                global::System.Xml.Schema.XmlSchemaAttribute attribute1 = new global::System.Xml.Schema.XmlSchemaAttribute();
+                attribute1.Name = "namespace";
+                attribute1.FixedValue = ds.Namespace;
+                type.Attributes.Add(attribute1);
+                global::System.Xml.Schema.XmlSchemaAttribute attribute2 = new global::System.Xml.Schema.XmlSchemaAttribute();
+                attribute2.Name = "tableTypeName";
+                attribute2.FixedValue = "HourlyReadingsDataTable";
+                type.Attributes.Add(attribute2);
+                type.Particle = sequence;
+                global::System.Xml.Schema.XmlSchema dsSchema = ds.GetSchemaSerializable();
+                if (xs.Contains(dsSchema.TargetNamespace)) {
+                    global::System.IO.MemoryStream s1 = new global::System.IO.MemoryStream();
+                    global::System.IO.MemoryStream s2 = new global::System.IO.MemoryStream();
+                    try {
+                        global::System.Xml.Schema.XmlSchema schema = null;
+                        dsSchema.Write(s1);
+                        for (global::System.Collections.IEnumerator schemas = xs.Schemas(dsSchema.TargetNamespace).GetEnumerator(); schemas.MoveNext(); ) {
+                            schema = ((global::System.Xml.Schema.XmlSchema)(schemas.Current));
+                            s2.SetLength(0);
+                            schema.Write(s2);
+                            if ((s1.Length == s2.Length)) {
+                                s1.Position = 0;
+                                s2.Position = 0;
+                                for (; ((s1.Position != s1.Length) 
+                                            && (s1.ReadByte() == s2.ReadByte())); ) {
+                                    ;
+                                }
+                                if ((s1.Position == s1.Length)) {
+                                    return type;
+                                }
+                            }
+                        }
+                    }
+                    finally {
+                        if ((s1 != null)) {
+                            s1.Close();
+                        }
+                        if ((s2 != null)) {
+                            s2.Close();
+                        }
+                    }
+                }
+                xs.Add(dsSchema);
+                return type;
+            }
+        }
+
+        ///<summary>
+        ///Represents the strongly named DataTable class.
+        ///</summary>
+        [global::System.CodeDom.Compiler.GeneratedCodeAttribute("System.Data.Design.TypedDataSetGenerator", "2.0.0.0")]
+        [global::System.Serializable()]
+        [global::System.Xml.Serialization.XmlSchemaProviderAttribute("GetTypedTableSchema")]
+        public partial class MultiHourlyReadingsDataTable : global::System.Data.TypedTableBase<MultiHourlyReadingsRow> {
+            private global::System.Data.DataColumn columnRecordID;
+
+            private global::System.Data.DataColumn columnNodeID;
+
+            private global::System.Data.DataColumn columnTime;
+
+            private global::System.Data.DataColumn columnPercentage;
+
+            private global::System.Data.DataColumn columnTemp;
+
+            private global::System.Data.DataColumn columnSalt;
+
+            private global::System.Data.DataColumn columntype;
+
+            [global::System.Diagnostics.DebuggerNonUserCodeAttribute()]
+            public MultiHourlyReadingsDataTable() {
+                this.TableName = "MultiHourlyReadings";
+                this.BeginInit();
+                this.InitClass();
+                this.EndInit();
+            }
+
+            [global::System.Diagnostics.DebuggerNonUserCodeAttribute()]
+            internal MultiHourlyReadingsDataTable(global::System.Data.DataTable table) {
+                this.TableName = table.TableName;
+                if ((table.CaseSensitive != table.DataSet.CaseSensitive)) {
+                    this.CaseSensitive = table.CaseSensitive;
+                }
+                if ((table.Locale.ToString() != table.DataSet.Locale.ToString())) {
+                    this.Locale = table.Locale;
+                }
+                if ((table.Namespace != table.DataSet.Namespace)) {
+                    this.Namespace = table.Namespace;
+                }
+                this.Prefix = table.Prefix;
+                this.MinimumCapacity = table.MinimumCapacity;
+            }
+
+            [global::System.Diagnostics.DebuggerNonUserCodeAttribute()]
+            protected MultiHourlyReadingsDataTable(global::System.Runtime.Serialization.SerializationInfo info, global::System.Runtime.Serialization.StreamingContext context) : 
+                    base(info, context) {
+                this.InitVars();
+            }
+
+            [global::System.Diagnostics.DebuggerNonUserCodeAttribute()]
+            public global::System.Data.DataColumn RecordIDColumn {
+                get {
+                    return this.columnRecordID;
+                }
+            }
+
+            [global::System.Diagnostics.DebuggerNonUserCodeAttribute()]
+            public global::System.Data.DataColumn NodeIDColumn {
+                get {
+                    return this.columnNodeID;
+                }
+            }
+
+            [global::System.Diagnostics.DebuggerNonUserCodeAttribute()]
+            public global::System.Data.DataColumn TimeColumn {
+                get {
+                    return this.columnTime;
+                }
+            }
+
+            [global::System.Diagnostics.DebuggerNonUserCodeAttribute()]
+            public global::System.Data.DataColumn PercentageColumn {
+                get {
+                    return this.columnPercentage;
+                }
+            }
+
+            [global::System.Diagnostics.DebuggerNonUserCodeAttribute()]
+            public global::System.Data.DataColumn TempColumn {
+                get {
+                    return this.columnTemp;
+                }
+            }
+
+            [global::System.Diagnostics.DebuggerNonUserCodeAttribute()]
+            public global::System.Data.DataColumn SaltColumn {
+                get {
+                    return this.columnSalt;
+                }
+            }
+
+            [global::System.Diagnostics.DebuggerNonUserCodeAttribute()]
+            public global::System.Data.DataColumn typeColumn {
+                get {
+                    return this.columntype;
+                }
+            }
+
+            [global::System.Diagnostics.DebuggerNonUserCodeAttribute()]
+            [global::System.ComponentModel.Browsable(false)]
+            public int Count {
+                get {
+                    return this.Rows.Count;
+                }
+            }
+
+            [global::System.Diagnostics.DebuggerNonUserCodeAttribute()]
+            public MultiHourlyReadingsRow this[int index] {
+                get {
+                    return ((MultiHourlyReadingsRow)(this.Rows[index]));
+                }
+            }
+
+            public event MultiHourlyReadingsRowChangeEventHandler MultiHourlyReadingsRowChanging;
+
+            public event MultiHourlyReadingsRowChangeEventHandler MultiHourlyReadingsRowChanged;
+
+            public event MultiHourlyReadingsRowChangeEventHandler MultiHourlyReadingsRowDeleting;
+
+            public event MultiHourlyReadingsRowChangeEventHandler MultiHourlyReadingsRowDeleted;
+
+            [global::System.Diagnostics.DebuggerNonUserCodeAttribute()]
+            public void AddMultiHourlyReadingsRow(MultiHourlyReadingsRow row) {
+                this.Rows.Add(row);
+            }
+
+            [global::System.Diagnostics.DebuggerNonUserCodeAttribute()]
+            public MultiHourlyReadingsRow AddMultiHourlyReadingsRow(int RecordID, int NodeID, System.DateTime Time, double Percentage, double Temp, double Salt, sbyte type) {
+                MultiHourlyReadingsRow rowMultiHourlyReadingsRow = ((MultiHourlyReadingsRow)(this.NewRow()));
+                object[] columnValuesArray = new object[] {
+                        RecordID,
+                        NodeID,
+                        Time,
+                        Percentage,
+                        Temp,
+                        Salt,
+                        type};
+                rowMultiHourlyReadingsRow.ItemArray = columnValuesArray;
+                this.Rows.Add(rowMultiHourlyReadingsRow);
+                return rowMultiHourlyReadingsRow;
+            }
+
+            [global::System.Diagnostics.DebuggerNonUserCodeAttribute()]
+            public MultiHourlyReadingsRow FindByRecordID(int RecordID) {
+                return ((MultiHourlyReadingsRow)(this.Rows.Find(new object[] {
+                            RecordID})));
+            }
+
+            [global::System.Diagnostics.DebuggerNonUserCodeAttribute()]
+            public override global::System.Data.DataTable Clone() {
+                MultiHourlyReadingsDataTable cln = ((MultiHourlyReadingsDataTable)(base.Clone()));
+                cln.InitVars();
+                return cln;
+            }
+
+            [global::System.Diagnostics.DebuggerNonUserCodeAttribute()]
+            protected override global::System.Data.DataTable CreateInstance() {
+                return new MultiHourlyReadingsDataTable();
+            }
+
+            [global::System.Diagnostics.DebuggerNonUserCodeAttribute()]
+            internal void InitVars() {
+                this.columnRecordID = base.Columns["RecordID"];
+                this.columnNodeID = base.Columns["NodeID"];
+                this.columnTime = base.Columns["Time"];
+                this.columnPercentage = base.Columns["Percentage"];
+                this.columnTemp = base.Columns["Temp"];
+                this.columnSalt = base.Columns["Salt"];
+                this.columntype = base.Columns["type"];
+            }
+
+            [global::System.Diagnostics.DebuggerNonUserCodeAttribute()]
+            private void InitClass() {
+                this.columnRecordID = new global::System.Data.DataColumn("RecordID", typeof(int), null, global::System.Data.MappingType.Element);
+                base.Columns.Add(this.columnRecordID);
+                this.columnNodeID = new global::System.Data.DataColumn("NodeID", typeof(int), null, global::System.Data.MappingType.Element);
+                base.Columns.Add(this.columnNodeID);
+                this.columnTime = new global::System.Data.DataColumn("Time", typeof(global::System.DateTime), null, global::System.Data.MappingType.Element);
+                base.Columns.Add(this.columnTime);
+                this.columnPercentage = new global::System.Data.DataColumn("Percentage", typeof(double), null, global::System.Data.MappingType.Element);
+                base.Columns.Add(this.columnPercentage);
+                this.columnTemp = new global::System.Data.DataColumn("Temp", typeof(double), null, global::System.Data.MappingType.Element);
+                base.Columns.Add(this.columnTemp);
+                this.columnSalt = new global::System.Data.DataColumn("Salt", typeof(double), null, global::System.Data.MappingType.Element);
+                base.Columns.Add(this.columnSalt);
+                this.columntype = new global::System.Data.DataColumn("type", typeof(sbyte), null, global::System.Data.MappingType.Element);
+                base.Columns.Add(this.columntype);
+                this.Constraints.Add(new global::System.Data.UniqueConstraint("Constraint1", new global::System.Data.DataColumn[] {
+                            this.columnRecordID}, true));
+                this.columnRecordID.AllowDBNull = false;
+                this.columnRecordID.Unique = true;
+                this.columnNodeID.AllowDBNull = false;
+                this.columnTime.AllowDBNull = false;
+                this.columnTime.DateTimeMode = global::System.Data.DataSetDateTime.Local;
+                this.columntype.AllowDBNull = false;
+            }
+
+            [global::System.Diagnostics.DebuggerNonUserCodeAttribute()]
+            public MultiHourlyReadingsRow NewMultiHourlyReadingsRow() {
+                return ((MultiHourlyReadingsRow)(this.NewRow()));
+            }
+
+            [global::System.Diagnostics.DebuggerNonUserCodeAttribute()]
+            protected override global::System.Data.DataRow NewRowFromBuilder(global::System.Data.DataRowBuilder builder) {
+                return new MultiHourlyReadingsRow(builder);
+            }
+
+            [global::System.Diagnostics.DebuggerNonUserCodeAttribute()]
+            protected override global::System.Type GetRowType() {
+                return typeof(MultiHourlyReadingsRow);
+            }
+
+            [global::System.Diagnostics.DebuggerNonUserCodeAttribute()]
+            protected override void OnRowChanged(global::System.Data.DataRowChangeEventArgs e) {
+                base.OnRowChanged(e);
+                if ((this.MultiHourlyReadingsRowChanged != null)) {
+                    this.MultiHourlyReadingsRowChanged(this, new MultiHourlyReadingsRowChangeEvent(((MultiHourlyReadingsRow)(e.Row)), e.Action));
+                }
+            }
+
+            [global::System.Diagnostics.DebuggerNonUserCodeAttribute()]
+            protected override void OnRowChanging(global::System.Data.DataRowChangeEventArgs e) {
+                base.OnRowChanging(e);
+                if ((this.MultiHourlyReadingsRowChanging != null)) {
+                    this.MultiHourlyReadingsRowChanging(this, new MultiHourlyReadingsRowChangeEvent(((MultiHourlyReadingsRow)(e.Row)), e.Action));
+                }
+            }
+
+            [global::System.Diagnostics.DebuggerNonUserCodeAttribute()]
+            protected override void OnRowDeleted(global::System.Data.DataRowChangeEventArgs e) {
+                base.OnRowDeleted(e);
+                if ((this.MultiHourlyReadingsRowDeleted != null)) {
+                    this.MultiHourlyReadingsRowDeleted(this, new MultiHourlyReadingsRowChangeEvent(((MultiHourlyReadingsRow)(e.Row)), e.Action));
+                }
+            }
+
+            [global::System.Diagnostics.DebuggerNonUserCodeAttribute()]
+            protected override void OnRowDeleting(global::System.Data.DataRowChangeEventArgs e) {
+                base.OnRowDeleting(e);
+                if ((this.MultiHourlyReadingsRowDeleting != null)) {
+                    this.MultiHourlyReadingsRowDeleting(this, new MultiHourlyReadingsRowChangeEvent(((MultiHourlyReadingsRow)(e.Row)), e.Action));
+                }
+            }
+
+            [global::System.Diagnostics.DebuggerNonUserCodeAttribute()]
+            public void RemoveMultiHourlyReadingsRow(MultiHourlyReadingsRow row) {
+                this.Rows.Remove(row);
+            }
+
+            [global::System.Diagnostics.DebuggerNonUserCodeAttribute()]
+            public static global::System.Xml.Schema.XmlSchemaComplexType GetTypedTableSchema(global::System.Xml.Schema.XmlSchemaSet xs) {
+                global::System.Xml.Schema.XmlSchemaComplexType type = new global::System.Xml.Schema.XmlSchemaComplexType();
+                global::System.Xml.Schema.XmlSchemaSequence sequence = new global::System.Xml.Schema.XmlSchemaSequence();
+                LordeTroData ds = new LordeTroData();
+                global::System.Xml.Schema.XmlSchemaAny any1 = new global::System.Xml.Schema.XmlSchemaAny();
+                any1.Namespace = "http://www.w3.org/2001/XMLSchema";
+                any1.MinOccurs = new decimal(0);
+                any1.MaxOccurs = decimal.MaxValue;
+                any1.ProcessContents = global::System.Xml.Schema.XmlSchemaContentProcessing.Lax;
+                sequence.Items.Add(any1);
+                global::System.Xml.Schema.XmlSchemaAny any2 = new global::System.Xml.Schema.XmlSchemaAny();
+                any2.Namespace = "urn:schemas-microsoft-com:xml-diffgram-v1";
+                any2.MinOccurs = new decimal(1);
+                any2.ProcessContents = global::System.Xml.Schema.XmlSchemaContentProcessing.Lax;
+                sequence.Items.Add(any2);
+                global::System.Xml.Schema.XmlSchemaAttribute attribute1 = new global::System.Xml.Schema.XmlSchemaAttribute();
+                attribute1.Name = "namespace";
+                attribute1.FixedValue = ds.Namespace;
+                type.Attributes.Add(attribute1);
+                global::System.Xml.Schema.XmlSchemaAttribute attribute2 = new global::System.Xml.Schema.XmlSchemaAttribute();
+                attribute2.Name = "tableTypeName";
+                attribute2.FixedValue = "MultiHourlyReadingsDataTable";
+                type.Attributes.Add(attribute2);
+                type.Particle = sequence;
+                global::System.Xml.Schema.XmlSchema dsSchema = ds.GetSchemaSerializable();
+                if (xs.Contains(dsSchema.TargetNamespace)) {
+                    global::System.IO.MemoryStream s1 = new global::System.IO.MemoryStream();
+                    global::System.IO.MemoryStream s2 = new global::System.IO.MemoryStream();
+                    try {
+                        global::System.Xml.Schema.XmlSchema schema = null;
+                        dsSchema.Write(s1);
+                        for (global::System.Collections.IEnumerator schemas = xs.Schemas(dsSchema.TargetNamespace).GetEnumerator(); schemas.MoveNext(); ) {
+                            schema = ((global::System.Xml.Schema.XmlSchema)(schemas.Current));
+                            s2.SetLength(0);
+                            schema.Write(s2);
+                            if ((s1.Length == s2.Length)) {
+                                s1.Position = 0;
+                                s2.Position = 0;
+                                for (; ((s1.Position != s1.Length) 
+                                            && (s1.ReadByte() == s2.ReadByte())); ) {
+                                    ;
+                                }
+                                if ((s1.Position == s1.Length)) {
+                                    return type;
+                                }
+                            }
+                        }
+                    }
+                    finally {
+                        if ((s1 != null)) {
+                            s1.Close();
+                        }
+                        if ((s2 != null)) {
+                            s2.Close();
+                        }
+                    }
+                }
+                xs.Add(dsSchema);
+                return type;
+            }
+        }
+
+        ///<summary>
+        ///Represents the strongly named DataTable class.
+        ///</summary>
+        [global::System.CodeDom.Compiler.GeneratedCodeAttribute("System.Data.Design.TypedDataSetGenerator", "2.0.0.0")]
+        [global::System.Serializable()]
+        [global::System.Xml.Serialization.XmlSchemaProviderAttribute("GetTypedTableSchema")]
+        public partial class TabularDataViewDataTable : global::System.Data.TypedTableBase<TabularDataViewRow> {
+            private global::System.Data.DataColumn columnLocationName;
+
+            private global::System.Data.DataColumn columnDescription;
+
+            private global::System.Data.DataColumn columnNodeID;
+
+            private global::System.Data.DataColumn columnMoisture;
+
+            private global::System.Data.DataColumn columnTemperature;
+
+            private global::System.Data.DataColumn columnSalinity;
+
+            private global::System.Data.DataColumn columnTime;
+
+            private global::System.Data.DataColumn columnDepth;
+
+            [global::System.Diagnostics.DebuggerNonUserCodeAttribute()]
+            public TabularDataViewDataTable() {
+                this.TableName = "TabularDataView";
+                this.BeginInit();
+                this.InitClass();
+                this.EndInit();
+            }
+
+            [global::System.Diagnostics.DebuggerNonUserCodeAttribute()]
+            internal TabularDataViewDataTable(global::System.Data.DataTable table) {
+                this.TableName = table.TableName;
+                if ((table.CaseSensitive != table.DataSet.CaseSensitive)) {
+                    this.CaseSensitive = table.CaseSensitive;
+                }
+                if ((table.Locale.ToString() != table.DataSet.Locale.ToString())) {
+                    this.Locale = table.Locale;
+                }
+                if ((table.Namespace != table.DataSet.Namespace)) {
+                    this.Namespace = table.Namespace;
+                }
+                this.Prefix = table.Prefix;
+                this.MinimumCapacity = table.MinimumCapacity;
+            }
+
+            [global::System.Diagnostics.DebuggerNonUserCodeAttribute()]
+            protected TabularDataViewDataTable(global::System.Runtime.Serialization.SerializationInfo info, global::System.Runtime.Serialization.StreamingContext context) : 
+                    base(info, context) {
+                this.InitVars();
+            }
+
+            [global::System.Diagnostics.DebuggerNonUserCodeAttribute()]
+            public global::System.Data.DataColumn LocationNameColumn {
+                get {
+                    return this.columnLocationName;
+                }
+            }
+
+            [global::System.Diagnostics.DebuggerNonUserCodeAttribute()]
+            public global::System.Data.DataColumn DescriptionColumn {
+                get {
+                    return this.columnDescription;
+                }
+            }
+
+            [global::System.Diagnostics.DebuggerNonUserCodeAttribute()]
+            public global::System.Data.DataColumn NodeIDColumn {
+                get {
+                    return this.columnNodeID;
+                }
+            }
+
+            [global::System.Diagnostics.DebuggerNonUserCodeAttribute()]
+            public global::System.Data.DataColumn MoistureColumn {
+                get {
+                    return this.columnMoisture;
+                }
+            }
+
+            [global::System.Diagnostics.DebuggerNonUserCodeAttribute()]
+            public global::System.Data.DataColumn TemperatureColumn {
+                get {
+                    return this.columnTemperature;
+                }
+            }
+
+            [global::System.Diagnostics.DebuggerNonUserCodeAttribute()]
+            public global::System.Data.DataColumn SalinityColumn {
+                get {
+                    return this.columnSalinity;
+                }
+            }
+
+            [global::System.Diagnostics.DebuggerNonUserCodeAttribute()]
+            public global::System.Data.DataColumn TimeColumn {
+                get {
+                    return this.columnTime;
+                }
+            }
+
+            [global::System.Diagnostics.DebuggerNonUserCodeAttribute()]
+            public global::System.Data.DataColumn DepthColumn {
+                get {
+                    return this.columnDepth;
+                }
+            }
+
+            [global::System.Diagnostics.DebuggerNonUserCodeAttribute()]
+            [global::System.ComponentModel.Browsable(false)]
+            public int Count {
+                get {
+                    return this.Rows.Count;
+                }
+            }
+
+            [global::System.Diagnostics.DebuggerNonUserCodeAttribute()]
+            public TabularDataViewRow this[int index] {
+                get {
+                    return ((TabularDataViewRow)(this.Rows[index]));
+                }
+            }
+
+            public event TabularDataViewRowChangeEventHandler TabularDataViewRowChanging;
+
+            public event TabularDataViewRowChangeEventHandler TabularDataViewRowChanged;
+
+            public event TabularDataViewRowChangeEventHandler TabularDataViewRowDeleting;
+
+            public event TabularDataViewRowChangeEventHandler TabularDataViewRowDeleted;
+
+            [global::System.Diagnostics.DebuggerNonUserCodeAttribute()]
+            public void AddTabularDataViewRow(TabularDataViewRow row) {
+                this.Rows.Add(row);
+            }
+
+            [global::System.Diagnostics.DebuggerNonUserCodeAttribute()]
+            public TabularDataViewRow AddTabularDataViewRow(string LocationName, string Description, int NodeID, double Moisture, double Temperature, double Salinity, System.DateTime Time, short Depth) {
+                TabularDataViewRow rowTabularDataViewRow = ((TabularDataViewRow)(this.NewRow()));
+                object[] columnValuesArray = new object[] {
+                        LocationName,
+                        Description,
+                        NodeID,
+                        Moisture,
+                        Temperature,
+                        Salinity,
+                        Time,
+                        Depth};
+                rowTabularDataViewRow.ItemArray = columnValuesArray;
+                this.Rows.Add(rowTabularDataViewRow);
+                return rowTabularDataViewRow;
+            }
+
+            [global::System.Diagnostics.DebuggerNonUserCodeAttribute()]
+            public override global::System.Data.DataTable Clone() {
+                TabularDataViewDataTable cln = ((TabularDataViewDataTable)(base.Clone()));
+                cln.InitVars();
+                return cln;
+            }
+
+            [global::System.Diagnostics.DebuggerNonUserCodeAttribute()]
+            protected override global::System.Data.DataTable CreateInstance() {
+                return new TabularDataViewDataTable();
+            }
+
+            [global::System.Diagnostics.DebuggerNonUserCodeAttribute()]
+            internal void InitVars() {
+                this.columnLocationName = base.Columns["LocationName"];
+                this.columnDescription = base.Columns["Description"];
+                this.columnNodeID = base.Columns["NodeID"];
+                this.columnMoisture = base.Columns["Moisture"];
+                this.columnTemperature = base.Columns["Temperature"];
+                this.columnSalinity = base.Columns["Salinity"];
+                this.columnTime = base.Columns["Time"];
+                this.columnDepth = base.Columns["Depth"];
+            }
+
+            [global::System.Diagnostics.DebuggerNonUserCodeAttribute()]
+            private void InitClass() {
+                this.columnLocationName = new global::System.Data.DataColumn("LocationName", typeof(string), null, global::System.Data.MappingType.Element);
+                base.Columns.Add(this.columnLocationName);
+                this.columnDescription = new global::System.Data.DataColumn("Description", typeof(string), null, global::System.Data.MappingType.Element);
+                base.Columns.Add(this.columnDescription);
+                this.columnNodeID = new global::System.Data.DataColumn("NodeID", typeof(int), null, global::System.Data.MappingType.Element);
+                base.Columns.Add(this.columnNodeID);
+                this.columnMoisture = new global::System.Data.DataColumn("Moisture", typeof(double), null, global::System.Data.MappingType.Element);
+                base.Columns.Add(this.columnMoisture);
+                this.columnTemperature = new global::System.Data.DataColumn("Temperature", typeof(double), null, global::System.Data.MappingType.Element);
+                base.Columns.Add(this.columnTemperature);
+                this.columnSalinity = new global::System.Data.DataColumn("Salinity", typeof(double), null, global::System.Data.MappingType.Element);
+                base.Columns.Add(this.columnSalinity);
+                this.columnTime = new global::System.Data.DataColumn("Time", typeof(global::System.DateTime), null, global::System.Data.MappingType.Element);
+                base.Columns.Add(this.columnTime);
+                this.columnDepth = new global::System.Data.DataColumn("Depth", typeof(short), null, global::System.Data.MappingType.Element);
+                base.Columns.Add(this.columnDepth);
+                this.columnTime.DateTimeMode = global::System.Data.DataSetDateTime.Local;
+            }
+
+            [global::System.Diagnostics.DebuggerNonUserCodeAttribute()]
+            public TabularDataViewRow NewTabularDataViewRow() {
+                return ((TabularDataViewRow)(this.NewRow()));
+            }
+
+            [global::System.Diagnostics.DebuggerNonUserCodeAttribute()]
+            protected override global::System.Data.DataRow NewRowFromBuilder(global::System.Data.DataRowBuilder builder) {
+                return new TabularDataViewRow(builder);
+            }
+
+            [global::System.Diagnostics.DebuggerNonUserCodeAttribute()]
+            protected override global::System.Type GetRowType() {
+                return typeof(TabularDataViewRow);
+            }
+
+            [global::System.Diagnostics.DebuggerNonUserCodeAttribute()]
+            protected override void OnRowChanged(global::System.Data.DataRowChangeEventArgs e) {
+                base.OnRowChanged(e);
+                if ((this.TabularDataViewRowChanged != null)) {
+                    this.TabularDataViewRowChanged(this, new TabularDataViewRowChangeEvent(((TabularDataViewRow)(e.Row)), e.Action));
+                }
+            }
+
+            [global::System.Diagnostics.DebuggerNonUserCodeAttribute()]
+            protected override void OnRowChanging(global::System.Data.DataRowChangeEventArgs e) {
+                base.OnRowChanging(e);
+                if ((this.TabularDataViewRowChanging != null)) {
+                    this.TabularDataViewRowChanging(this, new TabularDataViewRowChangeEvent(((TabularDataViewRow)(e.Row)), e.Action));
+                }
+            }
+
+            [global::System.Diagnostics.DebuggerNonUserCodeAttribute()]
+            protected override void OnRowDeleted(global::System.Data.DataRowChangeEventArgs e) {
+                base.OnRowDeleted(e);
+                if ((this.TabularDataViewRowDeleted != null)) {
+                    this.TabularDataViewRowDeleted(this, new TabularDataViewRowChangeEvent(((TabularDataViewRow)(e.Row)), e.Action));
+                }
+            }
+
+            [global::System.Diagnostics.DebuggerNonUserCodeAttribute()]
+            protected override void OnRowDeleting(global::System.Data.DataRowChangeEventArgs e) {
+                base.OnRowDeleting(e);
+                if ((this.TabularDataViewRowDeleting != null)) {
+                    this.TabularDataViewRowDeleting(this, new TabularDataViewRowChangeEvent(((TabularDataViewRow)(e.Row)), e.Action));
+                }
+            }
+
+            [global::System.Diagnostics.DebuggerNonUserCodeAttribute()]
+            public void RemoveTabularDataViewRow(TabularDataViewRow row) {
+                this.Rows.Remove(row);
+            }
+
+            [global::System.Diagnostics.DebuggerNonUserCodeAttribute()]
+            public static global::System.Xml.Schema.XmlSchemaComplexType GetTypedTableSchema(global::System.Xml.Schema.XmlSchemaSet xs) {
+                global::System.Xml.Schema.XmlSchemaComplexType type = new global::System.Xml.Schema.XmlSchemaComplexType();
+                global::System.Xml.Schema.XmlSchemaSequence sequence = new global::System.Xml.Schema.XmlSchemaSequence();
+                LordeTroData ds = new LordeTroData();
+                global::System.Xml.Schema.XmlSchemaAny any1 = new global::System.Xml.Schema.XmlSchemaAny();
+                any1.Namespace = "http://www.w3.org/2001/XMLSchema";
+                any1.MinOccurs = new decimal(0);
+                any1.MaxOccurs = decimal.MaxValue;
+                any1.ProcessContents = global::System.Xml.Schema.XmlSchemaContentProcessing.Lax;
+                sequence.Items.Add(any1);
+                global::System.Xml.Schema.XmlSchemaAny any2 = new global::System.Xml.Schema.XmlSchemaAny();
+                any2.Namespace = "urn:schemas-microsoft-com:xml-diffgram-v1";
+                any2.MinOccurs = new decimal(1);
+                any2.ProcessContents = global::System.Xml.Schema.XmlSchemaContentProcessing.Lax;
+                sequence.Items.Add(any2);
+                global::System.Xml.Schema.XmlSchemaAttribute attribute1 = new global::System.Xml.Schema.XmlSchemaAttribute();
+                attribute1.Name = "namespace";
+                attribute1.FixedValue = ds.Namespace;
+                type.Attributes.Add(attribute1);
+                global::System.Xml.Schema.XmlSchemaAttribute attribute2 = new global::System.Xml.Schema.XmlSchemaAttribute();
+                attribute2.Name = "tableTypeName";
+                attribute2.FixedValue = "TabularDataViewDataTable";
+                type.Attributes.Add(attribute2);
+                type.Particle = sequence;
+                global::System.Xml.Schema.XmlSchema dsSchema = ds.GetSchemaSerializable();
+                if (xs.Contains(dsSchema.TargetNamespace)) {
+                    global::System.IO.MemoryStream s1 = new global::System.IO.MemoryStream();
+                    global::System.IO.MemoryStream s2 = new global::System.IO.MemoryStream();
+                    try {
+                        global::System.Xml.Schema.XmlSchema schema = null;
+                        dsSchema.Write(s1);
+                        for (global::System.Collections.IEnumerator schemas = xs.Schemas(dsSchema.TargetNamespace).GetEnumerator(); schemas.MoveNext(); ) {
+                            schema = ((global::System.Xml.Schema.XmlSchema)(schemas.Current));
+                            s2.SetLength(0);
+                            schema.Write(s2);
+                            if ((s1.Length == s2.Length)) {
+                                s1.Position = 0;
+                                s2.Position = 0;
+                                for (; ((s1.Position != s1.Length) 
+                                            && (s1.ReadByte() == s2.ReadByte())); ) {
+                                    ;
+                                }
+                                if ((s1.Position == s1.Length)) {
+                                    return type;
+                                }
+                            }
+                        }
+                    }
+                    finally {
+                        if ((s1 != null)) {
+                            s1.Close();
+                        }
+                        if ((s2 != null)) {
+                            s2.Close();
+                        }
+                    }
+                }
+                xs.Add(dsSchema);
+                return type;
+            }
+        }
+
+        ///<summary>
+        ///Represents the strongly named DataTable class.
+        ///</summary>
+        [global::System.CodeDom.Compiler.GeneratedCodeAttribute("System.Data.Design.TypedDataSetGenerator", "2.0.0.0")]
+        [global::System.Serializable()]
+        [global::System.Xml.Serialization.XmlSchemaProviderAttribute("GetTypedTableSchema")]
+        public partial class SensorVoltagesDataTable : global::System.Data.TypedTableBase<SensorVoltagesRow> {
+            private global::System.Data.DataColumn columnNodeID;
+
+            private global::System.Data.DataColumn columnHoleNumber;
+
+            private global::System.Data.DataColumn columnDescription;
+
+            private global::System.Data.DataColumn columnVoltage;
+
+            [global::System.Diagnostics.DebuggerNonUserCodeAttribute()]
+            public SensorVoltagesDataTable() {
+                this.TableName = "SensorVoltages";
+                this.BeginInit();
+                this.InitClass();
+                this.EndInit();
+            }
+
+            [global::System.Diagnostics.DebuggerNonUserCodeAttribute()]
+            internal SensorVoltagesDataTable(global::System.Data.DataTable table) {
+                this.TableName = table.TableName;
+                if ((table.CaseSensitive != table.DataSet.CaseSensitive)) {
+                    this.CaseSensitive = table.CaseSensitive;
+                }
+                if ((table.Locale.ToString() != table.DataSet.Locale.ToString())) {
+                    this.Locale = table.Locale;
+                }
+                if ((table.Namespace != table.DataSet.Namespace)) {
+                    this.Namespace = table.Namespace;
+                }
+                this.Prefix = table.Prefix;
+                this.MinimumCapacity = table.MinimumCapacity;
+            }
+
+            [global::System.Diagnostics.DebuggerNonUserCodeAttribute()]
+            protected SensorVoltagesDataTable(global::System.Runtime.Serialization.SerializationInfo info, global::System.Runtime.Serialization.StreamingContext context) : 
+                    base(info, context) {
+                this.InitVars();
+            }
+
+            [global::System.Diagnostics.DebuggerNonUserCodeAttribute()]
+            public global::System.Data.DataColumn NodeIDColumn {
+                get {
+                    return this.columnNodeID;
+                }
+            }
+
+            [global::System.Diagnostics.DebuggerNonUserCodeAttribute()]
+            public global::System.Data.DataColumn HoleNumberColumn {
+                get {
+                    return this.columnHoleNumber;
+                }
+            }
+
+            [global::System.Diagnostics.DebuggerNonUserCodeAttribute()]
+            public global::System.Data.DataColumn DescriptionColumn {
+                get {
+                    return this.columnDescription;
+                }
+            }
+
+            [global::System.Diagnostics.DebuggerNonUserCodeAttribute()]
+            public global::System.Data.DataColumn VoltageColumn {
+                get {
+                    return this.columnVoltage;
+                }
+            }
+
+            [global::System.Diagnostics.DebuggerNonUserCodeAttribute()]
+            [global::System.ComponentModel.Browsable(false)]
+            public int Count {
+                get {
+                    return this.Rows.Count;
+                }
+            }
+
+            [global::System.Diagnostics.DebuggerNonUserCodeAttribute()]
+            public SensorVoltagesRow this[int index] {
+                get {
+                    return ((SensorVoltagesRow)(this.Rows[index]));
+                }
+            }
+
+            public event SensorVoltagesRowChangeEventHandler SensorVoltagesRowChanging;
+
+            public event SensorVoltagesRowChangeEventHandler SensorVoltagesRowChanged;
+
+            public event SensorVoltagesRowChangeEventHandler SensorVoltagesRowDeleting;
+
+            public event SensorVoltagesRowChangeEventHandler SensorVoltagesRowDeleted;
+
+            [global::System.Diagnostics.DebuggerNonUserCodeAttribute()]
+            public void AddSensorVoltagesRow(SensorVoltagesRow row) {
+                this.Rows.Add(row);
+            }
+
+            [global::System.Diagnostics.DebuggerNonUserCodeAttribute()]
+            public SensorVoltagesRow AddSensorVoltagesRow(int NodeID, int HoleNumber, string Description, double Voltage) {
+                SensorVoltagesRow rowSensorVoltagesRow = ((SensorVoltagesRow)(this.NewRow()));
+                object[] columnValuesArray = new object[] {
+                        NodeID,
+                        HoleNumber,
+                        Description,
+                        Voltage};
+                rowSensorVoltagesRow.ItemArray = columnValuesArray;
+                this.Rows.Add(rowSensorVoltagesRow);
+                return rowSensorVoltagesRow;
+            }
+
+            [global::System.Diagnostics.DebuggerNonUserCodeAttribute()]
+            public override global::System.Data.DataTable Clone() {
+                SensorVoltagesDataTable cln = ((SensorVoltagesDataTable)(base.Clone()));
+                cln.InitVars();
+                return cln;
+            }
+
+            [global::System.Diagnostics.DebuggerNonUserCodeAttribute()]
+            protected override global::System.Data.DataTable CreateInstance() {
+                return new SensorVoltagesDataTable();
+            }
+
+            [global::System.Diagnostics.DebuggerNonUserCodeAttribute()]
+            internal void InitVars() {
+                this.columnNodeID = base.Columns["NodeID"];
+                this.columnHoleNumber = base.Columns["HoleNumber"];
+                this.columnDescription = base.Columns["Description"];
+                this.columnVoltage = base.Columns["Voltage"];
+            }
+
+            [global::System.Diagnostics.DebuggerNonUserCodeAttribute()]
+            private void InitClass() {
+                this.columnNodeID = new global::System.Data.DataColumn("NodeID", typeof(int), null, global::System.Data.MappingType.Element);
+                base.Columns.Add(this.columnNodeID);
+                this.columnHoleNumber = new global::System.Data.DataColumn("HoleNumber", typeof(int), null, global::System.Data.MappingType.Element);
+                base.Columns.Add(this.columnHoleNumber);
+                this.columnDescription = new global::System.Data.DataColumn("Description", typeof(string), null, global::System.Data.MappingType.Element);
+                base.Columns.Add(this.columnDescription);
+                this.columnVoltage = new global::System.Data.DataColumn("Voltage", typeof(double), null, global::System.Data.MappingType.Element);
+                base.Columns.Add(this.columnVoltage);
+            }
+
+            [global::System.Diagnostics.DebuggerNonUserCodeAttribute()]
+            public SensorVoltagesRow NewSensorVoltagesRow() {
+                return ((SensorVoltagesRow)(this.NewRow()));
+            }
+
+            [global::System.Diagnostics.DebuggerNonUserCodeAttribute()]
+            protected override global::System.Data.DataRow NewRowFromBuilder(global::System.Data.DataRowBuilder builder) {
+                return new SensorVoltagesRow(builder);
+            }
+
+            [global::System.Diagnostics.DebuggerNonUserCodeAttribute()]
+            protected override global::System.Type GetRowType() {
+                return typeof(SensorVoltagesRow);
+            }
+
+            [global::System.Diagnostics.DebuggerNonUserCodeAttribute()]
+            protected override void OnRowChanged(global::System.Data.DataRowChangeEventArgs e) {
+                base.OnRowChanged(e);
+                if ((this.SensorVoltagesRowChanged != null)) {
+                    this.SensorVoltagesRowChanged(this, new SensorVoltagesRowChangeEvent(((SensorVoltagesRow)(e.Row)), e.Action));
+                }
+            }
+
+            [global::System.Diagnostics.DebuggerNonUserCodeAttribute()]
+            protected override void OnRowChanging(global::System.Data.DataRowChangeEventArgs e) {
+                base.OnRowChanging(e);
+                if ((this.SensorVoltagesRowChanging != null)) {
+                    this.SensorVoltagesRowChanging(this, new SensorVoltagesRowChangeEvent(((SensorVoltagesRow)(e.Row)), e.Action));
+                }
+            }
+
+            [global::System.Diagnostics.DebuggerNonUserCodeAttribute()]
+            protected override void OnRowDeleted(global::System.Data.DataRowChangeEventArgs e) {
+                base.OnRowDeleted(e);
+                if ((this.SensorVoltagesRowDeleted != null)) {
+                    this.SensorVoltagesRowDeleted(this, new SensorVoltagesRowChangeEvent(((SensorVoltagesRow)(e.Row)), e.Action));
+                }
+            }
+
+            [global::System.Diagnostics.DebuggerNonUserCodeAttribute()]
+            protected override void OnRowDeleting(global::System.Data.DataRowChangeEventArgs e) {
+                base.OnRowDeleting(e);
+                if ((this.SensorVoltagesRowDeleting != null)) {
+                    this.SensorVoltagesRowDeleting(this, new SensorVoltagesRowChangeEvent(((SensorVoltagesRow)(e.Row)), e.Action));
+                }
+            }
+
+            [global::System.Diagnostics.DebuggerNonUserCodeAttribute()]
+            public void RemoveSensorVoltagesRow(SensorVoltagesRow row) {
+                this.Rows.Remove(row);
+            }
+
+            [global::System.Diagnostics.DebuggerNonUserCodeAttribute()]
+            public static global::System.Xml.Schema.XmlSchemaComplexType GetTypedTableSchema(global::System.Xml.Schema.XmlSchemaSet xs) {
+                global::System.Xml.Schema.XmlSchemaComplexType type = new global::System.Xml.Schema.XmlSchemaComplexType();
+                global::System.Xml.Schema.XmlSchemaSequence sequence = new global::System.Xml.Schema.XmlSchemaSequence();
+                LordeTroData ds = new LordeTroData();
+                global::System.Xml.Schema.XmlSchemaAny any1 = new global::System.Xml.Schema.XmlSchemaAny();
+                any1.Namespace = "http://www.w3.org/2001/XMLSchema";
+                any1.MinOccurs = new decimal(0);
+                any1.MaxOccurs = decimal.MaxValue;
+                any1.ProcessContents = global::System.Xml.Schema.XmlSchemaContentProcessing.Lax;
+                sequence.Items.Add(any1);
+                global::System.Xml.Schema.XmlSchemaAny any2 = new global::System.Xml.Schema.XmlSchemaAny();
+                any2.Namespace = "urn:schemas-microsoft-com:xml-diffgram-v1";
+                any2.MinOccurs = new decimal(1);
+                any2.ProcessContents = global::System.Xml.Schema.XmlSchemaContentProcessing.Lax;
+                sequence.Items.Add(any2);
+                global::System.Xml.Schema.XmlSchemaAttribute attribute1 = new global::System.Xml.Schema.XmlSchemaAttribute();
+                attribute1.Name = "namespace";
+                attribute1.FixedValue = ds.Namespace;
+                type.Attributes.Add(attribute1);
+                global::System.Xml.Schema.XmlSchemaAttribute attribute2 = new global::System.Xml.Schema.XmlSchemaAttribute();
+                attribute2.Name = "tableTypeName";
+                attribute2.FixedValue = "SensorVoltagesDataTable";
+                type.Attributes.Add(attribute2);
+                type.Particle = sequence;
+                global::System.Xml.Schema.XmlSchema dsSchema = ds.GetSchemaSerializable();
+                if (xs.Contains(dsSchema.TargetNamespace)) {
+                    global::System.IO.MemoryStream s1 = new global::System.IO.MemoryStream();
+                    global::System.IO.MemoryStream s2 = new global::System.IO.MemoryStream();
+                    try {
+                        global::System.Xml.Schema.XmlSchema schema = null;
+                        dsSchema.Write(s1);
+                        for (global::System.Collections.IEnumerator schemas = xs.Schemas(dsSchema.TargetNamespace).GetEnumerator(); schemas.MoveNext(); ) {
+                            schema = ((global::System.Xml.Schema.XmlSchema)(schemas.Current));
+                            s2.SetLength(0);
+                            schema.Write(s2);
+                            if ((s1.Length == s2.Length)) {
+                                s1.Position = 0;
+                                s2.Position = 0;
+                                for (; ((s1.Position != s1.Length) 
+                                            && (s1.ReadByte() == s2.ReadByte())); ) {
+                                    ;
+                                }
+                                if ((s1.Position == s1.Length)) {
+                                    return type;
+                                }
+                            }
+                        }
+                    }
+                    finally {
+                        if ((s1 != null)) {
+                            s1.Close();
+                        }
+                        if ((s2 != null)) {
+                            s2.Close();
+                        }
+                    }
+                }
+                xs.Add(dsSchema);
+                return type;
+            }
+        }
+
+        ///<summary>
+        ///Represents the strongly named DataTable class.
+        ///</summary>
+        [global::System.CodeDom.Compiler.GeneratedCodeAttribute("System.Data.Design.TypedDataSetGenerator", "2.0.0.0")]
+        [global::System.Serializable()]
+        [global::System.Xml.Serialization.XmlSchemaProviderAttribute("GetTypedTableSchema")]
+        public partial class wsdataDataTable : global::System.Data.TypedTableBase<wsdataRow> {
+            private global::System.Data.DataColumn columnRecordID;
+
+            private global::System.Data.DataColumn columnName;
+
+            private global::System.Data.DataColumn columnDATETIME;
+
+            private global::System.Data.DataColumn columnAVETEMP;
+
+            private global::System.Data.DataColumn columnMINTEMP;
+
+            private global::System.Data.DataColumn columnMAXTEMP;
+
+            private global::System.Data.DataColumn columnAVERHUM;
+
+            private global::System.Data.DataColumn columnMINRHUM;
+
+            private global::System.Data.DataColumn columnMAXRHUM;
+
+            private global::System.Data.DataColumn columnAVESRAD;
+
+            private global::System.Data.DataColumn columnMINSRAD;
+
+            private global::System.Data.DataColumn columnMAXSRAD;
+
+            private global::System.Data.DataColumn columnAVEWSPD;
+
+            private global::System.Data.DataColumn columnMINWSPD;
+
+            private global::System.Data.DataColumn columnMAXWSPD;
+
+            private global::System.Data.DataColumn columnAVEDEWPT;
+
+            private global::System.Data.DataColumn columnMINDEWPT;
+
+            private global::System.Data.DataColumn columnMAXDEWPT;
+
+            private global::System.Data.DataColumn columnRAIN;
+
+            private global::System.Data.DataColumn columnET;
+
+            [global::System.Diagnostics.DebuggerNonUserCodeAttribute()]
+            public wsdataDataTable() {
+                this.TableName = "wsdata";
+                this.BeginInit();
+                this.InitClass();
+                this.EndInit();
+            }
+
+            [global::System.Diagnostics.DebuggerNonUserCodeAttribute()]
+            internal wsdataDataTable(global::System.Data.DataTable table) {
+                this.TableName = table.TableName;
+                if ((table.CaseSensitive != table.DataSet.CaseSensitive)) {
+                    this.CaseSensitive = table.CaseSensitive;
+                }
+                if ((table.Locale.ToString() != table.DataSet.Locale.ToString())) {
+                    this.Locale = table.Locale;
+                }
+                if ((table.Namespace != table.DataSet.Namespace)) {
+                    this.Namespace = table.Namespace;
+                }
+                this.Prefix = table.Prefix;
+                this.MinimumCapacity = table.MinimumCapacity;
+            }
+
+            [global::System.Diagnostics.DebuggerNonUserCodeAttribute()]
+            protected wsdataDataTable(global::System.Runtime.Serialization.SerializationInfo info, global::System.Runtime.Serialization.StreamingContext context) : 
+                    base(info, context) {
+                this.InitVars();
+            }
+
+            [global::System.Diagnostics.DebuggerNonUserCodeAttribute()]
+            public global::System.Data.DataColumn RecordIDColumn {
+                get {
+                    return this.columnRecordID;
+                }
+            }
+
+            [global::System.Diagnostics.DebuggerNonUserCodeAttribute()]
+            public global::System.Data.DataColumn NameColumn {
+                get {
+                    return this.columnName;
+                }
+            }
+
+            [global::System.Diagnostics.DebuggerNonUserCodeAttribute()]
+            public global::System.Data.DataColumn DATETIMEColumn {
+                get {
+                    return this.columnDATETIME;
+                }
+            }
+
+            [global::System.Diagnostics.DebuggerNonUserCodeAttribute()]
+            public global::System.Data.DataColumn AVETEMPColumn {
+                get {
+                    return this.columnAVETEMP;
+                }
+            }
+
+            [global::System.Diagnostics.DebuggerNonUserCodeAttribute()]
+            public global::System.Data.DataColumn MINTEMPColumn {
+                get {
+                    return this.columnMINTEMP;
+                }
+            }
+
+            [global::System.Diagnostics.DebuggerNonUserCodeAttribute()]
+            public global::System.Data.DataColumn MAXTEMPColumn {
+                get {
+                    return this.columnMAXTEMP;
+                }
+            }
+
+            [global::System.Diagnostics.DebuggerNonUserCodeAttribute()]
+            public global::System.Data.DataColumn AVERHUMColumn {
+                get {
+                    return this.columnAVERHUM;
+                }
+            }
+
+            [global::System.Diagnostics.DebuggerNonUserCodeAttribute()]
+            public global::System.Data.DataColumn MINRHUMColumn {
+                get {
+                    return this.columnMINRHUM;
+                }
+            }
+
+            [global::System.Diagnostics.DebuggerNonUserCodeAttribute()]
+            public global::System.Data.DataColumn MAXRHUMColumn {
+                get {
+                    return this.columnMAXRHUM;
+                }
+            }
+
+            [global::System.Diagnostics.DebuggerNonUserCodeAttribute()]
+            public global::System.Data.DataColumn AVESRADColumn {
+                get {
+                    return this.columnAVESRAD;
+                }
+            }
+
+            [global::System.Diagnostics.DebuggerNonUserCodeAttribute()]
+            public global::System.Data.DataColumn MINSRADColumn {
+                get {
+                    return this.columnMINSRAD;
+                }
+            }
+
+            [global::System.Diagnostics.DebuggerNonUserCodeAttribute()]
+            public global::System.Data.DataColumn MAXSRADColumn {
+                get {
+                    return this.columnMAXSRAD;
+                }
+            }
+
+            [global::System.Diagnostics.DebuggerNonUserCodeAttribute()]
+            public global::System.Data.DataColumn AVEWSPDColumn {
+                get {
+                    return this.columnAVEWSPD;
+                }
+            }
+
+            [global::System.Diagnostics.DebuggerNonUserCodeAttribute()]
+            public global::System.Data.DataColumn MINWSPDColumn {
+                get {
+                    return this.columnMINWSPD;
+                }
+            }
+
+            [global::System.Diagnostics.DebuggerNonUserCodeAttribute()]
+            public global::System.Data.DataColumn MAXWSPDColumn {
+                get {
+                    return this.columnMAXWSPD;
+                }
+            }
+
+            [global::System.Diagnostics.DebuggerNonUserCodeAttribute()]
+            public global::System.Data.DataColumn AVEDEWPTColumn {
+                get {
+                    return this.columnAVEDEWPT;
+                }
+            }
+
+            [global::System.Diagnostics.DebuggerNonUserCodeAttribute()]
+            public global::System.Data.DataColumn MINDEWPTColumn {
+                get {
+                    return this.columnMINDEWPT;
+                }
+            }
+
+            [global::System.Diagnostics.DebuggerNonUserCodeAttribute()]
+            public global::System.Data.DataColumn MAXDEWPTColumn {
+                get {
+                    return this.columnMAXDEWPT;
+                }
+            }
+
+            [global::System.Diagnostics.DebuggerNonUserCodeAttribute()]
+            public global::System.Data.DataColumn RAINColumn {
+                get {
+                    return this.columnRAIN;
+                }
+            }
+
+            [global::System.Diagnostics.DebuggerNonUserCodeAttribute()]
+            public global::System.Data.DataColumn ETColumn {
+                get {
+                    return this.columnET;
+                }
+            }
+
+            [global::System.Diagnostics.DebuggerNonUserCodeAttribute()]
+            [global::System.ComponentModel.Browsable(false)]
+            public int Count {
+                get {
+                    return this.Rows.Count;
+                }
+            }
+
+            [global::System.Diagnostics.DebuggerNonUserCodeAttribute()]
+            public wsdataRow this[int index] {
+                get {
+                    return ((wsdataRow)(this.Rows[index]));
+                }
+            }
+
+            public event wsdataRowChangeEventHandler wsdataRowChanging;
+
+            public event wsdataRowChangeEventHandler wsdataRowChanged;
+
+            public event wsdataRowChangeEventHandler wsdataRowDeleting;
+
+            public event wsdataRowChangeEventHandler wsdataRowDeleted;
+
+            [global::System.Diagnostics.DebuggerNonUserCodeAttribute()]
+            public void AddwsdataRow(wsdataRow row) {
+                this.Rows.Add(row);
+            }
+
+            [global::System.Diagnostics.DebuggerNonUserCodeAttribute()]
+            public wsdataRow AddwsdataRow(string Name, System.DateTime DATETIME, float AVETEMP, string MINTEMP, string MAXTEMP, float AVERHUM, float MINRHUM, float MAXRHUM, float AVESRAD, float MINSRAD, float MAXSRAD, float AVEWSPD, float MINWSPD, float MAXWSPD, float AVEDEWPT, float MINDEWPT, float MAXDEWPT, float RAIN, float ET) {
+                wsdataRow rowwsdataRow = ((wsdataRow)(this.NewRow()));
+                object[] columnValuesArray = new object[] {
+                        null,
+                        Name,
+                        DATETIME,
+                        AVETEMP,
+                        MINTEMP,
+                        MAXTEMP,
+                        AVERHUM,
+                        MINRHUM,
+                        MAXRHUM,
+                        AVESRAD,
+                        MINSRAD,
+                        MAXSRAD,
+                        AVEWSPD,
+                        MINWSPD,
+                        MAXWSPD,
+                        AVEDEWPT,
+                        MINDEWPT,
+                        MAXDEWPT,
+                        RAIN,
+                        ET};
+                rowwsdataRow.ItemArray = columnValuesArray;
+                this.Rows.Add(rowwsdataRow);
+                return rowwsdataRow;
+            }
+
+            [global::System.Diagnostics.DebuggerNonUserCodeAttribute()]
+            public wsdataRow FindByRecordID(int RecordID) {
+                return ((wsdataRow)(this.Rows.Find(new object[] {
+                            RecordID})));
+            }
+
+            [global::System.Diagnostics.DebuggerNonUserCodeAttribute()]
+            public override global::System.Data.DataTable Clone() {
+                wsdataDataTable cln = ((wsdataDataTable)(base.Clone()));
+                cln.InitVars();
+                return cln;
+            }
+
+            [global::System.Diagnostics.DebuggerNonUserCodeAttribute()]
+            protected override global::System.Data.DataTable CreateInstance() {
+                return new wsdataDataTable();
+            }
+
+            [global::System.Diagnostics.DebuggerNonUserCodeAttribute()]
+            internal void InitVars() {
+                this.columnRecordID = base.Columns["RecordID"];
+                this.columnName = base.Columns["Name"];
+                this.columnDATETIME = base.Columns["DATETIME"];
+                this.columnAVETEMP = base.Columns["AVETEMP"];
+                this.columnMINTEMP = base.Columns["MINTEMP"];
+                this.columnMAXTEMP = base.Columns["MAXTEMP"];
+                this.columnAVERHUM = base.Columns["AVERHUM"];
+                this.columnMINRHUM = base.Columns["MINRHUM"];
+                this.columnMAXRHUM = base.Columns["MAXRHUM"];
+                this.columnAVESRAD = base.Columns["AVESRAD"];
+                this.columnMINSRAD = base.Columns["MINSRAD"];
+                this.columnMAXSRAD = base.Columns["MAXSRAD"];
+                this.columnAVEWSPD = base.Columns["AVEWSPD"];
+                this.columnMINWSPD = base.Columns["MINWSPD"];
+                this.columnMAXWSPD = base.Columns["MAXWSPD"];
+                this.columnAVEDEWPT = base.Columns["AVEDEWPT"];
+                this.columnMINDEWPT = base.Columns["MINDEWPT"];
+                this.columnMAXDEWPT = base.Columns["MAXDEWPT"];
+                this.columnRAIN = base.Columns["RAIN"];
+                this.columnET = base.Columns["ET"];
+            }
+
+            [global::System.Diagnostics.DebuggerNonUserCodeAttribute()]
+            private void InitClass() {
+                this.columnRecordID = new global::System.Data.DataColumn("RecordID", typeof(int), null, global::System.Data.MappingType.Element);
+                base.Columns.Add(this.columnRecordID);
+                this.columnName = new global::System.Data.DataColumn("Name", typeof(string), null, global::System.Data.MappingType.Element);
+                base.Columns.Add(this.columnName);
+                this.columnDATETIME = new global::System.Data.DataColumn("DATETIME", typeof(global::System.DateTime), null, global::System.Data.MappingType.Element);
+                base.Columns.Add(this.columnDATETIME);
+                this.columnAVETEMP = new global::System.Data.DataColumn("AVETEMP", typeof(float), null, global::System.Data.MappingType.Element);
+                base.Columns.Add(this.columnAVETEMP);
+                this.columnMINTEMP = new global::System.Data.DataColumn("MINTEMP", typeof(string), null, global::System.Data.MappingType.Element);
+                base.Columns.Add(this.columnMINTEMP);
+                this.columnMAXTEMP = new global::System.Data.DataColumn("MAXTEMP", typeof(string), null, global::System.Data.MappingType.Element);
+                base.Columns.Add(this.columnMAXTEMP);
+                this.columnAVERHUM = new global::System.Data.DataColumn("AVERHUM", typeof(float), null, global::System.Data.MappingType.Element);
+                base.Columns.Add(this.columnAVERHUM);
+                this.columnMINRHUM = new global::System.Data.DataColumn("MINRHUM", typeof(float), null, global::System.Data.MappingType.Element);
+                base.Columns.Add(this.columnMINRHUM);
+                this.columnMAXRHUM = new global::System.Data.DataColumn("MAXRHUM", typeof(float), null, global::System.Data.MappingType.Element);
+                base.Columns.Add(this.columnMAXRHUM);
+                this.columnAVESRAD = new global::System.Data.DataColumn("AVESRAD", typeof(float), null, global::System.Data.MappingType.Element);
+                base.Columns.Add(this.columnAVESRAD);
+                this.columnMINSRAD = new global::System.Data.DataColumn("MINSRAD", typeof(float), null, global::System.Data.MappingType.Element);
+                base.Columns.Add(this.columnMINSRAD);
+                this.columnMAXSRAD = new global::System.Data.DataColumn("MAXSRAD", typeof(float), null, global::System.Data.MappingType.Element);
+                base.Columns.Add(this.columnMAXSRAD);
+                this.columnAVEWSPD = new global::System.Data.DataColumn("AVEWSPD", typeof(float), null, global::System.Data.MappingType.Element);
+                base.Columns.Add(this.columnAVEWSPD);
+                this.columnMINWSPD = new global::System.Data.DataColumn("MINWSPD", typeof(float), null, global::System.Data.MappingType.Element);
+                base.Columns.Add(this.columnMINWSPD);
+                this.columnMAXWSPD = new global::System.Data.DataColumn("MAXWSPD", typeof(float), null, global::System.Data.MappingType.Element);
+                base.Columns.Add(this.columnMAXWSPD);
+                this.columnAVEDEWPT = new global::System.Data.DataColumn("AVEDEWPT", typeof(float), null, global::System.Data.MappingType.Element);
+                base.Columns.Add(this.columnAVEDEWPT);
+                this.columnMINDEWPT = new global::System.Data.DataColumn("MINDEWPT", typeof(float), null, global::System.Data.MappingType.Element);
+                base.Columns.Add(this.columnMINDEWPT);
+                this.columnMAXDEWPT = new global::System.Data.DataColumn("MAXDEWPT", typeof(float), null, global::System.Data.MappingType.Element);
+                base.Columns.Add(this.columnMAXDEWPT);
+                this.columnRAIN = new global::System.Data.DataColumn("RAIN", typeof(float), null, global::System.Data.MappingType.Element);
+                base.Columns.Add(this.columnRAIN);
+                this.columnET = new global::System.Data.DataColumn("ET", typeof(float), null, global::System.Data.MappingType.Element);
+                base.Columns.Add(this.columnET);
+                this.Constraints.Add(new global::System.Data.UniqueConstraint("Constraint1", new global::System.Data.DataColumn[] {
+                            this.columnRecordID}, true));
+                this.columnRecordID.AutoIncrement = true;
+                this.columnRecordID.AutoIncrementSeed = -1;
+                this.columnRecordID.AutoIncrementStep = -1;
+                this.columnRecordID.AllowDBNull = false;
+                this.columnRecordID.Unique = true;
+                this.columnName.AllowDBNull = false;
+                this.columnName.MaxLength = 20;
+                this.columnDATETIME.AllowDBNull = false;
+                this.columnDATETIME.DateTimeMode = global::System.Data.DataSetDateTime.Local;
+                this.columnAVETEMP.AllowDBNull = false;
+                this.columnMINTEMP.AllowDBNull = false;
+                this.columnMINTEMP.MaxLength = 4;
+                this.columnMAXTEMP.AllowDBNull = false;
+                this.columnMAXTEMP.MaxLength = 4;
+                this.columnAVERHUM.AllowDBNull = false;
+                this.columnMINRHUM.AllowDBNull = false;
+                this.columnMAXRHUM.AllowDBNull = false;
+                this.columnAVESRAD.AllowDBNull = false;
+                this.columnMINSRAD.AllowDBNull = false;
+                this.columnMAXSRAD.AllowDBNull = false;
+                this.columnAVEWSPD.AllowDBNull = false;
+                this.columnMINWSPD.AllowDBNull = false;
+                this.columnMAXWSPD.AllowDBNull = false;
+                this.columnAVEDEWPT.AllowDBNull = false;
+                this.columnMINDEWPT.AllowDBNull = false;
+                this.columnMAXDEWPT.AllowDBNull = false;
+                this.columnRAIN.AllowDBNull = false;
+                this.columnET.AllowDBNull = false;
+            }
+
+            [global::System.Diagnostics.DebuggerNonUserCodeAttribute()]
+            public wsdataRow NewwsdataRow() {
+                return ((wsdataRow)(this.NewRow()));
+            }
+
+            [global::System.Diagnostics.DebuggerNonUserCodeAttribute()]
+            protected override global::System.Data.DataRow NewRowFromBuilder(global::System.Data.DataRowBuilder builder) {
+                return new wsdataRow(builder);
+            }
+
+            [global::System.Diagnostics.DebuggerNonUserCodeAttribute()]
+            protected override global::System.Type GetRowType() {
+                return typeof(wsdataRow);
+            }
+
+            [global::System.Diagnostics.DebuggerNonUserCodeAttribute()]
+            protected override void OnRowChanged(global::System.Data.DataRowChangeEventArgs e) {
+                base.OnRowChanged(e);
+                if ((this.wsdataRowChanged != null)) {
+                    this.wsdataRowChanged(this, new wsdataRowChangeEvent(((wsdataRow)(e.Row)), e.Action));
+                }
+            }
+
+            [global::System.Diagnostics.DebuggerNonUserCodeAttribute()]
+            protected override void OnRowChanging(global::System.Data.DataRowChangeEventArgs e) {
+                base.OnRowChanging(e);
+                if ((this.wsdataRowChanging != null)) {
+                    this.wsdataRowChanging(this, new wsdataRowChangeEvent(((wsdataRow)(e.Row)), e.Action));
+                }
+            }
+
+            [global::System.Diagnostics.DebuggerNonUserCodeAttribute()]
+            protected override void OnRowDeleted(global::System.Data.DataRowChangeEventArgs e) {
+                base.OnRowDeleted(e);
+                if ((this.wsdataRowDeleted != null)) {
+                    this.wsdataRowDeleted(this, new wsdataRowChangeEvent(((wsdataRow)(e.Row)), e.Action));
+                }
+            }
+
+            [global::System.Diagnostics.DebuggerNonUserCodeAttribute()]
+            protected override void OnRowDeleting(global::System.Data.DataRowChangeEventArgs e) {
+                base.OnRowDeleting(e);
+                if ((this.wsdataRowDeleting != null)) {
+                    this.wsdataRowDeleting(this, new wsdataRowChangeEvent(((wsdataRow)(e.Row)), e.Action));
+                }
+            }
+
+            [global::System.Diagnostics.DebuggerNonUserCodeAttribute()]
+            public void RemovewsdataRow(wsdataRow row) {
+                this.Rows.Remove(row);
+            }
+
+            [global::System.Diagnostics.DebuggerNonUserCodeAttribute()]
+            public static global::System.Xml.Schema.XmlSchemaComplexType GetTypedTableSchema(global::System.Xml.Schema.XmlSchemaSet xs) {
+                global::System.Xml.Schema.XmlSchemaComplexType type = new global::System.Xml.Schema.XmlSchemaComplexType();
+                global::System.Xml.Schema.XmlSchemaSequence sequence = new global::System.Xml.Schema.XmlSchemaSequence();
+                LordeTroData ds = new LordeTroData();
+                global::System.Xml.Schema.XmlSchemaAny any1 = new global::System.Xml.Schema.XmlSchemaAny();
+                any1.Namespace = "http://www.w3.org/2001/XMLSchema";
+                any1.MinOccurs = new decimal(0);
+                any1.MaxOccurs = decimal.MaxValue;
+                any1.ProcessContents = global::System.Xml.Schema.XmlSchemaContentProcessing.Lax;
+                sequence.Items.Add(any1);
+                global::System.Xml.Schema.XmlSchemaAny any2 = new global::System.Xml.Schema.XmlSchemaAny();
+                any2.Namespace = "urn:schemas-microsoft-com:xml-diffgram-v1";
+                any2.MinOccurs = new decimal(1);
+                any2.ProcessContents = global::System.Xml.Schema.XmlSchemaContentProcessing.Lax;
+                sequence.Items.Add(any2);
+                global::System.Xml.Schema.XmlSchemaAttribute attribute1 = new global::System.Xml.Schema.XmlSchemaAttribute();
+                attribute1.Name = "namespace";
+                attribute1.FixedValue = ds.Namespace;
+                type.Attributes.Add(attribute1);
+                global::System.Xml.Schema.XmlSchemaAttribute attribute2 = new global::System.Xml.Schema.XmlSchemaAttribute();
+                attribute2.Name = "tableTypeName";
+                attribute2.FixedValue = "wsdataDataTable";
+                type.Attributes.Add(attribute2);
+                type.Particle = sequence;
+                global::System.Xml.Schema.XmlSchema dsSchema = ds.GetSchemaSerializable();
+                if (xs.Contains(dsSchema.TargetNamespace)) {
+                    global::System.IO.MemoryStream s1 = new global::System.IO.MemoryStream();
+                    global::System.IO.MemoryStream s2 = new global::System.IO.MemoryStream();
+                    try {
+                        global::System.Xml.Schema.XmlSchema schema = null;
+                        dsSchema.Write(s1);
+                        for (global::System.Collections.IEnumerator schemas = xs.Schemas(dsSchema.TargetNamespace).GetEnumerator(); schemas.MoveNext(); ) {
+                            schema = ((global::System.Xml.Schema.XmlSchema)(schemas.Current));
+                            s2.SetLength(0);
+                            schema.Write(s2);
+                            if ((s1.Length == s2.Length)) {
+                                s1.Position = 0;
+                                s2.Position = 0;
+                                for (; ((s1.Position != s1.Length) 
+                                            && (s1.ReadByte() == s2.ReadByte())); ) {
+                                    ;
+                                }
+                                if ((s1.Position == s1.Length)) {
+                                    return type;
+                                }
+                            }
+                        }
+                    }
+                    finally {
+                        if ((s1 != null)) {
+                            s1.Close();
+                        }
+                        if ((s2 != null)) {
+                            s2.Close();
+                        }
+                    }
+                }
+                xs.Add(dsSchema);
+                return type;
+            }
+        }
+
+        ///<summary>
+        ///Represents the strongly named DataTable class.
+        ///</summary>
+        [global::System.CodeDom.Compiler.GeneratedCodeAttribute("System.Data.Design.TypedDataSetGenerator", "2.0.0.0")]
+        [global::System.Serializable()]
+        [global::System.Xml.Serialization.XmlSchemaProviderAttribute("GetTypedTableSchema")]
+        public partial class BaseStationMapDataTable : global::System.Data.TypedTableBase<BaseStationMapRow> {
+            private global::System.Data.DataColumn columnBaseID;
+
+            private global::System.Data.DataColumn columndatabase;
+
+            private global::System.Data.DataColumn columnhost;
+
+            private global::System.Data.DataColumn columnbackup_host;
+
+            [global::System.Diagnostics.DebuggerNonUserCodeAttribute()]
+            public BaseStationMapDataTable() {
+                this.TableName = "BaseStationMap";
+                this.BeginInit();
+                this.InitClass();
+                this.EndInit();
+            }
+
+            [global::System.Diagnostics.DebuggerNonUserCodeAttribute()]
+            internal BaseStationMapDataTable(global::System.Data.DataTable table) {
+                this.TableName = table.TableName;
+                if ((table.CaseSensitive != table.DataSet.CaseSensitive)) {
+                    this.CaseSensitive = table.CaseSensitive;
+                }
+                if ((table.Locale.ToString() != table.DataSet.Locale.ToString())) {
+                    this.Locale = table.Locale;
+                }
+                if ((table.Namespace != table.DataSet.Namespace)) {
+                    this.Namespace = table.Namespace;
+                }
+                this.Prefix = table.Prefix;
+                this.MinimumCapacity = table.MinimumCapacity;
+            }
+
+            [global::System.Diagnostics.DebuggerNonUserCodeAttribute()]
+            protected BaseStationMapDataTable(global::System.Runtime.Serialization.SerializationInfo info, global::System.Runtime.Serialization.StreamingContext context) : 
+                    base(info, context) {
+                this.InitVars();
+            }
+
+            [global::System.Diagnostics.DebuggerNonUserCodeAttribute()]
+            public global::System.Data.DataColumn BaseIDColumn {
+                get {
+                    return this.columnBaseID;
+                }
+            }
+
+            [global::System.Diagnostics.DebuggerNonUserCodeAttribute()]
+            public global::System.Data.DataColumn databaseColumn {
+                get {
+                    return this.columndatabase;
+                }
+            }
+
+            [global::System.Diagnostics.DebuggerNonUserCodeAttribute()]
+            public global::System.Data.DataColumn hostColumn {
+                get {
+                    return this.columnhost;
+                }
+            }
+
+            [global::System.Diagnostics.DebuggerNonUserCodeAttribute()]
+            public global::System.Data.DataColumn backup_hostColumn {
+                get {
+                    return this.columnbackup_host;
+                }
+            }
+
+            [global::System.Diagnostics.DebuggerNonUserCodeAttribute()]
+            [global::System.ComponentModel.Browsable(false)]
+            public int Count {
+                get {
+                    return this.Rows.Count;
+                }
+            }
+
+            [global::System.Diagnostics.DebuggerNonUserCodeAttribute()]
+            public BaseStationMapRow this[int index] {
+                get {
+                    return ((BaseStationMapRow)(this.Rows[index]));
+                }
+            }
+
+            public event BaseStationMapRowChangeEventHandler BaseStationMapRowChanging;
+
+            public event BaseStationMapRowChangeEventHandler BaseStationMapRowChanged;
+
+            public event BaseStationMapRowChangeEventHandler BaseStationMapRowDeleting;
+
+            public event BaseStationMapRowChangeEventHandler BaseStationMapRowDeleted;
+
+            [global::System.Diagnostics.DebuggerNonUserCodeAttribute()]
+            public void AddBaseStationMapRow(BaseStationMapRow row) {
+                this.Rows.Add(row);
+            }
+
+            [global::System.Diagnostics.DebuggerNonUserCodeAttribute()]
+            public BaseStationMapRow AddBaseStationMapRow(short BaseID, string database, string host, string backup_host) {
+                BaseStationMapRow rowBaseStationMapRow = ((BaseStationMapRow)(this.NewRow()));
+                object[] columnValuesArray = new object[] {
+                        BaseID,
+                        database,
+                        host,
+                        backup_host};
+                rowBaseStationMapRow.ItemArray = columnValuesArray;
+                this.Rows.Add(rowBaseStationMapRow);
+                return rowBaseStationMapRow;
+            }
+
+            [global::System.Diagnostics.DebuggerNonUserCodeAttribute()]
+            public override global::System.Data.DataTable Clone() {
+                BaseStationMapDataTable cln = ((BaseStationMapDataTable)(base.Clone()));
+                cln.InitVars();
+                return cln;
+            }
+
+            [global::System.Diagnostics.DebuggerNonUserCodeAttribute()]
+            protected override global::System.Data.DataTable CreateInstance() {
+                return new BaseStationMapDataTable();
+            }
+
+            [global::System.Diagnostics.DebuggerNonUserCodeAttribute()]
+            internal void InitVars() {
+                this.columnBaseID = base.Columns["BaseID"];
+                this.columndatabase = base.Columns["database"];
+                this.columnhost = base.Columns["host"];
+                this.columnbackup_host = base.Columns["backup_host"];
+            }
+
+            [global::System.Diagnostics.DebuggerNonUserCodeAttribute()]
+            private void InitClass() {
+                this.columnBaseID = new global::System.Data.DataColumn("BaseID", typeof(short), null, global::System.Data.MappingType.Element);
+                base.Columns.Add(this.columnBaseID);
+                this.columndatabase = new global::System.Data.DataColumn("database", typeof(string), null, global::System.Data.MappingType.Element);
+                base.Columns.Add(this.columndatabase);
+                this.columnhost = new global::System.Data.DataColumn("host", typeof(string), null, global::System.Data.MappingType.Element);
+                base.Columns.Add(this.columnhost);
+                this.columnbackup_host = new global::System.Data.DataColumn("backup_host", typeof(string), null, global::System.Data.MappingType.Element);
+                base.Columns.Add(this.columnbackup_host);
+                this.columndatabase.MaxLength = 20;
+            }
+
+            [global::System.Diagnostics.DebuggerNonUserCodeAttribute()]
+            public BaseStationMapRow NewBaseStationMapRow() {
+                return ((BaseStationMapRow)(this.NewRow()));
+            }
+
+            [global::System.Diagnostics.DebuggerNonUserCodeAttribute()]
+            protected override global::System.Data.DataRow NewRowFromBuilder(global::System.Data.DataRowBuilder builder) {
+                return new BaseStationMapRow(builder);
+            }
+
+            [global::System.Diagnostics.DebuggerNonUserCodeAttribute()]
+            protected override global::System.Type GetRowType() {
+                return typeof(BaseStationMapRow);
+            }
+
+            [global::System.Diagnostics.DebuggerNonUserCodeAttribute()]
+            protected override void OnRowChanged(global::System.Data.DataRowChangeEventArgs e) {
+                base.OnRowChanged(e);
+                if ((this.BaseStationMapRowChanged != null)) {
+                    this.BaseStationMapRowChanged(this, new BaseStationMapRowChangeEvent(((BaseStationMapRow)(e.Row)), e.Action));
+                }
+            }
+
+            [global::System.Diagnostics.DebuggerNonUserCodeAttribute()]
+            protected override void OnRowChanging(global::System.Data.DataRowChangeEventArgs e) {
+                base.OnRowChanging(e);
+                if ((this.BaseStationMapRowChanging != null)) {
+                    this.BaseStationMapRowChanging(this, new BaseStationMapRowChangeEvent(((BaseStationMapRow)(e.Row)), e.Action));
+                }
+            }
+
+            [global::System.Diagnostics.DebuggerNonUserCodeAttribute()]
+            protected override void OnRowDeleted(global::System.Data.DataRowChangeEventArgs e) {
+                base.OnRowDeleted(e);
+                if ((this.BaseStationMapRowDeleted != null)) {
+                    this.BaseStationMapRowDeleted(this, new BaseStationMapRowChangeEvent(((BaseStationMapRow)(e.Row)), e.Action));
+                }
+            }
+
+            [global::System.Diagnostics.DebuggerNonUserCodeAttribute()]
+            protected override void OnRowDeleting(global::System.Data.DataRowChangeEventArgs e) {
+                base.OnRowDeleting(e);
+                if ((this.BaseStationMapRowDeleting != null)) {
+                    this.BaseStationMapRowDeleting(this, new BaseStationMapRowChangeEvent(((BaseStationMapRow)(e.Row)), e.Action));
+                }
+            }
+
+            [global::System.Diagnostics.DebuggerNonUserCodeAttribute()]
+            public void RemoveBaseStationMapRow(BaseStationMapRow row) {
+                this.Rows.Remove(row);
+            }
+
+            [global::System.Diagnostics.DebuggerNonUserCodeAttribute()]
+            public static global::System.Xml.Schema.XmlSchemaComplexType GetTypedTableSchema(global::System.Xml.Schema.XmlSchemaSet xs) {
+                global::System.Xml.Schema.XmlSchemaComplexType type = new global::System.Xml.Schema.XmlSchemaComplexType();
+                global::System.Xml.Schema.XmlSchemaSequence sequence = new global::System.Xml.Schema.XmlSchemaSequence();
+                LordeTroData ds = new LordeTroData();
+                global::System.Xml.Schema.XmlSchemaAny any1 = new global::System.Xml.Schema.XmlSchemaAny();
+                any1.Namespace = "http://www.w3.org/2001/XMLSchema";
+                any1.MinOccurs = new decimal(0);
+                any1.MaxOccurs = decimal.MaxValue;
+                any1.ProcessContents = global::System.Xml.Schema.XmlSchemaContentProcessing.Lax;
+                sequence.Items.Add(any1);
+                global::System.Xml.Schema.XmlSchemaAny any2 = new global::System.Xml.Schema.XmlSchemaAny();
+                any2.Namespace = "urn:schemas-microsoft-com:xml-diffgram-v1";
+                any2.MinOccurs = new decimal(1);
+                any2.ProcessContents = global::System.Xml.Schema.XmlSchemaContentProcessing.Lax;
+                sequence.Items.Add(any2);
+                global::System.Xml.Schema.XmlSchemaAttribute attribute1 = new global::System.Xml.Schema.XmlSchemaAttribute();
+                attribute1.Name = "namespace";
+                attribute1.FixedValue = ds.Namespace;
+                type.Attributes.Add(attribute1);
+                global::System.Xml.Schema.XmlSchemaAttribute attribute2 = new global::System.Xml.Schema.XmlSchemaAttribute();
+                attribute2.Name = "tableTypeName";
+                attribute2.FixedValue = "BaseStationMapDataTable";
+                type.Attributes.Add(attribute2);
+                type.Particle = sequence;
+                global::System.Xml.Schema.XmlSchema dsSchema = ds.GetSchemaSerializable();
+                if (xs.Contains(dsSchema.TargetNamespace)) {
+                    global::System.IO.MemoryStream s1 = new global::System.IO.MemoryStream();
+                    global::System.IO.MemoryStream s2 = new global::System.IO.MemoryStream();
+                    try {
+                        global::System.Xml.Schema.XmlSchema schema = null;
+                        dsSchema.Write(s1);
+                        for (global::System.Collections.IEnumerator schemas = xs.Schemas(dsSchema.TargetNamespace).GetEnumerator(); schemas.MoveNext(); ) {
+                            schema = ((global::System.Xml.Schema.XmlSchema)(schemas.Current));
+                            s2.SetLength(0);
+                            schema.Write(s2);
+                            if ((s1.Length == s2.Length)) {
+                                s1.Position = 0;
+                                s2.Position = 0;
+                                for (; ((s1.Position != s1.Length) 
+                                            && (s1.ReadByte() == s2.ReadByte())); ) {
+                                    ;
+                                }
+                                if ((s1.Position == s1.Length)) {
+                                    return type;
+                                }
+                            }
+                        }
+                    }
+                    finally {
+                        if ((s1 != null)) {
+                            s1.Close();
+                        }
+                        if ((s2 != null)) {
+                            s2.Close();
+                        }
+                    }
+                }
+                xs.Add(dsSchema);
+                return type;
+            }
+        }
+
+        ///<summary>
+        ///Represents the strongly named DataTable class.
+        ///</summary>
+        [global::System.CodeDom.Compiler.GeneratedCodeAttribute("System.Data.Design.TypedDataSetGenerator", "2.0.0.0")]
+        [global::System.Serializable()]
+        [global::System.Xml.Serialization.XmlSchemaProviderAttribute("GetTypedTableSchema")]
+        public partial class NewestEntryDataTable : global::System.Data.TypedTableBase<NewestEntryRow> {
+            private global::System.Data.DataColumn columnTime;
+
+            [global::System.Diagnostics.DebuggerNonUserCodeAttribute()]
+            public NewestEntryDataTable() {
+                this.TableName = "NewestEntry";
+                this.BeginInit();
+                this.InitClass();
+                this.EndInit();
+            }
+
+            [global::System.Diagnostics.DebuggerNonUserCodeAttribute()]
+            internal NewestEntryDataTable(global::System.Data.DataTable table) {
+                this.TableName = table.TableName;
+                if ((table.CaseSensitive != table.DataSet.CaseSensitive)) {
+                    this.CaseSensitive = table.CaseSensitive;
+                }
+                if ((table.Locale.ToString() != table.DataSet.Locale.ToString())) {
+                    this.Locale = table.Locale;
+                }
+                if ((table.Namespace != table.DataSet.Namespace)) {
+                    this.Namespace = table.Namespace;
+                }
+                this.Prefix = table.Prefix;
+                this.MinimumCapacity = table.MinimumCapacity;
+            }
+
+            [global::System.Diagnostics.DebuggerNonUserCodeAttribute()]
+            protected NewestEntryDataTable(global::System.Runtime.Serialization.SerializationInfo info, global::System.Runtime.Serialization.StreamingContext context) : 
+                    base(info, context) {
+                this.InitVars();
+            }
+
+            [global::System.Diagnostics.DebuggerNonUserCodeAttribute()]
+            public global::System.Data.DataColumn TimeColumn {
+                get {
+                    return this.columnTime;
+                }
+            }
+
+            [global::System.Diagnostics.DebuggerNonUserCodeAttribute()]
+            [global::System.ComponentModel.Browsable(false)]
+            public int Count {
+                get {
+                    return this.Rows.Count;
+                }
+            }
+
+            [global::System.Diagnostics.DebuggerNonUserCodeAttribute()]
+            public NewestEntryRow this[int index] {
+                get {
+                    return ((NewestEntryRow)(this.Rows[index]));
+                }
+            }
+
+            public event NewestEntryRowChangeEventHandler NewestEntryRowChanging;
+
+            public event NewestEntryRowChangeEventHandler NewestEntryRowChanged;
+
+            public event NewestEntryRowChangeEventHandler NewestEntryRowDeleting;
+
+            public event NewestEntryRowChangeEventHandler NewestEntryRowDeleted;
+
+            [global::System.Diagnostics.DebuggerNonUserCodeAttribute()]
+            public void AddNewestEntryRow(NewestEntryRow row) {
+                this.Rows.Add(row);
+            }
+
+            [global::System.Diagnostics.DebuggerNonUserCodeAttribute()]
+            public NewestEntryRow AddNewestEntryRow(string Time) {
+                NewestEntryRow rowNewestEntryRow = ((NewestEntryRow)(this.NewRow()));
+                object[] columnValuesArray = new object[] {
+                        Time};
+                rowNewestEntryRow.ItemArray = columnValuesArray;
+                this.Rows.Add(rowNewestEntryRow);
+                return rowNewestEntryRow;
+            }
+
+            [global::System.Diagnostics.DebuggerNonUserCodeAttribute()]
+            public override global::System.Data.DataTable Clone() {
+                NewestEntryDataTable cln = ((NewestEntryDataTable)(base.Clone()));
+                cln.InitVars();
+                return cln;
+            }
+
+            [global::System.Diagnostics.DebuggerNonUserCodeAttribute()]
+            protected override global::System.Data.DataTable CreateInstance() {
+                return new NewestEntryDataTable();
+            }
+
+            [global::System.Diagnostics.DebuggerNonUserCodeAttribute()]
+            internal void InitVars() {
+                this.columnTime = base.Columns["Time"];
+            }
+
+            [global::System.Diagnostics.DebuggerNonUserCodeAttribute()]
+            private void InitClass() {
+                this.columnTime = new global::System.Data.DataColumn("Time", typeof(string), null, global::System.Data.MappingType.Element);
+                base.Columns.Add(this.columnTime);
+            }
+
+            [global::System.Diagnostics.DebuggerNonUserCodeAttribute()]
+            public NewestEntryRow NewNewestEntryRow() {
+                return ((NewestEntryRow)(this.NewRow()));
+            }
+
+            [global::System.Diagnostics.DebuggerNonUserCodeAttribute()]
+            protected override global::System.Data.DataRow NewRowFromBuilder(global::System.Data.DataRowBuilder builder) {
+                return new NewestEntryRow(builder);
+            }
+
+            [global::System.Diagnostics.DebuggerNonUserCodeAttribute()]
+            protected override global::System.Type GetRowType() {
+                return typeof(NewestEntryRow);
+            }
+
+            [global::System.Diagnostics.DebuggerNonUserCodeAttribute()]
+            protected override void OnRowChanged(global::System.Data.DataRowChangeEventArgs e) {
+                base.OnRowChanged(e);
+                if ((this.NewestEntryRowChanged != null)) {
+                    this.NewestEntryRowChanged(this, new NewestEntryRowChangeEvent(((NewestEntryRow)(e.Row)), e.Action));
+                }
+            }
+
+            [global::System.Diagnostics.DebuggerNonUserCodeAttribute()]
+            protected override void OnRowChanging(global::System.Data.DataRowChangeEventArgs e) {
+                base.OnRowChanging(e);
+                if ((this.NewestEntryRowChanging != null)) {
+                    this.NewestEntryRowChanging(this, new NewestEntryRowChangeEvent(((NewestEntryRow)(e.Row)), e.Action));
+                }
+            }
+
+            [global::System.Diagnostics.DebuggerNonUserCodeAttribute()]
+            protected override void OnRowDeleted(global::System.Data.DataRowChangeEventArgs e) {
+                base.OnRowDeleted(e);
+                if ((this.NewestEntryRowDeleted != null)) {
+                    this.NewestEntryRowDeleted(this, new NewestEntryRowChangeEvent(((NewestEntryRow)(e.Row)), e.Action));
+                }
+            }
+
+            [global::System.Diagnostics.DebuggerNonUserCodeAttribute()]
+            protected override void OnRowDeleting(global::System.Data.DataRowChangeEventArgs e) {
+                base.OnRowDeleting(e);
+                if ((this.NewestEntryRowDeleting != null)) {
+                    this.NewestEntryRowDeleting(this, new NewestEntryRowChangeEvent(((NewestEntryRow)(e.Row)), e.Action));
+                }
+            }
+
+            [global::System.Diagnostics.DebuggerNonUserCodeAttribute()]
+            public void RemoveNewestEntryRow(NewestEntryRow row) {
+                this.Rows.Remove(row);
+            }
+
+            [global::System.Diagnostics.DebuggerNonUserCodeAttribute()]
+            public static global::System.Xml.Schema.XmlSchemaComplexType GetTypedTableSchema(global::System.Xml.Schema.XmlSchemaSet xs) {
+                global::System.Xml.Schema.XmlSchemaComplexType type = new global::System.Xml.Schema.XmlSchemaComplexType();
+                global::System.Xml.Schema.XmlSchemaSequence sequence = new global::System.Xml.Schema.XmlSchemaSequence();
+                LordeTroData ds = new LordeTroData();
+                global::System.Xml.Schema.XmlSchemaAny any1 = new global::System.Xml.Schema.XmlSchemaAny();
+                any1.Namespace = "http://www.w3.org/2001/XMLSchema";
+                any1.MinOccurs = new decimal(0);
+                any1.MaxOccurs = decimal.MaxValue;
+                any1.ProcessContents = global::System.Xml.Schema.XmlSchemaContentProcessing.Lax;
+                sequence.Items.Add(any1);
+                global::System.Xml.Schema.XmlSchemaAny any2 = new global::System.Xml.Schema.XmlSchemaAny();
+                any2.Namespace = "urn:schemas-microsoft-com:xml-diffgram-v1";
+                any2.MinOccurs = new decimal(1);
+                any2.ProcessContents = global::System.Xml.Schema.XmlSchemaContentProcessing.Lax;
+                sequence.Items.Add(any2);
+                global::System.Xml.Schema.XmlSchemaAttribute attribute1 = new global::System.Xml.Schema.XmlSchemaAttribute();
+                attribute1.Name = "namespace";
+                attribute1.FixedValue = ds.Namespace;
+                type.Attributes.Add(attribute1);
+                global::System.Xml.Schema.XmlSchemaAttribute attribute2 = new global::System.Xml.Schema.XmlSchemaAttribute();
+                attribute2.Name = "tableTypeName";
+                attribute2.FixedValue = "NewestEntryDataTable";
+                type.Attributes.Add(attribute2);
+                type.Particle = sequence;
+                global::System.Xml.Schema.XmlSchema dsSchema = ds.GetSchemaSerializable();
+                if (xs.Contains(dsSchema.TargetNamespace)) {
+                    global::System.IO.MemoryStream s1 = new global::System.IO.MemoryStream();
+                    global::System.IO.MemoryStream s2 = new global::System.IO.MemoryStream();
+                    try {
+                        global::System.Xml.Schema.XmlSchema schema = null;
+                        dsSchema.Write(s1);
+                        for (global::System.Collections.IEnumerator schemas = xs.Schemas(dsSchema.TargetNamespace).GetEnumerator(); schemas.MoveNext(); ) {
+                            schema = ((global::System.Xml.Schema.XmlSchema)(schemas.Current));
+                            s2.SetLength(0);
+                            schema.Write(s2);
+                            if ((s1.Length == s2.Length)) {
+                                s1.Position = 0;
+                                s2.Position = 0;
+                                for (; ((s1.Position != s1.Length) 
+                                            && (s1.ReadByte() == s2.ReadByte())); ) {
+                                    ;
+                                }
+                                if ((s1.Position == s1.Length)) {
+                                    return type;
+                                }
+                            }
+                        }
+                    }
+                    finally {
+                        if ((s1 != null)) {
+                            s1.Close();
+                        }
+                        if ((s2 != null)) {
+                            s2.Close();
+                        }
+                    }
+                }
+                xs.Add(dsSchema);
+                return type;
+            }
+        }
+
+        ///<summary>
+        ///Represents strongly named DataRow class.
+        ///</summary>
+        [global::System.CodeDom.Compiler.GeneratedCodeAttribute("System.Data.Design.TypedDataSetGenerator", "2.0.0.0")]
+        public partial class sensorinfoRow : global::System.Data.DataRow {
+            private sensorinfoDataTable tablesensorinfo;
+
+            [global::System.Diagnostics.DebuggerNonUserCodeAttribute()]
+            internal sensorinfoRow(global::System.Data.DataRowBuilder rb) : 
+                    base(rb) {
+                this.tablesensorinfo = ((sensorinfoDataTable)(this.Table));
+            }
+
+            [global::System.Diagnostics.DebuggerNonUserCodeAttribute()]
+            public int NodeID {
+                get {
+                    return ((int)(this[this.tablesensorinfo.NodeIDColumn]));
+                }
+                set {
+                    this[this.tablesensorinfo.NodeIDColumn] = value;
+                }
+            }
+
+            [global::System.Diagnostics.DebuggerNonUserCodeAttribute()]
+            public long SerialNumber {
+                get {
+                    try {
+                        return ((long)(this[this.tablesensorinfo.SerialNumberColumn]));
+                    }
+                    catch (global::System.InvalidCastException e) {
+                        throw new global::System.Data.StrongTypingException("The value for column \'SerialNumber\' in table \'sensorinfo\' is DBNull.", e);
+                    }
+                }
+                set {
+                    this[this.tablesensorinfo.SerialNumberColumn] = value;
+                }
+            }
+
+            [global::System.Diagnostics.DebuggerNonUserCodeAttribute()]
+            public int X {
+                get {
+                    try {
+                        return ((int)(this[this.tablesensorinfo.XColumn]));
+                    }
+                    catch (global::System.InvalidCastException e) {
+                        throw new global::System.Data.StrongTypingException("The value for column \'X\' in table \'sensorinfo\' is DBNull.", e);
+                    }
+                }
+                set {
+                    this[this.tablesensorinfo.XColumn] = value;
+                }
+            }
+
+            [global::System.Diagnostics.DebuggerNonUserCodeAttribute()]
+            public int Y {
+                get {
+                    try {
+                        return ((int)(this[this.tablesensorinfo.YColumn]));
+                    }
+                    catch (global::System.InvalidCastException e) {
+                        throw new global::System.Data.StrongTypingException("The value for column \'Y\' in table \'sensorinfo\' is DBNull.", e);
+                    }
+                }
+                set {
+                    this[this.tablesensorinfo.YColumn] = value;
+                }
+            }
+
+            [global::System.Diagnostics.DebuggerNonUserCodeAttribute()]
+            public sbyte HoleNumber {
+                get {
+                    return ((sbyte)(this[this.tablesensorinfo.HoleNumberColumn]));
+                }
+                set {
+                    this[this.tablesensorinfo.HoleNumberColumn] = value;
+                }
+            }
+
+            [global::System.Diagnostics.DebuggerNonUserCodeAttribute()]
+            public string Description {
+                get {
+                    try {
+                        return ((string)(this[this.tablesensorinfo.DescriptionColumn]));
+                    }
+                    catch (global::System.InvalidCastException e) {
+                        throw new global::System.Data.StrongTypingException("The value for column \'Description\' in table \'sensorinfo\' is DBNull.", e);
+                    }
+                }
+                set {
+                    this[this.tablesensorinfo.DescriptionColumn] = value;
+                }
+            }
+
+            [global::System.Diagnostics.DebuggerNonUserCodeAttribute()]
+            public sbyte SensorTypeCode {
+                get {
+                    return ((sbyte)(this[this.tablesensorinfo.SensorTypeCodeColumn]));
+                }
+                set {
+                    this[this.tablesensorinfo.SensorTypeCodeColumn] = value;
+                }
+            }
+
+            [global::System.Diagnostics.DebuggerNonUserCodeAttribute()]
+            public sbyte LocationType {
+                get {
+                    return ((sbyte)(this[this.tablesensorinfo.LocationTypeColumn]));
+                }
+                set {
+                    this[this.tablesensorinfo.LocationTypeColumn] = value;
+                }
+            }
+
+            [global::System.Diagnostics.DebuggerNonUserCodeAttribute()]
+            public System.DateTime InService {
+                get {
+                    return ((global::System.DateTime)(this[this.tablesensorinfo.InServiceColumn]));
+                }
+                set {
+                    this[this.tablesensorinfo.InServiceColumn] = value;
+                }
+            }
+
+            [global::System.Diagnostics.DebuggerNonUserCodeAttribute()]
+            public float Scale {
+                get {
+                    return ((float)(this[this.tablesensorinfo.ScaleColumn]));
+                }
+                set {
+                    this[this.tablesensorinfo.ScaleColumn] = value;
+                }
+            }
+
+            [global::System.Diagnostics.DebuggerNonUserCodeAttribute()]
+            public string PlacementDescription {
+                get {
+                    return ((string)(this[this.tablesensorinfo.PlacementDescriptionColumn]));
+                }
+                set {
+                    this[this.tablesensorinfo.PlacementDescriptionColumn] = value;
+                }
+            }
+
+            [global::System.Diagnostics.DebuggerNonUserCodeAttribute()]
+            public float WaterScale {
+                get {
+                    return ((float)(this[this.tablesensorinfo.WaterScaleColumn]));
+                }
+                set {
+                    this[this.tablesensorinfo.WaterScaleColumn] = value;
+                }
+            }
+
+            [global::System.Diagnostics.DebuggerNonUserCodeAttribute()]
+            public float WaterOffset {
+                get {
+                    return ((float)(this[this.tablesensorinfo.WaterOffsetColumn]));
+                }
+                set {
+                    this[this.tablesensorinfo.WaterOffsetColumn] = value;
+                }
+            }
+
+            [global::System.Diagnostics.DebuggerNonUserCodeAttribute()]
+            public float SaltTemp {
+                get {
+                    return ((float)(this[this.tablesensorinfo.SaltTempColumn]));
+                }
+                set {
+                    this[this.tablesensorinfo.SaltTempColumn] = value;
+                }
+            }
+
+            [global::System.Diagnostics.DebuggerNonUserCodeAttribute()]
+            public float SaltWater {
+                get {
+                    return ((float)(this[this.tablesensorinfo.SaltWaterColumn]));
+                }
+                set {
+                    this[this.tablesensorinfo.SaltWaterColumn] = value;
+                }
+            }
+
+            [global::System.Diagnostics.DebuggerNonUserCodeAttribute()]
+            public float SaltOffset {
+                get {
+                    return ((float)(this[this.tablesensorinfo.SaltOffsetColumn]));
+                }
+                set {
+                    this[this.tablesensorinfo.SaltOffsetColumn] = value;
+                }
+            }
+
+            [global::System.Diagnostics.DebuggerNonUserCodeAttribute()]
+            public float TempOffset {
+                get {
+                    return ((float)(this[this.tablesensorinfo.TempOffsetColumn]));
+                }
+                set {
+                    this[this.tablesensorinfo.TempOffsetColumn] = value;
+                }
+            }
+
+            [global::System.Diagnostics.DebuggerNonUserCodeAttribute()]
+            public sbyte active {
+                get {
+                    return ((sbyte)(this[this.tablesensorinfo.activeColumn]));
+                }
+                set {
+                    this[this.tablesensorinfo.activeColumn] = value;
+                }
+            }
+
+            [global::System.Diagnostics.DebuggerNonUserCodeAttribute()]
+            public float WaterOffset_lower {
+                get {
+                    return ((float)(this[this.tablesensorinfo.WaterOffset_lowerColumn]));
+                }
+                set {
+                    this[this.tablesensorinfo.WaterOffset_lowerColumn] = value;
+                }
+            }
+
+            [global::System.Diagnostics.DebuggerNonUserCodeAttribute()]
+            public float SaltOffset_lower {
+                get {
+                    return ((float)(this[this.tablesensorinfo.SaltOffset_lowerColumn]));
+                }
+                set {
+                    this[this.tablesensorinfo.SaltOffset_lowerColumn] = value;
+                }
+            }
+
+            [global::System.Diagnostics.DebuggerNonUserCodeAttribute()]
+            public float TempOffset_lower {
+                get {
+                    return ((float)(this[this.tablesensorinfo.TempOffset_lowerColumn]));
+                }
+                set {
+                    this[this.tablesensorinfo.TempOffset_lowerColumn] = value;
+                }
+            }
+
+            [global::System.Diagnostics.DebuggerNonUserCodeAttribute()]
+            public double lat {
+                get {
+                    try {
+                        return ((double)(this[this.tablesensorinfo.latColumn]));
+                    }
+                    catch (global::System.InvalidCastException e) {
+                        throw new global::System.Data.StrongTypingException("The value for column \'lat\' in table \'sensorinfo\' is DBNull.", e);
+                    }
+                }
+                set {
+                    this[this.tablesensorinfo.latColumn] = value;
+                }
+            }
+
+            [global::System.Diagnostics.DebuggerNonUserCodeAttribute()]
+            public double lon {
+                get {
+                    try {
+                        return ((double)(this[this.tablesensorinfo.lonColumn]));
+                    }
+                    catch (global::System.InvalidCastException e) {
+                        throw new global::System.Data.StrongTypingException("The value for column \'lon\' in table \'sensorinfo\' is DBNull.", e);
+                    }
+                }
+                set {
+                    this[this.tablesensorinfo.lonColumn] = value;
+                }
+            }
+
+            [global::System.Diagnostics.DebuggerNonUserCodeAttribute()]
+            public string Sprinkler {
+                get {
+                    try {
+                        return ((string)(this[this.tablesensorinfo.SprinklerColumn]));
+                    }
+                    catch (global::System.InvalidCastException e) {
+                        throw new global::System.Data.StrongTypingException("The value for column \'Sprinkler\' in table \'sensorinfo\' is DBNull.", e);
+                    }
+                }
+                set {
+                    this[this.tablesensorinfo.SprinklerColumn] = value;
+                }
+            }
+
+            [global::System.Diagnostics.DebuggerNonUserCodeAttribute()]
+            public float WaterMin {
+                get {
+                    try {
+                        return ((float)(this[this.tablesensorinfo.WaterMinColumn]));
+                    }
+                    catch (global::System.InvalidCastException e) {
+                        throw new global::System.Data.StrongTypingException("The value for column \'WaterMin\' in table \'sensorinfo\' is DBNull.", e);
+                    }
+                }
+                set {
+                    this[this.tablesensorinfo.WaterMinColumn] = value;
+                }
+            }
+
+            [global::System.Diagnostics.DebuggerNonUserCodeAttribute()]
+            public float WaterMax {
+                get {
+                    try {
+                        return ((float)(this[this.tablesensorinfo.WaterMaxColumn]));
+                    }
+                    catch (global::System.InvalidCastException e) {
+                        throw new global::System.Data.StrongTypingException("The value for column \'WaterMax\' in table \'sensorinfo\' is DBNull.", e);
+                    }
+                }
+                set {
+                    this[this.tablesensorinfo.WaterMaxColumn] = value;
+                }
+            }
+
+            [global::System.Diagnostics.DebuggerNonUserCodeAttribute()]
+            public float TempMin {
+                get {
+                    try {
+                        return ((float)(this[this.tablesensorinfo.TempMinColumn]));
+                    }
+                    catch (global::System.InvalidCastException e) {
+                        throw new global::System.Data.StrongTypingException("The value for column \'TempMin\' in table \'sensorinfo\' is DBNull.", e);
+                    }
+                }
+                set {
+                    this[this.tablesensorinfo.TempMinColumn] = value;
+                }
+            }
+
+            [global::System.Diagnostics.DebuggerNonUserCodeAttribute()]
+            public float TempMax {
+                get {
+                    try {
+                        return ((float)(this[this.tablesensorinfo.TempMaxColumn]));
+                    }
+                    catch (global::System.InvalidCastException e) {
+                        throw new global::System.Data.StrongTypingException("The value for column \'TempMax\' in table \'sensorinfo\' is DBNull.", e);
+                    }
+                }
+                set {
+                    this[this.tablesensorinfo.TempMaxColumn] = value;
+                }
+            }
+
+            [global::System.Diagnostics.DebuggerNonUserCodeAttribute()]
+            public float SaltMin {
+                get {
+                    try {
+                        return ((float)(this[this.tablesensorinfo.SaltMinColumn]));
+                    }
+                    catch (global::System.InvalidCastException e) {
+                        throw new global::System.Data.StrongTypingException("The value for column \'SaltMin\' in table \'sensorinfo\' is DBNull.", e);
+                    }
+                }
+                set {
+                    this[this.tablesensorinfo.SaltMinColumn] = value;
+                }
+            }
+
+            [global::System.Diagnostics.DebuggerNonUserCodeAttribute()]
+            public float SaltMax {
+                get {
+                    try {
+                        return ((float)(this[this.tablesensorinfo.SaltMaxColumn]));
+                    }
+                    catch (global::System.InvalidCastException e) {
+                        throw new global::System.Data.StrongTypingException("The value for column \'SaltMax\' in table \'sensorinfo\' is DBNull.", e);
+                    }
+                }
+                set {
+                    this[this.tablesensorinfo.SaltMaxColumn] = value;
+                }
+            }
+
+            [global::System.Diagnostics.DebuggerNonUserCodeAttribute()]
+            public System.DateTime LastReport {
+                get {
+                    try {
+                        return ((global::System.DateTime)(this[this.tablesensorinfo.LastReportColumn]));
+                    }
+                    catch (global::System.InvalidCastException e) {
+                        throw new global::System.Data.StrongTypingException("The value for column \'LastReport\' in table \'sensorinfo\' is DBNull.", e);
+                    }
+                }
+                set {
+                    this[this.tablesensorinfo.LastReportColumn] = value;
+                }
+            }
+
+            [global::System.Diagnostics.DebuggerNonUserCodeAttribute()]
+            public bool IsSerialNumberNull() {
+                return this.IsNull(this.tablesensorinfo.SerialNumberColumn);
+            }
+
+            [global::System.Diagnostics.DebuggerNonUserCodeAttribute()]
+            public void SetSerialNumberNull() {
+                this[this.tablesensorinfo.SerialNumberColumn] = global::System.Convert.DBNull;
+            }
+
+            [global::System.Diagnostics.DebuggerNonUserCodeAttribute()]
+            public bool IsXNull() {
+                return this.IsNull(this.tablesensorinfo.XColumn);
+            }
+
+            [global::System.Diagnostics.DebuggerNonUserCodeAttribute()]
+            public void SetXNull() {
+                this[this.tablesensorinfo.XColumn] = global::System.Convert.DBNull;
+            }
+
+            [global::System.Diagnostics.DebuggerNonUserCodeAttribute()]
+            public bool IsYNull() {
+                return this.IsNull(this.tablesensorinfo.YColumn);
+            }
+
+            [global::System.Diagnostics.DebuggerNonUserCodeAttribute()]
+            public void SetYNull() {
+                this[this.tablesensorinfo.YColumn] = global::System.Convert.DBNull;
+            }
+
+            [global::System.Diagnostics.DebuggerNonUserCodeAttribute()]
+            public bool IsDescriptionNull() {
+                return this.IsNull(this.tablesensorinfo.DescriptionColumn);
+            }
+
+            [global::System.Diagnostics.DebuggerNonUserCodeAttribute()]
+            public void SetDescriptionNull() {
+                this[this.tablesensorinfo.DescriptionColumn] = global::System.Convert.DBNull;
+            }
+
+            [global::System.Diagnostics.DebuggerNonUserCodeAttribute()]
+            public bool IslatNull() {
+                return this.IsNull(this.tablesensorinfo.latColumn);
+            }
+
+            [global::System.Diagnostics.DebuggerNonUserCodeAttribute()]
+            public void SetlatNull() {
+                this[this.tablesensorinfo.latColumn] = global::System.Convert.DBNull;
+            }
+
+            [global::System.Diagnostics.DebuggerNonUserCodeAttribute()]
+            public bool IslonNull() {
+                return this.IsNull(this.tablesensorinfo.lonColumn);
+            }
+
+            [global::System.Diagnostics.DebuggerNonUserCodeAttribute()]
+            public void SetlonNull() {
+                this[this.tablesensorinfo.lonColumn] = global::System.Convert.DBNull;
+            }
+
+            [global::System.Diagnostics.DebuggerNonUserCodeAttribute()]
+            public bool IsSprinklerNull() {
+                return this.IsNull(this.tablesensorinfo.SprinklerColumn);
+            }
+
+            [global::System.Diagnostics.DebuggerNonUserCodeAttribute()]
+            public void SetSprinklerNull() {
+                this[this.tablesensorinfo.SprinklerColumn] = global::System.Convert.DBNull;
+            }
+
+            [global::System.Diagnostics.DebuggerNonUserCodeAttribute()]
+            public bool IsWaterMinNull() {
+                return this.IsNull(this.tablesensorinfo.WaterMinColumn);
+            }
+
+            [global::System.Diagnostics.DebuggerNonUserCodeAttribute()]
+            public void SetWaterMinNull() {
+                this[this.tablesensorinfo.WaterMinColumn] = global::System.Convert.DBNull;
+            }
+
+            [global::System.Diagnostics.DebuggerNonUserCodeAttribute()]
+            public bool IsWaterMaxNull() {
+                return this.IsNull(this.tablesensorinfo.WaterMaxColumn);
+            }
+
+            [global::System.Diagnostics.DebuggerNonUserCodeAttribute()]
+            public void SetWaterMaxNull() {
+                this[this.tablesensorinfo.WaterMaxColumn] = global::System.Convert.DBNull;
+            }
+
+            [global::System.Diagnostics.DebuggerNonUserCodeAttribute()]
+            public bool IsTempMinNull() {
+                return this.IsNull(this.tablesensorinfo.TempMinColumn);
+            }
+
+            [global::System.Diagnostics.DebuggerNonUserCodeAttribute()]
+            public void SetTempMinNull() {
+                this[this.tablesensorinfo.TempMinColumn] = global::System.Convert.DBNull;
+            }
+
+            [global::System.Diagnostics.DebuggerNonUserCodeAttribute()]
+            public bool IsTempMaxNull() {
+                return this.IsNull(this.tablesensorinfo.TempMaxColumn);
+            }
+
+            [global::System.Diagnostics.DebuggerNonUserCodeAttribute()]
+            public void SetTempMaxNull() {
+                this[this.tablesensorinfo.TempMaxColumn] = global::System.Convert.DBNull;
+            }
+
+            [global::System.Diagnostics.DebuggerNonUserCodeAttribute()]
+            public bool IsSaltMinNull() {
+                return this.IsNull(this.tablesensorinfo.SaltMinColumn);
+            }
+
+            [global::System.Diagnostics.DebuggerNonUserCodeAttribute()]
+            public void SetSaltMinNull() {
+                this[this.tablesensorinfo.SaltMinColumn] = global::System.Convert.DBNull;
+            }
+
+            [global::System.Diagnostics.DebuggerNonUserCodeAttribute()]
+            public bool IsSaltMaxNull() {
+                return this.IsNull(this.tablesensorinfo.SaltMaxColumn);
+            }
+
+            [global::System.Diagnostics.DebuggerNonUserCodeAttribute()]
+            public void SetSaltMaxNull() {
+                this[this.tablesensorinfo.SaltMaxColumn] = global::System.Convert.DBNull;
+            }
+
+            [global::System.Diagnostics.DebuggerNonUserCodeAttribute()]
+            public bool IsLastReportNull() {
+                return this.IsNull(this.tablesensorinfo.LastReportColumn);
+            }
+
+            [global::System.Diagnostics.DebuggerNonUserCodeAttribute()]
+            public void SetLastReportNull() {
+                this[this.tablesensorinfo.LastReportColumn] = global::System.Convert.DBNull;
+            }
+        }
+
+        ///<summary>
+        ///Represents strongly named DataRow class.
+        ///</summary>
+        [global::System.CodeDom.Compiler.GeneratedCodeAttribute("System.Data.Design.TypedDataSetGenerator", "2.0.0.0")]
+        public partial class notesRow : global::System.Data.DataRow {
+            private notesDataTable tablenotes;
+
+            [global::System.Diagnostics.DebuggerNonUserCodeAttribute()]
+            internal notesRow(global::System.Data.DataRowBuilder rb) : 
+                    base(rb) {
+                this.tablenotes = ((notesDataTable)(this.Table));
+            }
+
+            [global::System.Diagnostics.DebuggerNonUserCodeAttribute()]
+            public int NID {
+                get {
+                    return ((int)(this[this.tablenotes.NIDColumn]));
+                }
+                set {
+                    this[this.tablenotes.NIDColumn] = value;
+                }
+            }
+
+            [global::System.Diagnostics.DebuggerNonUserCodeAttribute()]
+            public System.DateTime Time {
+                get {
+                    return ((global::System.DateTime)(this[this.tablenotes.TimeColumn]));
+                }
+                set {
+                    this[this.tablenotes.TimeColumn] = value;
+                }
+            }
+
+            [global::System.Diagnostics.DebuggerNonUserCodeAttribute()]
+            public sbyte HoleNumber {
+                get {
+                    return ((sbyte)(this[this.tablenotes.HoleNumberColumn]));
+                }
+                set {
+                    this[this.tablenotes.HoleNumberColumn] = value;
+                }
+            }
+
+            [global::System.Diagnostics.DebuggerNonUserCodeAttribute()]
+            public sbyte LocationType {
+                get {
+                    return ((sbyte)(this[this.tablenotes.LocationTypeColumn]));
+                }
+                set {
+                    this[this.tablenotes.LocationTypeColumn] = value;
+                }
+            }
+
+            [global::System.Diagnostics.DebuggerNonUserCodeAttribute()]
+            public string Note {
+                get {
+                    try {
+                        return ((string)(this[this.tablenotes.NoteColumn]));
+                    }
+                    catch (global::System.InvalidCastException e) {
+                        throw new global::System.Data.StrongTypingException("The value for column \'Note\' in table \'notes\' is DBNull.", e);
+                    }
+                }
+                set {
+                    this[this.tablenotes.NoteColumn] = value;
+                }
+            }
+
+            [global::System.Diagnostics.DebuggerNonUserCodeAttribute()]
+            public bool IsNoteNull() {
+                return this.IsNull(this.tablenotes.NoteColumn);
+            }
+
+            [global::System.Diagnostics.DebuggerNonUserCodeAttribute()]
+            public void SetNoteNull() {
+                this[this.tablenotes.NoteColumn] = global::System.Convert.DBNull;
+            }
+        }
+
+        ///<summary>
+        ///Represents strongly named DataRow class.
+        ///</summary>
+        [global::System.CodeDom.Compiler.GeneratedCodeAttribute("System.Data.Design.TypedDataSetGenerator", "2.0.0.0")]
+        public partial class groupsRow : global::System.Data.DataRow {
+            private groupsDataTable tablegroups;
+
+            [global::System.Diagnostics.DebuggerNonUserCodeAttribute()]
+            internal groupsRow(global::System.Data.DataRowBuilder rb) : 
+                    base(rb) {
+                this.tablegroups = ((groupsDataTable)(this.Table));
+            }
+
+            [global::System.Diagnostics.DebuggerNonUserCodeAttribute()]
+            public short ID {
+                get {
+                    return ((short)(this[this.tablegroups.IDColumn]));
+                }
+                set {
+                    this[this.tablegroups.IDColumn] = value;
+                }
+            }
+
+            [global::System.Diagnostics.DebuggerNonUserCodeAttribute()]
+            public string Name {
+                get {
+                    try {
+                        return ((string)(this[this.tablegroups.NameColumn]));
+                    }
+                    catch (global::System.InvalidCastException e) {
+                        throw new global::System.Data.StrongTypingException("The value for column \'Name\' in table \'groups\' is DBNull.", e);
+                    }
+                }
+                set {
+                    this[this.tablegroups.NameColumn] = value;
+                }
+            }
+
+            [global::System.Diagnostics.DebuggerNonUserCodeAttribute()]
+            public bool IsNameNull() {
+                return this.IsNull(this.tablegroups.NameColumn);
+            }
+
+            [global::System.Diagnostics.DebuggerNonUserCodeAttribute()]
+            public void SetNameNull() {
+                this[this.tablegroups.NameColumn] = global::System.Convert.DBNull;
+            }
+        }
+
+        ///<summary>
+        ///Represents strongly named DataRow class.
+        ///</summary>
+        [global::System.CodeDom.Compiler.GeneratedCodeAttribute("System.Data.Design.TypedDataSetGenerator", "2.0.0.0")]
+        public partial class LocationNamesRow : global::System.Data.DataRow {
+            private LocationNamesDataTable tableLocationNames;
+
+            [global::System.Diagnostics.DebuggerNonUserCodeAttribute()]
+            internal LocationNamesRow(global::System.Data.DataRowBuilder rb) : 
+                    base(rb) {
+                this.tableLocationNames = ((LocationNamesDataTable)(this.Table));
+            }
+
+            [global::System.Diagnostics.DebuggerNonUserCodeAttribute()]
+            public short ID {
+                get {
+                    return ((short)(this[this.tableLocationNames.IDColumn]));
+                }
+                set {
+                    this[this.tableLocationNames.IDColumn] = value;
+                }
+            }
+
+            [global::System.Diagnostics.DebuggerNonUserCodeAttribute()]
+            public string Name {
+                get {
+                    try {
+                        return ((string)(this[this.tableLocationNames.NameColumn]));
+                    }
+                    catch (global::System.InvalidCastException e) {
+                        throw new global::System.Data.StrongTypingException("The value for column \'Name\' in table \'LocationNames\' is DBNull.", e);
+                    }
+                }
+                set {
+                    this[this.tableLocationNames.NameColumn] = value;
+                }
+            }
+
+            [global::System.Diagnostics.DebuggerNonUserCodeAttribute()]
+            public string Abbrev {
+                get {
+                    try {
+                        return ((string)(this[this.tableLocationNames.AbbrevColumn]));
+                    }
+                    catch (global::System.InvalidCastException e) {
+                        throw new global::System.Data.StrongTypingException("The value for column \'Abbrev\' in table \'LocationNames\' is DBNull.", e);
+                    }
+                }
+                set {
+                    this[this.tableLocationNames.AbbrevColumn] = value;
+                }
+            }
+
+            [global::System.Diagnostics.DebuggerNonUserCodeAttribute()]
+            public bool IsNameNull() {
+                return this.IsNull(this.tableLocationNames.NameColumn);
+            }
+
+            [global::System.Diagnostics.DebuggerNonUserCodeAttribute()]
+            public void SetNameNull() {
+                this[this.tableLocationNames.NameColumn] = global::System.Convert.DBNull;
+            }
+
+            [global::System.Diagnostics.DebuggerNonUserCodeAttribute()]
+            public bool IsAbbrevNull() {
+                return this.IsNull(this.tableLocationNames.AbbrevColumn);
+            }
+
+            [global::System.Diagnostics.DebuggerNonUserCodeAttribute()]
+            public void SetAbbrevNull() {
+                this[this.tableLocationNames.AbbrevColumn] = global::System.Convert.DBNull;
+            }
+        }
+
+        ///<summary>
+        ///Represents strongly named DataRow class.
+        ///</summary>
+        [global::System.CodeDom.Compiler.GeneratedCodeAttribute("System.Data.Design.TypedDataSetGenerator", "2.0.0.0")]
+        public partial class MinutelyReadingsRow : global::System.Data.DataRow {
+            private MinutelyReadingsDataTable tableMinutelyReadings;
+
+            [global::System.Diagnostics.DebuggerNonUserCodeAttribute()]
+            internal MinutelyReadingsRow(global::System.Data.DataRowBuilder rb) : 
+                    base(rb) {
+                this.tableMinutelyReadings = ((MinutelyReadingsDataTable)(this.Table));
+            }
+
+            [global::System.Diagnostics.DebuggerNonUserCodeAttribute()]
+            public int RecordID {
+                get {
+                    return ((int)(this[this.tableMinutelyReadings.RecordIDColumn]));
+                }
+                set {
+                    this[this.tableMinutelyReadings.RecordIDColumn] = value;
+                }
+            }
+
+            [global::System.Diagnostics.DebuggerNonUserCodeAttribute()]
+            public int NodeID {
+                get {
+                    return ((int)(this[this.tableMinutelyReadings.NodeIDColumn]));
+                }
+                set {
+                    this[this.tableMinutelyReadings.NodeIDColumn] = value;
+                }
+            }
+
+            [global::System.Diagnostics.DebuggerNonUserCodeAttribute()]
+            public System.DateTime Time {
+                get {
+                    return ((global::System.DateTime)(this[this.tableMinutelyReadings.TimeColumn]));
+                }
+                set {
+                    this[this.tableMinutelyReadings.TimeColumn] = value;
+                }
+            }
+
+            [global::System.Diagnostics.DebuggerNonUserCodeAttribute()]
+            public double Percentage {
+                get {
+                    try {
+                        return ((double)(this[this.tableMinutelyReadings.PercentageColumn]));
+                    }
+                    catch (global::System.InvalidCastException e) {
+                        throw new global::System.Data.StrongTypingException("The value for column \'Percentage\' in table \'MinutelyReadings\' is DBNull.", e);
+                    }
+                }
+                set {
+                    this[this.tableMinutelyReadings.PercentageColumn] = value;
+                }
+            }
+
+            [global::System.Diagnostics.DebuggerNonUserCodeAttribute()]
+            public double Temp {
+                get {
+                    try {
+                        return ((double)(this[this.tableMinutelyReadings.TempColumn]));
+                    }
+                    catch (global::System.InvalidCastException e) {
+                        throw new global::System.Data.StrongTypingException("The value for column \'Temp\' in table \'MinutelyReadings\' is DBNull.", e);
+                    }
+                }
+                set {
+                    this[this.tableMinutelyReadings.TempColumn] = value;
+                }
+            }
+
+            [global::System.Diagnostics.DebuggerNonUserCodeAttribute()]
+            public double Salt {
+                get {
+                    try {
+                        return ((double)(this[this.tableMinutelyReadings.SaltColumn]));
+                    }
+                    catch (global::System.InvalidCastException e) {
+                        throw new global::System.Data.StrongTypingException("The value for column \'Salt\' in table \'MinutelyReadings\' is DBNull.", e);
+                    }
+                }
+                set {
+                    this[this.tableMinutelyReadings.SaltColumn] = value;
+                }
+            }
+
+            [global::System.Diagnostics.DebuggerNonUserCodeAttribute()]
+            public sbyte type {
+                get {
+                    return ((sbyte)(this[this.tableMinutelyReadings.typeColumn]));
+                }
+                set {
+                    this[this.tableMinutelyReadings.typeColumn] = value;
+                }
+            }
+
+            [global::System.Diagnostics.DebuggerNonUserCodeAttribute()]
+            public bool IsPercentageNull() {
+                return this.IsNull(this.tableMinutelyReadings.PercentageColumn);
+            }
+
+            [global::System.Diagnostics.DebuggerNonUserCodeAttribute()]
+            public void SetPercentageNull() {
+                this[this.tableMinutelyReadings.PercentageColumn] = global::System.Convert.DBNull;
+            }
+
+            [global::System.Diagnostics.DebuggerNonUserCodeAttribute()]
+            public bool IsTempNull() {
+                return this.IsNull(this.tableMinutelyReadings.TempColumn);
+            }
+
+            [global::System.Diagnostics.DebuggerNonUserCodeAttribute()]
+            public void SetTempNull() {
+                this[this.tableMinutelyReadings.TempColumn] = global::System.Convert.DBNull;
+            }
+
+            [global::System.Diagnostics.DebuggerNonUserCodeAttribute()]
+            public bool IsSaltNull() {
+                return this.IsNull(this.tableMinutelyReadings.SaltColumn);
+            }
+
+            [global::System.Diagnostics.DebuggerNonUserCodeAttribute()]
+            public void SetSaltNull() {
+                this[this.tableMinutelyReadings.SaltColumn] = global::System.Convert.DBNull;
+            }
+        }
+
+        ///<summary>
+        ///Represents strongly named DataRow class.
+        ///</summary>
+        [global::System.CodeDom.Compiler.GeneratedCodeAttribute("System.Data.Design.TypedDataSetGenerator", "2.0.0.0")]
+        public partial class HourlyReadingsRow : global::System.Data.DataRow {
+            private HourlyReadingsDataTable tableHourlyReadings;
+
+            [global::System.Diagnostics.DebuggerNonUserCodeAttribute()]
+            internal HourlyReadingsRow(global::System.Data.DataRowBuilder rb) : 
+                    base(rb) {
+                this.tableHourlyReadings = ((HourlyReadingsDataTable)(this.Table));
+            }
+
+            [global::System.Diagnostics.DebuggerNonUserCodeAttribute()]
+            public int RecordID {
+                get {
+                    return ((int)(this[this.tableHourlyReadings.RecordIDColumn]));
+                }
+                set {
+                    this[this.tableHourlyReadings.RecordIDColumn] = value;
+                }
+            }
+
+            [global::System.Diagnostics.DebuggerNonUserCodeAttribute()]
+            public int NodeID {
+                get {
+                    return ((int)(this[this.tableHourlyReadings.NodeIDColumn]));
+                }
+                set {
+                    this[this.tableHourlyReadings.NodeIDColumn] = value;
+                }
+            }
+
+            [global::System.Diagnostics.DebuggerNonUserCodeAttribute()]
+            public System.DateTime Time {
+                get {
+                    return ((global::System.DateTime)(this[this.tableHourlyReadings.TimeColumn]));
+                }
+                set {
+                    this[this.tableHourlyReadings.TimeColumn] = value;
+                }
+            }
+
+            [global::System.Diagnostics.DebuggerNonUserCodeAttribute()]
+            public double Percentage {
+                get {
+                    try {
+                        return ((double)(this[this.tableHourlyReadings.PercentageColumn]));
+                    }
+                    catch (global::System.InvalidCastException e) {
+                        throw new global::System.Data.StrongTypingException("The value for column \'Percentage\' in table \'HourlyReadings\' is DBNull.", e);
+                    }
+                }
+                set {
+                    this[this.tableHourlyReadings.PercentageColumn] = value;
+                }
+            }
+
+            [global::System.Diagnostics.DebuggerNonUserCodeAttribute()]
+            public double Temp {
+                get {
+                    try {
+                        return ((double)(this[this.tableHourlyReadings.TempColumn]));
+                    }
+                    catch (global::System.InvalidCastException e) {
+                        throw new global::System.Data.StrongTypingException("The value for column \'Temp\' in table \'HourlyReadings\' is DBNull.", e);
+                    }
+                }
+                set {
+                    this[this.tableHourlyReadings.TempColumn] = value;
+                }
+            }
+
+            [global::System.Diagnostics.DebuggerNonUserCodeAttribute()]
+            public double Salt {
+                get {
+                    try {
+                        return ((double)(this[this.tableHourlyReadings.SaltColumn]));
+                    }
+                    catch (global::System.InvalidCastException e) {
+                        throw new global::System.Data.StrongTypingException("The value for column \'Salt\' in table \'HourlyReadings\' is DBNull.", e);
+                    }
+                }
+                set {
+                    this[this.tableHourlyReadings.SaltColumn] = value;
+                }
+            }
+
+            [global::System.Diagnostics.DebuggerNonUserCodeAttribute()]
+            public sbyte type {
+                get {
+                    return ((sbyte)(this[this.tableHourlyReadings.typeColumn]));
+                }
+                set {
+                    this[this.tableHourlyReadings.typeColumn] = value;
+                }
+            }
+
+            [global::System.Diagnostics.DebuggerNonUserCodeAttribute()]
+            public bool IsPercentageNull() {
+                return this.IsNull(this.tableHourlyReadings.PercentageColumn);
+            }
+
+            [global::System.Diagnostics.DebuggerNonUserCodeAttribute()]
+            public void SetPercentageNull() {
+                this[this.tableHourlyReadings.PercentageColumn] = global::System.Convert.DBNull;
+            }
+
+            [global::System.Diagnostics.DebuggerNonUserCodeAttribute()]
+            public bool IsTempNull() {
+                return this.IsNull(this.tableHourlyReadings.TempColumn);
+            }
+
+            [global::System.Diagnostics.DebuggerNonUserCodeAttribute()]
+            public void SetTempNull() {
+                this[this.tableHourlyReadings.TempColumn] = global::System.Convert.DBNull;
+            }
+
+            [global::System.Diagnostics.DebuggerNonUserCodeAttribute()]
+            public bool IsSaltNull() {
+                return this.IsNull(this.tableHourlyReadings.SaltColumn);
+            }
+
+            [global::System.Diagnostics.DebuggerNonUserCodeAttribute()]
+            public void SetSaltNull() {
+                this[this.tableHourlyReadings.SaltColumn] = global::System.Convert.DBNull;
+            }
+        }
+
+        ///<summary>
+        ///Represents strongly named DataRow class.
+        ///</summary>
+        [global::System.CodeDom.Compiler.GeneratedCodeAttribute("System.Data.Design.TypedDataSetGenerator", "2.0.0.0")]
+        public partial class MultiHourlyReadingsRow : global::System.Data.DataRow {
+            private MultiHourlyReadingsDataTable tableMultiHourlyReadings;
+
+            [global::System.Diagnostics.DebuggerNonUserCodeAttribute()]
+            internal MultiHourlyReadingsRow(global::System.Data.DataRowBuilder rb) : 
+                    base(rb) {
+                this.tableMultiHourlyReadings = ((MultiHourlyReadingsDataTable)(this.Table));
+            }
+
+            [global::System.Diagnostics.DebuggerNonUserCodeAttribute()]
+            public int RecordID {
+                get {
+                    return ((int)(this[this.tableMultiHourlyReadings.RecordIDColumn]));
+                }
+                set {
+                    this[this.tableMultiHourlyReadings.RecordIDColumn] = value;
+                }
+            }
+
+            [global::System.Diagnostics.DebuggerNonUserCodeAttribute()]
+            public int NodeID {
+                get {
+                    return ((int)(this[this.tableMultiHourlyReadings.NodeIDColumn]));
+                }
+                set {
+                    this[this.tableMultiHourlyReadings.NodeIDColumn] = value;
+                }
+            }
+
+            [global::System.Diagnostics.DebuggerNonUserCodeAttribute()]
+            public System.DateTime Time {
+                get {
+                    return ((global::System.DateTime)(this[this.tableMultiHourlyReadings.TimeColumn]));
+                }
+                set {
+                    this[this.tableMultiHourlyReadings.TimeColumn] = value;
+                }
+            }
+
+            [global::System.Diagnostics.DebuggerNonUserCodeAttribute()]
+            public double Percentage {
+                get {
+                    try {
+                        return ((double)(this[this.tableMultiHourlyReadings.PercentageColumn]));
+                    }
+                    catch (global::System.InvalidCastException e) {
+                        throw new global::System.Data.StrongTypingException("The value for column \'Percentage\' in table \'MultiHourlyReadings\' is DBNull.", e);
+                    }
+                }
+                set {
+                    this[this.tableMultiHourlyReadings.PercentageColumn] = value;
+                }
+            }
+
+            [global::System.Diagnostics.DebuggerNonUserCodeAttribute()]
+            public double Temp {
+                get {
+                    try {
+                        return ((double)(this[this.tableMultiHourlyReadings.TempColumn]));
+                    }
+                    catch (global::System.InvalidCastException e) {
+                        throw new global::System.Data.StrongTypingException("The value for column \'Temp\' in table \'MultiHourlyReadings\' is DBNull.", e);
+                    }
+                }
+                set {
+                    this[this.tableMultiHourlyReadings.TempColumn] = value;
+                }
+            }
+
+            [global::System.Diagnostics.DebuggerNonUserCodeAttribute()]
+            public double Salt {
+                get {
+                    try {
+                        return ((double)(this[this.tableMultiHourlyReadings.SaltColumn]));
+                    }
+                    catch (global::System.InvalidCastException e) {
+                        throw new global::System.Data.StrongTypingException("The value for column \'Salt\' in table \'MultiHourlyReadings\' is DBNull.", e);
+                    }
+                }
+                set {
+                    this[this.tableMultiHourlyReadings.SaltColumn] = value;
+                }
+            }
+
+            [global::System.Diagnostics.DebuggerNonUserCodeAttribute()]
+            public sbyte type {
+                get {
+                    return ((sbyte)(this[this.tableMultiHourlyReadings.typeColumn]));
+                }
+                set {
+                    this[this.tableMultiHourlyReadings.typeColumn] = value;
+                }
+            }
+
+            [global::System.Diagnostics.DebuggerNonUserCodeAttribute()]
+            public bool IsPercentageNull() {
+                return this.IsNull(this.tableMultiHourlyReadings.PercentageColumn);
+            }
+
+            [global::System.Diagnostics.DebuggerNonUserCodeAttribute()]
+            public void SetPercentageNull() {
+                this[this.tableMultiHourlyReadings.PercentageColumn] = global::System.Convert.DBNull;
+            }
+
+            [global::System.Diagnostics.DebuggerNonUserCodeAttribute()]
+            public bool IsTempNull() {
+                return this.IsNull(this.tableMultiHourlyReadings.TempColumn);
+            }
+
+            [global::System.Diagnostics.DebuggerNonUserCodeAttribute()]
+            public void SetTempNull() {
+                this[this.tableMultiHourlyReadings.TempColumn] = global::System.Convert.DBNull;
+            }
+
+            [global::System.Diagnostics.DebuggerNonUserCodeAttribute()]
+            public bool IsSaltNull() {
+                return this.IsNull(this.tableMultiHourlyReadings.SaltColumn);
+            }
+
+            [global::System.Diagnostics.DebuggerNonUserCodeAttribute()]
+            public void SetSaltNull() {
+                this[this.tableMultiHourlyReadings.SaltColumn] = global::System.Convert.DBNull;
+            }
+        }
+
+        ///<summary>
+        ///Represents strongly named DataRow class.
+        ///</summary>
+        [global::System.CodeDom.Compiler.GeneratedCodeAttribute("System.Data.Design.TypedDataSetGenerator", "2.0.0.0")]
+        public partial class TabularDataViewRow : global::System.Data.DataRow {
+            private TabularDataViewDataTable tableTabularDataView;
+
+            [global::System.Diagnostics.DebuggerNonUserCodeAttribute()]
+            internal TabularDataViewRow(global::System.Data.DataRowBuilder rb) : 
+                    base(rb) {
+                this.tableTabularDataView = ((TabularDataViewDataTable)(this.Table));
+            }
+
+            [global::System.Diagnostics.DebuggerNonUserCodeAttribute()]
+            public string LocationName {
+                get {
+                    try {
+                        return ((string)(this[this.tableTabularDataView.LocationNameColumn]));
+                    }
+                    catch (global::System.InvalidCastException e) {
+                        throw new global::System.Data.StrongTypingException("The value for column \'LocationName\' in table \'TabularDataView\' is DBNull.", e);
+                    }
+                }
+                set {
+                    this[this.tableTabularDataView.LocationNameColumn] = value;
+                }
+            }
+
+            [global::System.Diagnostics.DebuggerNonUserCodeAttribute()]
+            public string Description {
+                get {
+                    try {
+                        return ((string)(this[this.tableTabularDataView.DescriptionColumn]));
+                    }
+                    catch (global::System.InvalidCastException e) {
+                        throw new global::System.Data.StrongTypingException("The value for column \'Description\' in table \'TabularDataView\' is DBNull.", e);
+                    }
+                }
+                set {
+                    this[this.tableTabularDataView.DescriptionColumn] = value;
+                }
+            }
+
+            [global::System.Diagnostics.DebuggerNonUserCodeAttribute()]
+            public int NodeID {
+                get {
+                    try {
+                        return ((int)(this[this.tableTabularDataView.NodeIDColumn]));
+                    }
+                    catch (global::System.InvalidCastException e) {
+                        throw new global::System.Data.StrongTypingException("The value for column \'NodeID\' in table \'TabularDataView\' is DBNull.", e);
+                    }
+                }
+                set {
+                    this[this.tableTabularDataView.NodeIDColumn] = value;
+                }
+            }
+
+            [global::System.Diagnostics.DebuggerNonUserCodeAttribute()]
+            public double Moisture {
+                get {
+                    try {
+                        return ((double)(this[this.tableTabularDataView.MoistureColumn]));
+                    }
+                    catch (global::System.InvalidCastException e) {
+                        throw new global::System.Data.StrongTypingException("The value for column \'Moisture\' in table \'TabularDataView\' is DBNull.", e);
+                    }
+                }
+                set {
+                    this[this.tableTabularDataView.MoistureColumn] = value;
+                }
+            }
+
+            [global::System.Diagnostics.DebuggerNonUserCodeAttribute()]
+            public double Temperature {
+                get {
+                    try {
+                        return ((double)(this[this.tableTabularDataView.TemperatureColumn]));
+                    }
+                    catch (global::System.InvalidCastException e) {
+                        throw new global::System.Data.StrongTypingException("The value for column \'Temperature\' in table \'TabularDataView\' is DBNull.", e);
+                    }
+                }
+                set {
+                    this[this.tableTabularDataView.TemperatureColumn] = value;
+                }
+            }
+
+            [global::System.Diagnostics.DebuggerNonUserCodeAttribute()]
+            public double Salinity {
+                get {
+                    try {
+                        return ((double)(this[this.tableTabularDataView.SalinityColumn]));
+                    }
+                    catch (global::System.InvalidCastException e) {
+                        throw new global::System.Data.StrongTypingException("The value for column \'Salinity\' in table \'TabularDataView\' is DBNull.", e);
+                    }
+                }
+                set {
+                    this[this.tableTabularDataView.SalinityColumn] = value;
+                }
+            }
+
+            [global::System.Diagnostics.DebuggerNonUserCodeAttribute()]
+            public System.DateTime Time {
+                get {
+                    try {
+                        return ((global::System.DateTime)(this[this.tableTabularDataView.TimeColumn]));
+                    }
+                    catch (global::System.InvalidCastException e) {
+                        throw new global::System.Data.StrongTypingException("The value for column \'Time\' in table \'TabularDataView\' is DBNull.", e);
+                    }
+                }
+                set {
+                    this[this.tableTabularDataView.TimeColumn] = value;
+                }
+            }
+
+            [global::System.Diagnostics.DebuggerNonUserCodeAttribute()]
+            public short Depth {
+                get {
+                    try {
+                        return ((short)(this[this.tableTabularDataView.DepthColumn]));
+                    }
+                    catch (global::System.InvalidCastException e) {
+                        throw new global::System.Data.StrongTypingException("The value for column \'Depth\' in table \'TabularDataView\' is DBNull.", e);
+                    }
+                }
+                set {
+                    this[this.tableTabularDataView.DepthColumn] = value;
+                }
+            }
+
+            [global::System.Diagnostics.DebuggerNonUserCodeAttribute()]
+            public bool IsLocationNameNull() {
+                return this.IsNull(this.tableTabularDataView.LocationNameColumn);
+            }
+
+            [global::System.Diagnostics.DebuggerNonUserCodeAttribute()]
+            public void SetLocationNameNull() {
+                this[this.tableTabularDataView.LocationNameColumn] = global::System.Convert.DBNull;
+            }
+
+            [global::System.Diagnostics.DebuggerNonUserCodeAttribute()]
+            public bool IsDescriptionNull() {
+                return this.IsNull(this.tableTabularDataView.DescriptionColumn);
+            }
+
+            [global::System.Diagnostics.DebuggerNonUserCodeAttribute()]
+            public void SetDescriptionNull() {
+                this[this.tableTabularDataView.DescriptionColumn] = global::System.Convert.DBNull;
+            }
+
+            [global::System.Diagnostics.DebuggerNonUserCodeAttribute()]
+            public bool IsNodeIDNull() {
+                return this.IsNull(this.tableTabularDataView.NodeIDColumn);
+            }
+
+            [global::System.Diagnostics.DebuggerNonUserCodeAttribute()]
+            public void SetNodeIDNull() {
+                this[this.tableTabularDataView.NodeIDColumn] = global::System.Convert.DBNull;
+            }
+
+            [global::System.Diagnostics.DebuggerNonUserCodeAttribute()]
+            public bool IsMoistureNull() {
+                return this.IsNull(this.tableTabularDataView.MoistureColumn);
+            }
+
+            [global::System.Diagnostics.DebuggerNonUserCodeAttribute()]
+            public void SetMoistureNull() {
+                this[this.tableTabularDataView.MoistureColumn] = global::System.Convert.DBNull;
+            }
+
+            [global::System.Diagnostics.DebuggerNonUserCodeAttribute()]
+            public bool IsTemperatureNull() {
+                return this.IsNull(this.tableTabularDataView.TemperatureColumn);
+            }
+
+            [global::System.Diagnostics.DebuggerNonUserCodeAttribute()]
+            public void SetTemperatureNull() {
+                this[this.tableTabularDataView.TemperatureColumn] = global::System.Convert.DBNull;
+            }
+
+            [global::System.Diagnostics.DebuggerNonUserCodeAttribute()]
+            public bool IsSalinityNull() {
+                return this.IsNull(this.tableTabularDataView.SalinityColumn);
+            }
+
+            [global::System.Diagnostics.DebuggerNonUserCodeAttribute()]
+            public void SetSalinityNull() {
+                this[this.tableTabularDataView.SalinityColumn] = global::System.Convert.DBNull;
+            }
+
+            [global::System.Diagnostics.DebuggerNonUserCodeAttribute()]
+            public bool IsTimeNull() {
+                return this.IsNull(this.tableTabularDataView.TimeColumn);
+            }
+
+            [global::System.Diagnostics.DebuggerNonUserCodeAttribute()]
+            public void SetTimeNull() {
+                this[this.tableTabularDataView.TimeColumn] = global::System.Convert.DBNull;
+            }
+
+            [global::System.Diagnostics.DebuggerNonUserCodeAttribute()]
+            public bool IsDepthNull() {
+                return this.IsNull(this.tableTabularDataView.DepthColumn);
+            }
+
+            [global::System.Diagnostics.DebuggerNonUserCodeAttribute()]
+            public void SetDepthNull() {
+                this[this.tableTabularDataView.DepthColumn] = global::System.Convert.DBNull;
+            }
+        }
+
+        ///<summary>
+        ///Represents strongly named DataRow class.
+        ///</summary>
+        [global::System.CodeDom.Compiler.GeneratedCodeAttribute("System.Data.Design.TypedDataSetGenerator", "2.0.0.0")]
+        public partial class SensorVoltagesRow : global::System.Data.DataRow {
+            private SensorVoltagesDataTable tableSensorVoltages;
+
+            [global::System.Diagnostics.DebuggerNonUserCodeAttribute()]
+            internal SensorVoltagesRow(global::System.Data.DataRowBuilder rb) : 
+                    base(rb) {
+                this.tableSensorVoltages = ((SensorVoltagesDataTable)(this.Table));
+            }
+
+            [global::System.Diagnostics.DebuggerNonUserCodeAttribute()]
+            public int NodeID {
+                get {
+                    try {
+                        return ((int)(this[this.tableSensorVoltages.NodeIDColumn]));
+                    }
+                    catch (global::System.InvalidCastException e) {
+                        throw new global::System.Data.StrongTypingException("The value for column \'NodeID\' in table \'SensorVoltages\' is DBNull.", e);
+                    }
+                }
+                set {
+                    this[this.tableSensorVoltages.NodeIDColumn] = value;
+                }
+            }
+
+            [global::System.Diagnostics.DebuggerNonUserCodeAttribute()]
+            public int HoleNumber {
+                get {
+                    try {
+                        return ((int)(this[this.tableSensorVoltages.HoleNumberColumn]));
+                    }
+                    catch (global::System.InvalidCastException e) {
+                        throw new global::System.Data.StrongTypingException("The value for column \'HoleNumber\' in table \'SensorVoltages\' is DBNull.", e);
+                    }
+                }
+                set {
+                    this[this.tableSensorVoltages.HoleNumberColumn] = value;
+                }
+            }
+
+            [global::System.Diagnostics.DebuggerNonUserCodeAttribute()]
+            public string Description {
+                get {
+                    try {
+                        return ((string)(this[this.tableSensorVoltages.DescriptionColumn]));
+                    }
+                    catch (global::System.InvalidCastException e) {
+                        throw new global::System.Data.StrongTypingException("The value for column \'Description\' in table \'SensorVoltages\' is DBNull.", e);
+                    }
+                }
+                set {
+                    this[this.tableSensorVoltages.DescriptionColumn] = value;
+                }
+            }
+
+            [global::System.Diagnostics.DebuggerNonUserCodeAttribute()]
+            public double Voltage {
+                get {
+                    try {
+                        return ((double)(this[this.tableSensorVoltages.VoltageColumn]));
+                    }
+                    catch (global::System.InvalidCastException e) {
+                        throw new global::System.Data.StrongTypingException("The value for column \'Voltage\' in table \'SensorVoltages\' is DBNull.", e);
+                    }
+                }
+                set {
+                    this[this.tableSensorVoltages.VoltageColumn] = value;
+                }
+            }
+
+            [global::System.Diagnostics.DebuggerNonUserCodeAttribute()]
+            public bool IsNodeIDNull() {
+                return this.IsNull(this.tableSensorVoltages.NodeIDColumn);
+            }
+
+            [global::System.Diagnostics.DebuggerNonUserCodeAttribute()]
+            public void SetNodeIDNull() {
+                this[this.tableSensorVoltages.NodeIDColumn] = global::System.Convert.DBNull;
+            }
+
+            [global::System.Diagnostics.DebuggerNonUserCodeAttribute()]
+            public bool IsHoleNumberNull() {
+                return this.IsNull(this.tableSensorVoltages.HoleNumberColumn);
+            }
+
+            [global::System.Diagnostics.DebuggerNonUserCodeAttribute()]
+            public void SetHoleNumberNull() {
+                this[this.tableSensorVoltages.HoleNumberColumn] = global::System.Convert.DBNull;
+            }
+
+            [global::System.Diagnostics.DebuggerNonUserCodeAttribute()]
+            public bool IsDescriptionNull() {
+                return this.IsNull(this.tableSensorVoltages.DescriptionColumn);
+            }
+
+            [global::System.Diagnostics.DebuggerNonUserCodeAttribute()]
+            public void SetDescriptionNull() {
+                this[this.tableSensorVoltages.DescriptionColumn] = global::System.Convert.DBNull;
+            }
+
+            [global::System.Diagnostics.DebuggerNonUserCodeAttribute()]
+            public bool IsVoltageNull() {
+                return this.IsNull(this.tableSensorVoltages.VoltageColumn);
+            }
+
+            [global::System.Diagnostics.DebuggerNonUserCodeAttribute()]
+            public void SetVoltageNull() {
+                this[this.tableSensorVoltages.VoltageColumn] = global::System.Convert.DBNull;
+            }
+        }
+
+        ///<summary>
+        ///Represents strongly named DataRow class.
+        ///</summary>
+        [global::System.CodeDom.Compiler.GeneratedCodeAttribute("System.Data.Design.TypedDataSetGenerator", "2.0.0.0")]
+        public partial class wsdataRow : global::System.Data.DataRow {
+            private wsdataDataTable tablewsdata;
+
+            [global::System.Diagnostics.DebuggerNonUserCodeAttribute()]
+            internal wsdataRow(global::System.Data.DataRowBuilder rb) : 
+                    base(rb) {
+                this.tablewsdata = ((wsdataDataTable)(this.Table));
+            }
+
+            [global::System.Diagnostics.DebuggerNonUserCodeAttribute()]
+            public int RecordID {
+                get {
+                    return ((int)(this[this.tablewsdata.RecordIDColumn]));
+                }
+                set {
+                    this[this.tablewsdata.RecordIDColumn] = value;
+                }
+            }
+
+            [global::System.Diagnostics.DebuggerNonUserCodeAttribute()]
+            public string Name {
+                get {
+                    return ((string)(this[this.tablewsdata.NameColumn]));
+                }
+                set {
+                    this[this.tablewsdata.NameColumn] = value;
+                }
+            }
+
+            [global::System.Diagnostics.DebuggerNonUserCodeAttribute()]
+            public System.DateTime DATETIME {
+                get {
+                    return ((global::System.DateTime)(this[this.tablewsdata.DATETIMEColumn]));
+                }
+                set {
+                    this[this.tablewsdata.DATETIMEColumn] = value;
+                }
+            }
+
+            [global::System.Diagnostics.DebuggerNonUserCodeAttribute()]
+            public float AVETEMP {
+                get {
+                    return ((float)(this[this.tablewsdata.AVETEMPColumn]));
+                }
+                set {
+                    this[this.tablewsdata.AVETEMPColumn] = value;
+                }
+            }
+
+            [global::System.Diagnostics.DebuggerNonUserCodeAttribute()]
+            public string MINTEMP {
+                get {
+                    return ((string)(this[this.tablewsdata.MINTEMPColumn]));
+                }
+                set {
+                    this[this.tablewsdata.MINTEMPColumn] = value;
+                }
+            }
+
+            [global::System.Diagnostics.DebuggerNonUserCodeAttribute()]
+            public string MAXTEMP {
+                get {
+                    return ((string)(this[this.tablewsdata.MAXTEMPColumn]));
+                }
+                set {
+                    this[this.tablewsdata.MAXTEMPColumn] = value;
+                }
+            }
+
+            [global::System.Diagnostics.DebuggerNonUserCodeAttribute()]
+            public float AVERHUM {
+                get {
+                    return ((float)(this[this.tablewsdata.AVERHUMColumn]));
+                }
+                set {
+                    this[this.tablewsdata.AVERHUMColumn] = value;
+                }
+            }
+
+            [global::System.Diagnostics.DebuggerNonUserCodeAttribute()]
+            public float MINRHUM {
+                get {
+                    return ((float)(this[this.tablewsdata.MINRHUMColumn]));
+                }
+                set {
+                    this[this.tablewsdata.MINRHUMColumn] = value;
+                }
+            }
+
+            [global::System.Diagnostics.DebuggerNonUserCodeAttribute()]
+            public float MAXRHUM {
+                get {
+                    return ((float)(this[this.tablewsdata.MAXRHUMColumn]));
+                }
+                set {
+                    this[this.tablewsdata.MAXRHUMColumn] = value;
+                }
+            }
+
+            [global::System.Diagnostics.DebuggerNonUserCodeAttribute()]
+            public float AVESRAD {
+                get {
+                    return ((float)(this[this.tablewsdata.AVESRADColumn]));
+                }
+                set {
+                    this[this.tablewsdata.AVESRADColumn] = value;
+                }
+            }
+
+            [global::System.Diagnostics.DebuggerNonUserCodeAttribute()]
+            public float MINSRAD {
+                get {
+                    return ((float)(this[this.tablewsdata.MINSRADColumn]));
+                }
+                set {
+                    this[this.tablewsdata.MINSRADColumn] = value;
+                }
+            }
+
+            [global::System.Diagnostics.DebuggerNonUserCodeAttribute()]
+            public float MAXSRAD {
+                get {
+                    return ((float)(this[this.tablewsdata.MAXSRADColumn]));
+                }
+                set {
+                    this[this.tablewsdata.MAXSRADColumn] = value;
+                }
+            }
+
+            [global::System.Diagnostics.DebuggerNonUserCodeAttribute()]
+            public float AVEWSPD {
+                get {
+                    return ((float)(this[this.tablewsdata.AVEWSPDColumn]));
+                }
+                set {
+                    this[this.tablewsdata.AVEWSPDColumn] = value;
+                }
+            }
+
+            [global::System.Diagnostics.DebuggerNonUserCodeAttribute()]
+            public float MINWSPD {
+                get {
+                    return ((float)(this[this.tablewsdata.MINWSPDColumn]));
+                }
+                set {
+                    this[this.tablewsdata.MINWSPDColumn] = value;
+                }
+            }
+
+            [global::System.Diagnostics.DebuggerNonUserCodeAttribute()]
+            public float MAXWSPD {
+                get {
+                    return ((float)(this[this.tablewsdata.MAXWSPDColumn]));
+                }
+                set {
+                    this[this.tablewsdata.MAXWSPDColumn] = value;
+                }
+            }
+
+            [global::System.Diagnostics.DebuggerNonUserCodeAttribute()]
+            public float AVEDEWPT {
+                get {
+                    return ((float)(this[this.tablewsdata.AVEDEWPTColumn]));
+                }
+                set {
+                    this[this.tablewsdata.AVEDEWPTColumn] = value;
+                }
+            }
+
+            [global::System.Diagnostics.DebuggerNonUserCodeAttribute()]
+            public float MINDEWPT {
+                get {
+                    return ((float)(this[this.tablewsdata.MINDEWPTColumn]));
+                }
+                set {
+                    this[this.tablewsdata.MINDEWPTColumn] = value;
+                }
+            }
+
+            [global::System.Diagnostics.DebuggerNonUserCodeAttribute()]
+            public float MAXDEWPT {
+                get {
+                    return ((float)(this[this.tablewsdata.MAXDEWPTColumn]));
+                }
+                set {
+                    this[this.tablewsdata.MAXDEWPTColumn] = value;
+                }
+            }
+
+            [global::System.Diagnostics.DebuggerNonUserCodeAttribute()]
+            public float RAIN {
+                get {
+                    return ((float)(this[this.tablewsdata.RAINColumn]));
+                }
+                set {
+                    this[this.tablewsdata.RAINColumn] = value;
+                }
+            }
+
+            [global::System.Diagnostics.DebuggerNonUserCodeAttribute()]
+            public float ET {
+                get {
+                    return ((float)(this[this.tablewsdata.ETColumn]));
+                }
+                set {
+                    this[this.tablewsdata.ETColumn] = value;
+                }
+            }
+        }
+
+        ///<summary>
+        ///Represents strongly named DataRow class.
+        ///</summary>
+        [global::System.CodeDom.Compiler.GeneratedCodeAttribute("System.Data.Design.TypedDataSetGenerator", "2.0.0.0")]
+        public partial class BaseStationMapRow : global::System.Data.DataRow {
+            private BaseStationMapDataTable tableBaseStationMap;
+
+            [global::System.Diagnostics.DebuggerNonUserCodeAttribute()]
+            internal BaseStationMapRow(global::System.Data.DataRowBuilder rb) : 
+                    base(rb) {
+                this.tableBaseStationMap = ((BaseStationMapDataTable)(this.Table));
+            }
+
+            [global::System.Diagnostics.DebuggerNonUserCodeAttribute()]
+            public short BaseID {
+                get {
+                    try {
+                        return ((short)(this[this.tableBaseStationMap.BaseIDColumn]));
+                    }
+                    catch (global::System.InvalidCastException e) {
+                        throw new global::System.Data.StrongTypingException("The value for column \'BaseID\' in table \'BaseStationMap\' is DBNull.", e);
+                    }
+                }
+                set {
+                    this[this.tableBaseStationMap.BaseIDColumn] = value;
+                }
+            }
+
+            [global::System.Diagnostics.DebuggerNonUserCodeAttribute()]
+            public string database {
+                get {
+                    try {
+                        return ((string)(this[this.tableBaseStationMap.databaseColumn]));
+                    }
+                    catch (global::System.InvalidCastException e) {
+                        throw new global::System.Data.StrongTypingException("The value for column \'database\' in table \'BaseStationMap\' is DBNull.", e);
+                    }
+                }
+                set {
+                    this[this.tableBaseStationMap.databaseColumn] = value;
+                }
+            }
+
+            [global::System.Diagnostics.DebuggerNonUserCodeAttribute()]
+            public string host {
+                get {
+                    try {
+                        return ((string)(this[this.tableBaseStationMap.hostColumn]));
+                    }
+                    catch (global::System.InvalidCastException e) {
+                        throw new global::System.Data.StrongTypingException("The value for column \'host\' in table \'BaseStationMap\' is DBNull.", e);
+                    }
+                }
+                set {
+                    this[this.tableBaseStationMap.hostColumn] = value;
+                }
+            }
+
+            [global::System.Diagnostics.DebuggerNonUserCodeAttribute()]
+            public string backup_host {
+                get {
+                    try {
+                        return ((string)(this[this.tableBaseStationMap.backup_hostColumn]));
+                    }
+                    catch (global::System.InvalidCastException e) {
+                        throw new global::System.Data.StrongTypingException("The value for column \'backup_host\' in table \'BaseStationMap\' is DBNull.", e);
+                    }
+                }
+                set {
+                    this[this.tableBaseStationMap.backup_hostColumn] = value;
+                }
+            }
+
+            [global::System.Diagnostics.DebuggerNonUserCodeAttribute()]
+            public bool IsBaseIDNull() {
+                return this.IsNull(this.tableBaseStationMap.BaseIDColumn);
+            }
+
+            [global::System.Diagnostics.DebuggerNonUserCodeAttribute()]
+            public void SetBaseIDNull() {
+                this[this.tableBaseStationMap.BaseIDColumn] = global::System.Convert.DBNull;
+            }
+
+            [global::System.Diagnostics.DebuggerNonUserCodeAttribute()]
+            public bool IsdatabaseNull() {
+                return this.IsNull(this.tableBaseStationMap.databaseColumn);
+            }
+
+            [global::System.Diagnostics.DebuggerNonUserCodeAttribute()]
+            public void SetdatabaseNull() {
+                this[this.tableBaseStationMap.databaseColumn] = global::System.Convert.DBNull;
+            }
+
+            [global::System.Diagnostics.DebuggerNonUserCodeAttribute()]
+            public bool IshostNull() {
+                return this.IsNull(this.tableBaseStationMap.hostColumn);
+            }
+
+            [global::System.Diagnostics.DebuggerNonUserCodeAttribute()]
+            public void SethostNull() {
+                this[this.tableBaseStationMap.hostColumn] = global::System.Convert.DBNull;
+            }
+
+            [global::System.Diagnostics.DebuggerNonUserCodeAttribute()]
+            public bool Isbackup_hostNull() {
+                return this.IsNull(this.tableBaseStationMap.backup_hostColumn);
+            }
+
+            [global::System.Diagnostics.DebuggerNonUserCodeAttribute()]
+            public void Setbackup_hostNull() {
+                this[this.tableBaseStationMap.backup_hostColumn] = global::System.Convert.DBNull;
+            }
+        }
+
+        ///<summary>
+        ///Represents strongly named DataRow class.
+        ///</summary>
+        [global::System.CodeDom.Compiler.GeneratedCodeAttribute("System.Data.Design.TypedDataSetGenerator", "2.0.0.0")]
+        public partial class NewestEntryRow : global::System.Data.DataRow {
+            private NewestEntryDataTable tableNewestEntry;
+
+            [global::System.Diagnostics.DebuggerNonUserCodeAttribute()]
+            internal NewestEntryRow(global::System.Data.DataRowBuilder rb) : 
+                    base(rb) {
+                this.tableNewestEntry = ((NewestEntryDataTable)(this.Table));
+            }
+
+            [global::System.Diagnostics.DebuggerNonUserCodeAttribute()]
+            public string Time {
+                get {
+                    try {
+                        return ((string)(this[this.tableNewestEntry.TimeColumn]));
+                    }
+                    catch (global::System.InvalidCastException e) {
+                        throw new global::System.Data.StrongTypingException("The value for column \'Time\' in table \'NewestEntry\' is DBNull.", e);
+                    }
+                }
+                set {
+                    this[this.tableNewestEntry.TimeColumn] = value;
+                }
+            }
+
+            [global::System.Diagnostics.DebuggerNonUserCodeAttribute()]
+            public bool IsTimeNull() {
+                return this.IsNull(this.tableNewestEntry.TimeColumn);
+            }
+
+            [global::System.Diagnostics.DebuggerNonUserCodeAttribute()]
+            public void SetTimeNull() {
+                this[this.tableNewestEntry.TimeColumn] = global::System.Convert.DBNull;
+            }
+        }
+
+        ///<summary>
+        ///Represents strongly named DataRow class.
+        ///</summary>
+        [global::System.CodeDom.Compiler.GeneratedCodeAttribute("System.Data.Design.TypedDataSetGenerator", "2.0.0.0")]
+        public partial class CommCheckViewRow : global::System.Data.DataRow {
+            private CommCheckViewDataTable tableCommCheckView;
+
+            [global::System.Diagnostics.DebuggerNonUserCodeAttribute()]
+            internal CommCheckViewRow(global::System.Data.DataRowBuilder rb) : 
+                    base(rb) {
+                this.tableCommCheckView = ((CommCheckViewDataTable)(this.Table));
+            }
+
+            [global::System.Diagnostics.DebuggerNonUserCodeAttribute()]
+            public int NodeID {
+                get {
+                    try {
+                        return ((int)(this[this.tableCommCheckView.NodeIDColumn]));
+                    }
+                    catch (global::System.InvalidCastException e) {
+                        throw new global::System.Data.StrongTypingException("The value for column \'NodeID\' in table \'CommCheckView\' is DBNull.", e);
+                    }
+                }
+                set {
+                    this[this.tableCommCheckView.NodeIDColumn] = value;
+                }
+            }
+
+            [global::System.Diagnostics.DebuggerNonUserCodeAttribute()]
+            public string Age {
+                get {
+                    try {
+                        return ((string)(this[this.tableCommCheckView.AgeColumn]));
+                    }
+                    catch (global::System.InvalidCastException e) {
+                        throw new global::System.Data.StrongTypingException("The value for column \'Age\' in table \'CommCheckView\' is DBNull.", e);
+                    }
+                }
+                set {
+                    this[this.tableCommCheckView.AgeColumn] = value;
+                }
+            }
+
+            [global::System.Diagnostics.DebuggerNonUserCodeAttribute()]
+            public short RSSI {
+                get {
+                    try {
+                        return ((short)(this[this.tableCommCheckView.RSSIColumn]));
+                    }
+                    catch (global::System.InvalidCastException e) {
+                        throw new global::System.Data.StrongTypingException("The value for column \'RSSI\' in table \'CommCheckView\' is DBNull.", e);
+                    }
+                }
+                set {
+                    this[this.tableCommCheckView.RSSIColumn] = value;
+                }
+            }
+
+            [global::System.Diagnostics.DebuggerNonUserCodeAttribute()]
+            public short Count {
+                get {
+                    try {
+                        return ((short)(this[this.tableCommCheckView.CountColumn]));
+                    }
+                    catch (global::System.InvalidCastException e) {
+                        throw new global::System.Data.StrongTypingException("The value for column \'Count\' in table \'CommCheckView\' is DBNull.", e);
+                    }
+                }
+                set {
+                    this[this.tableCommCheckView.CountColumn] = value;
+                }
+            }
+
+            [global::System.Diagnostics.DebuggerNonUserCodeAttribute()]
+            public System.DateTime Time {
+                get {
+                    try {
+                        return ((global::System.DateTime)(this[this.tableCommCheckView.TimeColumn]));
+                    }
+                    catch (global::System.InvalidCastException e) {
+                        throw new global::System.Data.StrongTypingException("The value for column \'Time\' in table \'CommCheckView\' is DBNull.", e);
+                    }
+                }
+                set {
+                    this[this.tableCommCheckView.TimeColumn] = value;
+                }
+            }
+
+            [global::System.Diagnostics.DebuggerNonUserCodeAttribute()]
+            public bool IsNodeIDNull() {
+                return this.IsNull(this.tableCommCheckView.NodeIDColumn);
+            }
+
+            [global::System.Diagnostics.DebuggerNonUserCodeAttribute()]
+            public void SetNodeIDNull() {
+                this[this.tableCommCheckView.NodeIDColumn] = global::System.Convert.DBNull;
+            }
+
+            [global::System.Diagnostics.DebuggerNonUserCodeAttribute()]
+            public bool IsAgeNull() {
+                return this.IsNull(this.tableCommCheckView.AgeColumn);
+            }
+
+            [global::System.Diagnostics.DebuggerNonUserCodeAttribute()]
+            public void SetAgeNull() {
+                this[this.tableCommCheckView.AgeColumn] = global::System.Convert.DBNull;
+            }
+
+            [global::System.Diagnostics.DebuggerNonUserCodeAttribute()]
+            public bool IsRSSINull() {
+                return this.IsNull(this.tableCommCheckView.RSSIColumn);
+            }
+
+            [global::System.Diagnostics.DebuggerNonUserCodeAttribute()]
+            public void SetRSSINull() {
+                this[this.tableCommCheckView.RSSIColumn] = global::System.Convert.DBNull;
+            }
+
+            [global::System.Diagnostics.DebuggerNonUserCodeAttribute()]
+            public bool IsCountNull() {
+                return this.IsNull(this.tableCommCheckView.CountColumn);
+            }
+
+            [global::System.Diagnostics.DebuggerNonUserCodeAttribute()]
+            public void SetCountNull() {
+                this[this.tableCommCheckView.CountColumn] = global::System.Convert.DBNull;
+            }
+
+            [global::System.Diagnostics.DebuggerNonUserCodeAttribute()]
+            public bool IsTimeNull() {
+                return this.IsNull(this.tableCommCheckView.TimeColumn);
+            }
+
+            [global::System.Diagnostics.DebuggerNonUserCodeAttribute()]
+            public void SetTimeNull() {
+                this[this.tableCommCheckView.TimeColumn] = global::System.Convert.DBNull;
+            }
+        }
+
+        ///<summary>
+        ///Row event argument class
+        ///</summary>
+        [global::System.CodeDom.Compiler.GeneratedCodeAttribute("System.Data.Design.TypedDataSetGenerator", "2.0.0.0")]
+        public partial class sensorinfoRowChangeEvent : global::System.EventArgs {
+            private sensorinfoRow eventRow;
+
+            private global::System.Data.DataRowAction eventAction;
+
+            [global::System.Diagnostics.DebuggerNonUserCodeAttribute()]
+            public sensorinfoRowChangeEvent(sensorinfoRow row, global::System.Data.DataRowAction action) {
+                this.eventRow = row;
+                this.eventAction = action;
+            }
+
+            [global::System.Diagnostics.DebuggerNonUserCodeAttribute()]
+            public sensorinfoRow Row {
+                get {
+                    return this.eventRow;
+                }
+            }
+
+            [global::System.Diagnostics.DebuggerNonUserCodeAttribute()]
+            public global::System.Data.DataRowAction Action {
+                get {
+                    return this.eventAction;
+                }
+            }
+        }
+
+        ///<summary>
+        ///Row event argument class
+        ///</summary>
+        [global::System.CodeDom.Compiler.GeneratedCodeAttribute("System.Data.Design.TypedDataSetGenerator", "2.0.0.0")]
+        public partial class notesRowChangeEvent : global::System.EventArgs {
+            private notesRow eventRow;
+
+            private global::System.Data.DataRowAction eventAction;
+
+            [global::System.Diagnostics.DebuggerNonUserCodeAttribute()]
+            public notesRowChangeEvent(notesRow row, global::System.Data.DataRowAction action) {
+                this.eventRow = row;
+                this.eventAction = action;
+            }
+
+            [global::System.Diagnostics.DebuggerNonUserCodeAttribute()]
+            public notesRow Row {
+                get {
+                    return this.eventRow;
+                }
+            }
+
+            [global::System.Diagnostics.DebuggerNonUserCodeAttribute()]
+            public global::System.Data.DataRowAction Action {
+                get {
+                    return this.eventAction;
+                }
+            }
+        }
+
+        ///<summary>
+        ///Row event argument class
+        ///</summary>
+        [global::System.CodeDom.Compiler.GeneratedCodeAttribute("System.Data.Design.TypedDataSetGenerator", "2.0.0.0")]
+        public partial class groupsRowChangeEvent : global::System.EventArgs {
+            private groupsRow eventRow;
+
+            private global::System.Data.DataRowAction eventAction;
+
+            [global::System.Diagnostics.DebuggerNonUserCodeAttribute()]
+            public groupsRowChangeEvent(groupsRow row, global::System.Data.DataRowAction action) {
+                this.eventRow = row;
+                this.eventAction = action;
+            }
+
+            [global::System.Diagnostics.DebuggerNonUserCodeAttribute()]
+            public groupsRow Row {
+                get {
+                    return this.eventRow;
+                }
+            }
+
+            [global::System.Diagnostics.DebuggerNonUserCodeAttribute()]
+            public global::System.Data.DataRowAction Action {
+                get {
+                    return this.eventAction;
+                }
+            }
+        }
+
+        ///<summary>
+        ///Row event argument class
+        ///</summary>
+        [global::System.CodeDom.Compiler.GeneratedCodeAttribute("System.Data.Design.TypedDataSetGenerator", "2.0.0.0")]
+        public partial class LocationNamesRowChangeEvent : global::System.EventArgs {
+            private LocationNamesRow eventRow;
+
+            private global::System.Data.DataRowAction eventAction;
+
+            [global::System.Diagnostics.DebuggerNonUserCodeAttribute()]
+            public LocationNamesRowChangeEvent(LocationNamesRow row, global::System.Data.DataRowAction action) {
+                this.eventRow = row;
+                this.eventAction = action;
+            }
+
+            [global::System.Diagnostics.DebuggerNonUserCodeAttribute()]
+            public LocationNamesRow Row {
+                get {
+                    return this.eventRow;
+                }
+            }
+
+            [global::System.Diagnostics.DebuggerNonUserCodeAttribute()]
+            public global::System.Data.DataRowAction Action {
+                get {
+                    return this.eventAction;
+                }
+            }
+        }
+
+        ///<summary>
+        ///Row event argument class
+        ///</summary>
+        [global::System.CodeDom.Compiler.GeneratedCodeAttribute("System.Data.Design.TypedDataSetGenerator", "2.0.0.0")]
+        public partial class MinutelyReadingsRowChangeEvent : global::System.EventArgs {
+            private MinutelyReadingsRow eventRow;
+
+            private global::System.Data.DataRowAction eventAction;
+
+            [global::System.Diagnostics.DebuggerNonUserCodeAttribute()]
+            public MinutelyReadingsRowChangeEvent(MinutelyReadingsRow row, global::System.Data.DataRowAction action) {
+                this.eventRow = row;
+                this.eventAction = action;
+            }
+
+            [global::System.Diagnostics.DebuggerNonUserCodeAttribute()]
+            public MinutelyReadingsRow Row {
+                get {
+                    return this.eventRow;
+                }
+            }
+
+            [global::System.Diagnostics.DebuggerNonUserCodeAttribute()]
+            public global::System.Data.DataRowAction Action {
+                get {
+                    return this.eventAction;
+                }
+            }
+        }
+
+        ///<summary>
+        ///Row event argument class
+        ///</summary>
+        [global::System.CodeDom.Compiler.GeneratedCodeAttribute("System.Data.Design.TypedDataSetGenerator", "2.0.0.0")]
+        public partial class HourlyReadingsRowChangeEvent : global::System.EventArgs {
+            private HourlyReadingsRow eventRow;
+
+            private global::System.Data.DataRowAction eventAction;
+
+            [global::System.Diagnostics.DebuggerNonUserCodeAttribute()]
+            public HourlyReadingsRowChangeEvent(HourlyReadingsRow row, global::System.Data.DataRowAction action) {
+                this.eventRow = row;
+                this.eventAction = action;
+            }
+
+            [global::System.Diagnostics.DebuggerNonUserCodeAttribute()]
+            public HourlyReadingsRow Row {
+                get {
+                    return this.eventRow;
+                }
+            }
+
+            [global::System.Diagnostics.DebuggerNonUserCodeAttribute()]
+            public global::System.Data.DataRowAction Action {
+                get {
+                    return this.eventAction;
+                }
+            }
+        }
+
+        ///<summary>
+        ///Row event argument class
+        ///</summary>
+        [global::System.CodeDom.Compiler.GeneratedCodeAttribute("System.Data.Design.TypedDataSetGenerator", "2.0.0.0")]
+        public partial class MultiHourlyReadingsRowChangeEvent : global::System.EventArgs {
+            private MultiHourlyReadingsRow eventRow;
+
+            private global::System.Data.DataRowAction eventAction;
+
+            [global::System.Diagnostics.DebuggerNonUserCodeAttribute()]
+            public MultiHourlyReadingsRowChangeEvent(MultiHourlyReadingsRow row, global::System.Data.DataRowAction action) {
+                this.eventRow = row;
+                this.eventAction = action;
+            }
+
+            [global::System.Diagnostics.DebuggerNonUserCodeAttribute()]
+            public MultiHourlyReadingsRow Row {
+                get {
+                    return this.eventRow;
+                }
+            }
+
+            [global::System.Diagnostics.DebuggerNonUserCodeAttribute()]
+            public global::System.Data.DataRowAction Action {
+                get {
+                    return this.eventAction;
+                }
+            }
+        }
+
+        ///<summary>
+        ///Row event argument class
+        ///</summary>
+        [global::System.CodeDom.Compiler.GeneratedCodeAttribute("System.Data.Design.TypedDataSetGenerator", "2.0.0.0")]
+        public partial class TabularDataViewRowChangeEvent : global::System.EventArgs {
+            private TabularDataViewRow eventRow;
+
+            private global::System.Data.DataRowAction eventAction;
+
+            [global::System.Diagnostics.DebuggerNonUserCodeAttribute()]
+            public TabularDataViewRowChangeEvent(TabularDataViewRow row, global::System.Data.DataRowAction action) {
+                this.eventRow = row;
+                this.eventAction = action;
+            }
+
+            [global::System.Diagnostics.DebuggerNonUserCodeAttribute()]
+            public TabularDataViewRow Row {
+                get {
+                    return this.eventRow;
+                }
+            }
+
+            [global::System.Diagnostics.DebuggerNonUserCodeAttribute()]
+            public global::System.Data.DataRowAction Action {
+                get {
+                    return this.eventAction;
+                }
+            }
+        }
+
+        ///<summary>
+        ///Row event argument class
+        ///</summary>
+        [global::System.CodeDom.Compiler.GeneratedCodeAttribute("System.Data.Design.TypedDataSetGenerator", "2.0.0.0")]
+        public partial class SensorVoltagesRowChangeEvent : global::System.EventArgs {
+            private SensorVoltagesRow eventRow;
+
+            private global::System.Data.DataRowAction eventAction;
+
+            [global::System.Diagnostics.DebuggerNonUserCodeAttribute()]
+            public SensorVoltagesRowChangeEvent(SensorVoltagesRow row, global::System.Data.DataRowAction action) {
+                this.eventRow = row;
+                this.eventAction = action;
+            }
+
+            [global::System.Diagnostics.DebuggerNonUserCodeAttribute()]
+            public SensorVoltagesRow Row {
+                get {
+                    return this.eventRow;
+                }
+            }
+
+            [global::System.Diagnostics.DebuggerNonUserCodeAttribute()]
+            public global::System.Data.DataRowAction Action {
+                get {
+                    return this.eventAction;
+                }
+            }
+        }
+
+        ///<summary>
+        ///Row event argument class
+        ///</summary>
+        [global::System.CodeDom.Compiler.GeneratedCodeAttribute("System.Data.Design.TypedDataSetGenerator", "2.0.0.0")]
+        public partial class wsdataRowChangeEvent : global::System.EventArgs {
+            private wsdataRow eventRow;
+
+            private global::System.Data.DataRowAction eventAction;
+
+            [global::System.Diagnostics.DebuggerNonUserCodeAttribute()]
+            public wsdataRowChangeEvent(wsdataRow row, global::System.Data.DataRowAction action) {
+                this.eventRow = row;
+                this.eventAction = action;
+            }
+
+            [global::System.Diagnostics.DebuggerNonUserCodeAttribute()]
+            public wsdataRow Row {
+                get {
+                    return this.eventRow;
+                }
+            }
+
+            [global::System.Diagnostics.DebuggerNonUserCodeAttribute()]
+            public global::System.Data.DataRowAction Action {
+                get {
+                    return this.eventAction;
+                }
+            }
+        }
+
+        ///<summary>
+        ///Row event argument class
+        ///</summary>
+        [global::System.CodeDom.Compiler.GeneratedCodeAttribute("System.Data.Design.TypedDataSetGenerator", "2.0.0.0")]
+        public partial class BaseStationMapRowChangeEvent : global::System.EventArgs {
+            private BaseStationMapRow eventRow;
+
+            private global::System.Data.DataRowAction eventAction;
+
+            [global::System.Diagnostics.DebuggerNonUserCodeAttribute()]
+            public BaseStationMapRowChangeEvent(BaseStationMapRow row, global::System.Data.DataRowAction action) {
+                this.eventRow = row;
+                this.eventAction = action;
+            }
+
+            [global::System.Diagnostics.DebuggerNonUserCodeAttribute()]
+            public BaseStationMapRow Row {
+                get {
+                    return this.eventRow;
+                }
+            }
+
+            [global::System.Diagnostics.DebuggerNonUserCodeAttribute()]
+            public global::System.Data.DataRowAction Action {
+                get {
+                    return this.eventAction;
+                }
+            }
+        }
+
+        ///<summary>
+        ///Row event argument class
+        ///</summary>
+        [global::System.CodeDom.Compiler.GeneratedCodeAttribute("System.Data.Design.TypedDataSetGenerator", "2.0.0.0")]
+        public partial class NewestEntryRowChangeEvent : global::System.EventArgs {
+            private NewestEntryRow eventRow;
+
+            private global::System.Data.DataRowAction eventAction;
+
+            [global::System.Diagnostics.DebuggerNonUserCodeAttribute()]
+            public NewestEntryRowChangeEvent(NewestEntryRow row, global::System.Data.DataRowAction action) {
+                this.eventRow = row;
+                this.eventAction = action;
+            }
+
+            [global::System.Diagnostics.DebuggerNonUserCodeAttribute()]
+            public NewestEntryRow Row {
+                get {
+                    return this.eventRow;
+                }
+            }
+
+            [global::System.Diagnostics.DebuggerNonUserCodeAttribute()]
+            public global::System.Data.DataRowAction Action {
+                get {
+                    return this.eventAction;
+                }
+            }
+        }
+
+        ///<summary>
+        ///Row event argument class
+        ///</summary>
+        [global::System.CodeDom.Compiler.GeneratedCodeAttribute("System.Data.Design.TypedDataSetGenerator", "2.0.0.0")]
+        public partial class CommCheckViewRowChangeEvent : global::System.EventArgs {
+            private CommCheckViewRow eventRow;
+
+            private global::System.Data.DataRowAction eventAction;
+
+            [global::System.Diagnostics.DebuggerNonUserCodeAttribute()]
+            public CommCheckViewRowChangeEvent(CommCheckViewRow row, global::System.Data.DataRowAction action) {
+                this.eventRow = row;
+                this.eventAction = action;
+            }
+
+            [global::System.Diagnostics.DebuggerNonUserCodeAttribute()]
+            public CommCheckViewRow Row {
+                get {
+                    return this.eventRow;
+                }
+            }
+
+            [global::System.Diagnostics.DebuggerNonUserCodeAttribute()]
+            public global::System.Data.DataRowAction Action {
+                get {
+                    return this.eventAction;
+                }
+            }
+        }
+    }
+}
+
 #pragma warning restore 1591

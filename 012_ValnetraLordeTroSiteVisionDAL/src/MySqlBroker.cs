@@ -6,24 +6,35 @@ namespace Valnetra.LordeTro.SiteVision.DAL {
     public class MySqlBroker : DbBroker {
 
         /// <summary>
-        /// Returns false and leaves the message in err if any step throws; the command is run with
-        /// no CommandText set here.
+        /// Sets the session time zone to this machine's standard UTC offset in whole hours.
+        /// Returns false and leaves the message in m_Error if any step throws.
         /// </summary>
         public override bool SetTimeZone(string time_zone) {
             try {
                 DbCommand updateTZCmd = m_Connection.CreateCommand();
-                // FindSystemTimeZoneById throws TimeZoneNotFoundException if the id is absent on
-                // the host, which lands in the catch.
-                TimeZoneInfo ourtz = TimeZoneInfo.FindSystemTimeZoneById("Pacific Standard Time");
                 int _offset = TimeZoneInfo.Local.BaseUtcOffset.Hours;
+                updateTZCmd.CommandText = "SET time_zone = @tz";
+                updateTZCmd.Parameters.Add(new MySqlParameter("@tz", _offset.ToString("+00;-00") + ":00"));
 
                 updateTZCmd.ExecuteNonQuery();
             }
             catch (Exception e) {
-                err = e.Message;
+                m_Error = e.Message;
                 return false;
             }
             return true;
+        }
+
+        /// <summary>
+        /// Runs a raw query text through the shared info adapter and returns its rows.
+        /// </summary>
+        public override System.Data.DataTable GetRowsForQuery(string query) {
+            DbCommand queryCommand = m_Connection.CreateCommand();
+            queryCommand.CommandText = query;
+            m_InfoAdapter.SelectCommand = queryCommand;
+            System.Data.DataTable returnValue = new System.Data.DataTable();
+            m_InfoAdapter.Fill(returnValue);
+            return returnValue;
         }
 
         /// <summary>
@@ -40,7 +51,7 @@ namespace Valnetra.LordeTro.SiteVision.DAL {
         }
 
         /// <summary>
-        /// Returns false with the open error in err; the commands and adapters below are only built
+        /// Returns false with the open error in m_Error; the commands and adapters below are only built
         /// after a successful open.
         /// </summary>
         public override bool OpenDBConnection(string host, string database, string user, string password) {
@@ -57,7 +68,7 @@ namespace Valnetra.LordeTro.SiteVision.DAL {
                 m_Connection.Open();
             }
             catch (Exception e) {
-                err = e.Message;
+                m_Error = e.Message;
                 return false;
             }
 

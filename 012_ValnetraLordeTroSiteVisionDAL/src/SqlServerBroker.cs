@@ -68,13 +68,13 @@ namespace Valnetra.LordeTro.SiteVision.DAL
 
             try
             {
-                // On failure the message is kept in m_LastError and false is returned. In that
+                // On failure the message is kept in m_Error and false is returned. In that
                 // case no commands or adapters are created, so other members must not be used.
                 m_Connection.Open();
             }
             catch (Exception e)
             {
-                m_LastError = e.Message;
+                m_Error = e.Message;
                 return false;
             }
 

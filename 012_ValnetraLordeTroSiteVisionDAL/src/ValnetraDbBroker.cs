@@ -13,6 +13,19 @@ namespace Valnetra.LordeTro.SiteVision.DAL
         private const string m_ValnetraServerName = "dev2.sensorhost.example";
         private const string m_ValnetraDatabaseName = "demo";
 
+        /// <summary>
+        /// Runs a raw query text through the shared info adapter and returns its rows.
+        /// </summary>
+        public override System.Data.DataTable GetRowsForQuery(string query)
+        {
+            DbCommand queryCommand = m_Connection.CreateCommand();
+            queryCommand.CommandText = query;
+            m_InfoAdapter.SelectCommand = queryCommand;
+            System.Data.DataTable returnValue = new System.Data.DataTable();
+            m_InfoAdapter.Fill(returnValue);
+            return returnValue;
+        }
+
         public override string FormatTimeToString(DateTime val)
         {
             // Quoted 24-hour literal, e.g. '2024-03-05 14:07:09'. The format matches
@@ -45,13 +58,13 @@ namespace Valnetra.LordeTro.SiteVision.DAL
 
             try
             {
-                // On failure the error text is kept in m_LastError and false is returned. In that
+                // On failure the error text is kept in m_Error and false is returned. In that
                 // case the command and adapters stay unset.
                 m_Connection.Open();
             }
             catch (Exception e)
             {
-                m_LastError = e.Message;
+                m_Error = e.Message;
                 return false;
             }
 
