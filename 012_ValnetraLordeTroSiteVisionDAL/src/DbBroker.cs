@@ -79,7 +79,7 @@ namespace Valnetra.LordeTro.SiteVision.DAL
             // Get data from server
             DbCommand dataCmd = m_Connection.CreateCommand();
             string modify_by_rotation = " MIN(b.LocationType + b.HoleNumber * 256) * 32768";
-            dataCmd.CommandText = "SELECT MIN(a.RecordID) + " + modify_by_rotation + ", '" + hash_code + "' as NodeId, Time, ";
+            dataCmd.CommandText = "SELECT MIN(a.RecordID) + " + modify_by_rotation + " as RecordID, '" + hash_code + "' as NodeId, Time, ";
 
             dataCmd.CommandText += "AVG((Percentage*WaterScale-WaterOffset) * (1-type) + (Percentage*WaterScale-WaterOffset_lower) * type) as Percentage, ";
 
@@ -157,6 +157,11 @@ namespace Valnetra.LordeTro.SiteVision.DAL
 
             string latest_packets_query =
 @"Select ""NodeID"", ""SerialNumber"", ""X"", ""Y"", ""HoleNumber"", ""Description"", ""SensorTypeCode"", ""LocationType"", ""InService"", ""Scale"", ""PlacementDescription"", ""WaterScale"", ""WaterOffset"", ""SaltTemp"", ""SaltWater"", ""SaltOffset"", ""TempOffset"", ""active"", ""WaterOffset_lower"", ""SaltOffset_lower"", ""TempOffset_lower"", ""lat"", ""lon"", ""Sprinkler"", ""WaterMax"", ""WaterMin"", ""TempMax"", ""TempMin"", ""SaltMax"", ""SaltMin"", MAX(MT) as LastReport  from (Select a.""NodeID"", ""SerialNumber"", ""X"", ""Y"", ""HoleNumber"", ""Description"", ""SensorTypeCode"", ""LocationType"", ""InService"", ""Scale"", ""PlacementDescription"", ""WaterScale"", ""WaterOffset"", ""SaltTemp"", ""SaltWater"", ""SaltOffset"", ""TempOffset"", ""active"", ""WaterOffset_lower"", ""SaltOffset_lower"", ""TempOffset_lower"", ""lat"", ""lon"", ""Sprinkler"", ""WaterMax"", ""WaterMin"", ""TempMax"", ""TempMin"", ""SaltMax"", ""SaltMin"", MT  from sensorinfo as a,  (SELECT NodeID, MAX(Time) as MT FROM sensordata WHERE Time > dateadd(d, -1, CURRENT_TIMESTAMP)  GROUP BY NodeID) as b where a.NodeID = b.NodeID and active = 1 union all select *, dateadd(yy, 2001, 0) as MT from sensorinfo where active = 1) as total group By NodeID,""SerialNumber"", ""X"", ""Y"", ""HoleNumber"", ""Description"", ""SensorTypeCode"", ""LocationType"", ""InService"", ""Scale"", ""PlacementDescription"", ""WaterScale"", ""WaterOffset"", ""SaltTemp"", ""SaltWater"", ""SaltOffset"", ""TempOffset"", ""active"", ""WaterOffset_lower"", ""SaltOffset_lower"", ""TempOffset_lower"", ""lat"", ""lon"", ""Sprinkler"", ""WaterMax"", ""WaterMin"", ""TempMax"", ""TempMin"", ""SaltMax"", ""SaltMin""";
+            if (!(this is SqlServerBroker))
+                latest_packets_query = "Select `NodeID`, `SerialNumber`, `X`, `Y`, `HoleNumber`, `Description`, `SensorTypeCode`, `LocationType`, `InService`, `Scale`, `PlacementDescription`, `WaterScale`, `WaterOffset`, `SaltTemp`, `SaltWater`, `SaltOffset`, `TempOffset`, `active`, `WaterOffset_lower`, `SaltOffset_lower`, `TempOffset_lower`, `lat`, `lon`, `Sprinkler`, `WaterMax`, `WaterMin`, `TempMax`, `TempMin`, `SaltMax`, `SaltMin`, MAX(MT) as LastReport " +
+                    " from (Select a.`NodeID`, `SerialNumber`, `X`, `Y`, `HoleNumber`, `Description`, `SensorTypeCode`, `LocationType`, `InService`, `Scale`, `PlacementDescription`, `WaterScale`, `WaterOffset`, `SaltTemp`, `SaltWater`, `SaltOffset`, `TempOffset`, `active`, `WaterOffset_lower`, `SaltOffset_lower`, `TempOffset_lower`, `lat`, `lon`, `Sprinkler`, `WaterMax`, `WaterMin`, `TempMax`, `TempMin`, `SaltMax`, `SaltMin`, MT " +
+                    " from sensorinfo as a,  (SELECT NodeID, MAX(Time) as MT FROM sensordata WHERE Time > FROM_UNIXTIME(UNIX_TIMESTAMP(now( )) -  60 *60 *24 )  GROUP BY NodeID) as b " +
+                    "where a.NodeID = b.NodeID and active = 1 union select *, CONVERT(20010101000000, DATETIME) as MT from sensorinfo where active = 1) as total group By NodeID";
             getInfoCmd.CommandText = latest_packets_query;
             m_InfoAdapter.SelectCommand = getInfoCmd;
 

@@ -1,0 +1,144 @@
+-- MariaDB/MySQL schema for the tables the DAL's SQL names.
+-- Load it into a course database (e.g. `mariadb course_db < schema.sql`); it also creates the
+-- shared GolfVisionUsers database that GetServerInfo reads.
+-- sensorinfo keeps this column order: GetSensorInfo unions `select *` from it with its column list.
+-- Its defaults are what InsertNewSensorInfo leaves in a new node's row.
+
+CREATE TABLE IF NOT EXISTS sensorinfo (
+  NodeID INT NOT NULL PRIMARY KEY,
+  SerialNumber BIGINT NULL DEFAULT 0,
+  X INT NULL DEFAULT 0,
+  Y INT NULL DEFAULT 0,
+  HoleNumber TINYINT NOT NULL DEFAULT 0,
+  Description TEXT NULL,
+  SensorTypeCode TINYINT NOT NULL DEFAULT 0,
+  LocationType TINYINT NOT NULL DEFAULT 0,
+  InService DATETIME NOT NULL,
+  Scale FLOAT NOT NULL DEFAULT 1,
+  PlacementDescription TEXT NOT NULL,
+  WaterScale FLOAT NOT NULL DEFAULT 1,
+  WaterOffset FLOAT NOT NULL DEFAULT 0,
+  SaltTemp FLOAT NOT NULL DEFAULT 0,
+  SaltWater FLOAT NOT NULL DEFAULT 0,
+  SaltOffset FLOAT NOT NULL DEFAULT 0,
+  TempOffset FLOAT NOT NULL DEFAULT 0,
+  active TINYINT NOT NULL DEFAULT 1,
+  WaterOffset_lower FLOAT NOT NULL DEFAULT 0,
+  SaltOffset_lower FLOAT NOT NULL DEFAULT 0,
+  TempOffset_lower FLOAT NOT NULL DEFAULT 0,
+  lat DOUBLE NULL DEFAULT 0,
+  lon DOUBLE NULL DEFAULT 0,
+  Sprinkler VARCHAR(8) NULL DEFAULT '',
+  WaterMax FLOAT NULL DEFAULT 0,
+  WaterMin FLOAT NULL DEFAULT 0,
+  TempMax FLOAT NULL DEFAULT 0,
+  TempMin FLOAT NULL DEFAULT 0,
+  SaltMax FLOAT NULL DEFAULT 0,
+  SaltMin FLOAT NULL DEFAULT 0
+);
+
+-- Summaries: type 0 is the upper sensor, 1 the lower.
+CREATE TABLE IF NOT EXISTS sensormoisturesummary (
+  RecordID INT NOT NULL AUTO_INCREMENT PRIMARY KEY,
+  NodeID INT NOT NULL,
+  HoleNumber TINYINT NOT NULL DEFAULT 0,
+  Time DATETIME NOT NULL,
+  Percentage DOUBLE NOT NULL,
+  Temp DOUBLE NOT NULL,
+  Salt DOUBLE NOT NULL,
+  type TINYINT NOT NULL
+);
+CREATE TABLE IF NOT EXISTS hourly_sensormoisturesummary LIKE sensormoisturesummary;
+CREATE TABLE IF NOT EXISTS multi_hour_sensormoisturesummary LIKE sensormoisturesummary;
+
+CREATE TABLE IF NOT EXISTS sensordata (
+  RecordID INT NOT NULL AUTO_INCREMENT PRIMARY KEY,
+  NodeID INT NOT NULL,
+  Time DATETIME NOT NULL,
+  type TINYINT NOT NULL DEFAULT 0,
+  seq_number INT NOT NULL DEFAULT 0,
+  RSSI SMALLINT NULL,
+  R1 DOUBLE NULL,
+  R2 DOUBLE NULL,
+  R3 DOUBLE NULL,
+  R4 DOUBLE NULL
+);
+
+CREATE TABLE IF NOT EXISTS sensordebugdata (
+  RecordID INT NOT NULL AUTO_INCREMENT PRIMARY KEY,
+  NodeID INT NOT NULL,
+  Time DATETIME NOT NULL,
+  seq_number INT NOT NULL DEFAULT 0,
+  RSSI SMALLINT NULL,
+  voltage DOUBLE NULL,
+  rx_strength DOUBLE NULL,
+  comm_offset DOUBLE NULL,
+  rssi_offset DOUBLE NULL,
+  temp DOUBLE NULL,
+  force_sync_mag DOUBLE NULL,
+  force_sync_count DOUBLE NULL,
+  last_drift DOUBLE NULL,
+  SerialNumber BIGINT NULL
+);
+
+CREATE TABLE IF NOT EXISTS `groups` (
+  ID SMALLINT NOT NULL PRIMARY KEY,
+  Name VARCHAR(50) NULL
+);
+
+CREATE TABLE IF NOT EXISTS location_names (
+  ID SMALLINT NOT NULL PRIMARY KEY,
+  Name VARCHAR(50) NULL,
+  Abbrev VARCHAR(10) NULL
+);
+
+CREATE TABLE IF NOT EXISTS Notes (
+  NID INT NOT NULL AUTO_INCREMENT PRIMARY KEY,
+  Time DATETIME NOT NULL,
+  HoleNumber TINYINT NOT NULL,
+  LocationType TINYINT NOT NULL,
+  Note TEXT NULL
+);
+
+CREATE TABLE IF NOT EXISTS wsdata (
+  RecordID INT NOT NULL AUTO_INCREMENT PRIMARY KEY,
+  Name VARCHAR(20) NOT NULL,
+  `DATETIME` DATETIME NOT NULL,
+  AVETEMP FLOAT NOT NULL,
+  MINTEMP VARCHAR(4) NOT NULL,
+  MAXTEMP VARCHAR(4) NOT NULL,
+  AVERHUM FLOAT NOT NULL,
+  MINRHUM FLOAT NOT NULL,
+  MAXRHUM FLOAT NOT NULL,
+  AVESRAD FLOAT NOT NULL,
+  MINSRAD FLOAT NOT NULL,
+  MAXSRAD FLOAT NOT NULL,
+  AVEWSPD FLOAT NOT NULL,
+  MINWSPD FLOAT NOT NULL,
+  MAXWSPD FLOAT NOT NULL,
+  AVEDEWPT FLOAT NOT NULL,
+  MINDEWPT FLOAT NOT NULL,
+  MAXDEWPT FLOAT NOT NULL,
+  RAIN FLOAT NOT NULL,
+  ET FLOAT NOT NULL
+);
+
+-- Shared database: which course database and server a user or base station belongs to.
+CREATE DATABASE IF NOT EXISTS GolfVisionUsers;
+
+CREATE TABLE IF NOT EXISTS GolfVisionUsers.Courses (
+  `database` VARCHAR(20) NOT NULL PRIMARY KEY,
+  HostName VARCHAR(255) NOT NULL,
+  Backup_HostName VARCHAR(255) NULL
+);
+
+CREATE TABLE IF NOT EXISTS GolfVisionUsers.basestations (
+  BaseID SMALLINT NOT NULL PRIMARY KEY,
+  `database` VARCHAR(20) NOT NULL
+);
+
+CREATE TABLE IF NOT EXISTS GolfVisionUsers.Users (
+  username VARCHAR(50) NOT NULL PRIMARY KEY,
+  password VARCHAR(50) NOT NULL,
+  Course VARCHAR(20) NOT NULL
+);
