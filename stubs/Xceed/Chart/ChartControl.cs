@@ -52,6 +52,8 @@ namespace Xceed.Chart
             FillEffect back = Background.FillEffect;
             pane.Fill = back.Gradient ? new Z.Fill(back.Color, back.EndColor, 90f) : new Z.Fill(back.Color);
             pane.Legend.FontSpec = Font(Legends[0].Data.TextProps, Color.Black);
+            pane.Legend.Position = Z.LegendPos.Float;
+            pane.Legend.Location = new Z.Location(0.99, 0.01, Z.CoordType.PaneFraction, Z.AlignH.Right, Z.AlignV.Top);
 
             foreach (ChartLabel label in Labels)
             {
@@ -86,27 +88,23 @@ namespace Xceed.Chart
             SetAxis(pane.YAxis, chart.Axis(StandardAxis.PrimaryY), false);
             SetMargins();
             AxisChange();
-
-            // Automatic ends read back as the range the data gave.
-            foreach (KeyValuePair<Axis, Z.Scale> pair in new Dictionary<Axis, Z.Scale> {
-                { chart.Axis(StandardAxis.PrimaryX), pane.XAxis.Scale }, { chart.Axis(StandardAxis.PrimaryY), pane.YAxis.Scale } })
-            {
-                if (pair.Key.NumericScale.AutoMin) pair.Key.NumericScale.Min = pair.Value.Min;
-                if (pair.Key.NumericScale.AutoMax) pair.Key.NumericScale.Max = pair.Value.Max;
-            }
+            AfterAxisChange(pane.XAxis.Scale, chart.Axis(StandardAxis.PrimaryX));
+            AfterAxisChange(pane.YAxis.Scale, chart.Axis(StandardAxis.PrimaryY));
             Invalidate();
             base.Refresh();
         }
 
         private void SetAxis(Z.Axis target, Axis axis, bool horizontal)
         {
+            target.Type = axis.ScaleMode == AxisScaleMode.DateTime ? Z.AxisType.Date : Z.AxisType.Linear;
             Z.Scale scale = target.Scale;
             target.IsVisible = axis.Visible;
-            target.Type = axis.ScaleMode == AxisScaleMode.DateTime ? Z.AxisType.Date : Z.AxisType.Linear;
             target.Title.Text = axis.Title ?? "";
             target.Title.IsVisible = !string.IsNullOrEmpty(axis.Title);
             target.Title.FontSpec = Font(axis.TitleText, Color.Black);
+            float scaleAngle = scale.FontSpec.Angle;
             scale.FontSpec = Font(axis.Text, Color.Black);
+            scale.FontSpec.Angle = scaleAngle;
             target.MajorGrid.IsVisible = axis.MajorGridLines;
 
             if (axis.ValueFormatting.Format == ValueFormat.CustomFormat && axis.ValueFormatting.CustomFormat != null)
@@ -115,15 +113,12 @@ namespace Xceed.Chart
                 scale.FormatAuto = true;
 
             scale.MajorStepAuto = scale.MinorStepAuto = true;
-            if (axis.ScaleMode == AxisScaleMode.DateTime && axis.DateTimeScale.MajorTickMode == MajorTickModeDateTime.CustomStep
-                && axis.DateTimeScale.CustomStep.TotalMinutes >= 1)
-            {
-                scale.MajorUnit = Z.DateUnit.Minute;
-                scale.MajorStep = axis.DateTimeScale.CustomStep.TotalMinutes;
-            }
+            // A time axis fits its data without a margin.
+            scale.MinGrace = scale.MaxGrace = axis.ScaleMode == AxisScaleMode.DateTime ? 0 : 0.1;
 
             if (axis.Ruler.PagingMode != RulerPagingMode.None)
             {
+                scale.MinAuto = scale.MaxAuto = false;
                 scale.Min = axis.Ruler.CurrentPageBeginValue;
                 scale.Max = axis.Ruler.CurrentPageBeginValue + axis.Ruler.PageSize;
             }
@@ -169,6 +164,21 @@ namespace Xceed.Chart
             }
         }
 
+        // Automatic ends read back as the range the data gave. ZedGraph picks the time unit in AxisChange,
+        // so a custom step is set after it.
+        private static void AfterAxisChange(Z.Scale scale, Axis axis)
+        {
+            if (axis.NumericScale.AutoMin) axis.NumericScale.Min = scale.Min;
+            if (axis.NumericScale.AutoMax) axis.NumericScale.Max = scale.Max;
+            if (axis.ScaleMode != AxisScaleMode.DateTime || axis.DateTimeScale.MajorTickMode != MajorTickModeDateTime.CustomStep
+                || axis.DateTimeScale.CustomStep.TotalMinutes < 1)
+                return;
+            scale.MajorUnit = scale.MinorUnit = Z.DateUnit.Minute;
+            scale.MajorStep = axis.DateTimeScale.CustomStep.TotalMinutes;
+            scale.MinorStep = scale.MajorStep / 2;
+            scale.MajorStepAuto = scale.MinorStepAuto = false;
+        }
+
         // A line from (value, across1) to (value, across2), value on the axis and across as a fraction of the plot.
         private void AddLine(double value1, double across1, double value2, double across2, bool horizontal, Color color, int width, LinePattern pattern)
         {
@@ -209,7 +219,7 @@ namespace Xceed.Chart
         private static Z.FontSpec Font(TextProperties props, Color color)
         {
             Font font = props.Font;
-            Z.FontSpec spec = new Z.FontSpec(font.FontFamily.Name, font.SizeInPoints, color, font.Bold, font.Italic, font.Underline);
+            Z.FontSpec spec = new Z.FontSpec(font.FontFamily.Name, font.SizeInPoints * 4 / 3, color, font.Bold, font.Italic, font.Underline);
             spec.Fill.IsVisible = props.Backplane.Visible;
             spec.Border.IsVisible = props.Backplane.Visible;
             return spec;
@@ -243,7 +253,7 @@ namespace Xceed.Chart
         protected override void OnSizeChanged(EventArgs e)
         {
             base.OnSizeChanged(e);
-            if (Charts != null)
+            if (GraphPane != null)
             {
                 SetMargins();
                 Invalidate();

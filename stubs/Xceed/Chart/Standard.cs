@@ -45,32 +45,33 @@ namespace Xceed.Chart.Standard
         {
             if (e.Button != MouseDragButton) return;
             dragging = true;
-            MoveLines(control, e.Location);
+            double x, y;
+            MoveLines(control, e.Location, out x, out y);
         }
 
         internal override void MouseMove(ChartControl control, MouseEventArgs e)
         {
-            if (dragging) MoveLines(control, e.Location);
+            double x, y;
+            if (dragging) MoveLines(control, e.Location, out x, out y);
         }
 
         internal override void MouseUp(ChartControl control, MouseEventArgs e)
         {
             if (!dragging || e.Button != MouseDragButton) return;
             dragging = false;
-            PointF value = MoveLines(control, e.Location);
-            DataCursorChange?.Invoke(this, new DataCusorToolEventArgs(value.X, value.Y));
+            double x, y;
+            MoveLines(control, e.Location, out x, out y);
+            DataCursorChange?.Invoke(this, new DataCusorToolEventArgs(x, y));
             control.Refresh();
         }
 
-        private PointF MoveLines(ChartControl control, Point at)
+        private void MoveLines(ChartControl control, Point at, out double x, out double y)
         {
-            double x, y;
             control.ValueAt(at, out x, out y);
             Core.Chart chart = control.Charts[0];
             SetLine(chart.Axis(StandardAxis.PrimaryX), HorizontalAxisConstLineIndex, x);
             SetLine(chart.Axis(StandardAxis.PrimaryY), VerticalAxisConstLineIndex, y);
             control.Refresh();
-            return new PointF((float)x, (float)y);
         }
 
         private static void SetLine(Axis axis, int index, double value)
