@@ -21,7 +21,7 @@ namespace Xceed.Editors
             DropDownControl.CurrentRowChanged += delegate { if (!filling) Pick(); };
             DropDownControl.Click += delegate { Pick(); };
             DropDownControl.KeyDown += (sender, e) => { if (e.KeyCode == Keys.Enter) Pick(); };
-            dropDown.Items.Add(new ToolStripControlHost(DropDownControl) { Margin = Padding.Empty, AutoSize = false });
+            dropDown.Items.Add(new ToolStripControlHost(DropDownControl) { Margin = Padding.Empty });
             TextBoxArea.Click += delegate { if (!AllowFreeText) OnDropDownButtonClick(); };
         }
 
@@ -50,7 +50,7 @@ namespace Xceed.Editors
                 if (Convert.ToString(item) == Text) current = row;
             }
             Size size = new Size(Math.Max(Width, 120), Math.Min(200, 24 + 22 * Math.Max(1, Items.Count)));
-            dropDown.Items[0].Size = size;
+            DropDownControl.Size = size;
             DropDownControl.Columns[0].Width = size.Width - 24;
             dropDown.Show(this, new Point(0, Height));
             DropDownControl.CurrentRow = current;
