@@ -1,7 +1,8 @@
 // Stand-in for the Jet SQL dialect (see OleDb.cs): rewrites the Jet SQL that DataBeans and
 // EventsLibrary send into SQLite SQL. Only the forms the program uses are handled: ? marks,
-// DISTINCTROW, = Yes, @@identity, the ! qualifier, / as floating division, a select-list alias
-// used in a later column, UPDATE over a join and DELETE t.* over a join.
+// DISTINCTROW, = Yes, @@identity, the ! qualifier, / as floating division, the select list (an
+// alias used in a later column, a comparison that gives -1 for true, table.column named by the
+// column), UPDATE over a join and DELETE t.* over a join; Fix and Round are in OleDb.cs.
 using System.Collections.Generic;
 using System.Globalization;
 using System.Text;
@@ -29,7 +30,7 @@ namespace System.Data.OleDb
             {
                 string s = m.Value;
                 string prev = Last(t);
-                if (s == "?") s = "@p" + (++param);
+                if (s == "?") s = " @p" + (++param) + " ";
                 else if (Is(s, "DISTINCTROW")) s = "DISTINCT";
                 else if (Is(s, "@@identity")) s = "last_insert_rowid()";
                 else if ((Is(s, "Yes") || Is(s, "No")) && (prev == "=" || prev == "<>")) s = Is(s, "Yes") ? "1" : "0";
@@ -40,7 +41,7 @@ namespace System.Data.OleDb
             int first = t.FindIndex(x => !string.IsNullOrWhiteSpace(x));
             if (first >= 0 && Is(t[first], "UPDATE")) return Update(t, first);
             if (first >= 0 && Is(t[first], "DELETE")) return new List<string> { Delete(t, first) };
-            if (first >= 0 && Is(t[first], "SELECT")) InlineAliases(t, first);
+            if (first >= 0 && Is(t[first], "SELECT")) SelectList(t, first);
             return new List<string> { string.Concat(t) };
         }
 
@@ -94,32 +95,44 @@ namespace System.Data.OleDb
             return "DELETE FROM " + target + " WHERE rowid IN (SELECT " + target + ".rowid " + Text(t, from, t.Count) + ")";
         }
 
-        /// <summary>Jet lets a column use the alias of an earlier column; SQLite needs the expression.</summary>
-        private static void InlineAliases(List<string> t, int first)
+        /// <summary>
+        /// Jet lets a column use the alias of an earlier column, names a table.column by the column
+        /// alone and gives -1 for a true comparison; SQLite needs the expression, an AS and -(...).
+        /// </summary>
+        private static void SelectList(List<string> t, int first)
         {
             int from = Find(t, first + 1, "FROM");
+            if (from < 0) from = t.Count;
             Dictionary<string, string> alias = new Dictionary<string, string>(StringComparer.OrdinalIgnoreCase);
-            int start = first + 1, depth = 0;
-            for (int i = start; i <= (from < 0 ? t.Count : from); i++)
+            List<string> items = new List<string>();
+            foreach (List<string> item in Split(t, first + 1, from))
             {
-                if (i < t.Count && t[i] == "(") depth++;
-                if (i < t.Count && t[i] == ")") depth--;
-                bool end = i == (from < 0 ? t.Count : from) || (t[i] == "," && depth == 0);
-                if (!end)
+                string lead = "";
+                int w = item.FindIndex(x => !string.IsNullOrWhiteSpace(x));
+                if (w >= 0 && (Is(item[w], "DISTINCT") || Is(item[w], "ALL")))
                 {
-                    string name = t[i].Trim('[', ']');
-                    if (IsName(t[i]) && alias.ContainsKey(name) && Last(t.GetRange(0, i)) != "." && Next(t, i) != ".")
-                        t[i] = "(" + alias[name] + ")";
-                    continue;
+                    lead = item[w] + " ";
+                    item.RemoveRange(0, w + 1);
                 }
-                List<string> item = t.GetRange(start, i - start).FindAll(x => !string.IsNullOrWhiteSpace(x));
-                if (item.Count > 2 && Is(item[item.Count - 2], "AS"))
+                for (int k = 0; k < item.Count; k++)
+                    if (IsName(item[k]) && alias.ContainsKey(item[k].Trim('[', ']')) && Last(item.GetRange(0, k)) != "." && Next(item, k) != ".")
+                        item[k] = "(" + alias[item[k].Trim('[', ']')] + ")";
+                List<string> words = item.FindAll(x => !string.IsNullOrWhiteSpace(x));
+                int asAt = item.FindLastIndex(x => Is(x, "AS"));
+                string text = Text(item, 0, item.Count);
+                if (asAt >= 0)
                 {
-                    int asAt = t.FindLastIndex(i - 1, i - start, x => Is(x, "AS"));
-                    alias[item[item.Count - 1].Trim('[', ']')] = Text(t, start, asAt);
+                    string expr = Text(item, 0, asAt);
+                    if (Find(item, 0, "=") >= 0 || Find(item, 0, "<>") >= 0) expr = "-(" + expr + ")";
+                    alias[words[words.Count - 1].Trim('[', ']')] = expr;
+                    text = expr + " AS " + words[words.Count - 1];
                 }
-                start = i + 1;
+                else if (words.Count == 3 && words[1] == "." && IsName(words[2]))
+                    text += " AS " + words[2];
+                items.Add(lead + text);
             }
+            t.RemoveRange(first + 1, from - first - 1);
+            t.Insert(first + 1, " " + string.Join(", ", items) + " ");
         }
 
         private static bool Is(string token, string word)

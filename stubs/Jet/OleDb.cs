@@ -191,13 +191,14 @@ namespace System.Data.OleDb
         public object Value { get; set; }
 
         /// <summary>
-        /// Converts the value to the parameter's type as Jet does. Yes/No goes in as 1 or 0 and a
-        /// date as "yyyy-MM-dd HH:mm:ss" text, whatever type the parameter names.
+        /// Converts the value to the parameter's type as Jet does. Yes/No goes in as 1 or 0 (a
+        /// Yes/No field holds No for a null) and a date as "yyyy-MM-dd HH:mm:ss" text, whatever type
+        /// the parameter names.
         /// </summary>
         internal object ToSqlite()
         {
             object v = Value;
-            if (v == null || v is DBNull) return DBNull.Value;
+            if (v == null || v is DBNull) return OleDbType == OleDbType.Boolean ? (object)0L : DBNull.Value;
             if (v is bool) return (bool)v ? 1L : 0L;
             switch (OleDbType)
             {
