@@ -227,6 +227,326 @@ namespace Tests
         }
 
         [Fact]
+        public void ConfigRowStoreLoadAndRename()
+        {
+            Db_Config_Tbl c = new Db_Config_Tbl();
+            c.setCustName("Pine Hills");
+            c.setRetries("3");
+            c.setDelay("5");
+            c.setUnitCode("001");
+            c.setEtSource("ET1");
+            c.setEtUnit(2);
+            c.setDatabaseVersion(4.5f);
+            c.setScheduleStart(new DateTime(2024, 1, 7));
+            c.setRequestSecurity(true);
+            c.setCloudPWHash("pw", false);
+            c.store();
+
+            Db_Config_Tbl r = new Db_Config_Tbl();
+            r.load();
+            Assert.Equal("Pine Hills", r.getCustName());
+            Assert.Equal(new DateTime(2024, 1, 7), r.getScheduleStart());
+            Assert.Equal(2, r.getEtUnit());
+            Assert.Equal(4.5f, r.getDatabaseVersion());
+            Assert.True(r.getRequestSecurity());
+            Assert.False(r.setCloudPWHash("pw", true));
+            r.setCustName("Oak Hills");
+            r.store();
+            Assert.Equal("Oak Hills", Db_Config_Tbl.getCustNameFromTable());
+        }
+
+        [Fact]
+        public void SystemsShowWhichOfThemHoldTheUnit()
+        {
+            Sql("INSERT INTO [unit table] ([Unit Code], [unit des], comm_port, field_version, Alarms, Selected) VALUES ('001', 'North', 3, '2.45', 'N', 'Y'), ('002', 'South', 4, '2.45', 'N', 'N')");
+            Db_SystemTable course = new Db_SystemTable();
+            course.setSystemName("Course");
+            course.setSelectFlag(true);
+            course.store();
+            Db_SystemTable range = new Db_SystemTable();
+            range.setSystemName("Range");
+            range.store();
+            Db_SysUnitSelectTable link = new Db_SysUnitSelectTable();
+            link.setSystemId(Db_SystemTable.getSystemIDByName(null, "Course"));
+            link.setUnitId(1);
+            link.store();
+
+            Assert.Equal(new[] { "* Course", "  Range" }, Db_SystemTable.getAllSystemsAndIndicateUnitContainment("001").Cast<Db_SystemTable>().Select(x => x.SystemNameForDisplay).ToArray());
+            Qb_UnitDataBySystem unit = (Qb_UnitDataBySystem)Db_Single(Qb_UnitDataBySystem.getAllUnitData("Course"));
+            Assert.Equal("COM3", unit.getDeviceName());
+            Sp_SelectedUnits selected = new Sp_SelectedUnits();
+            selected.load();
+            Assert.Equal("North", ((Sp_SelectedUnits)Db_Single(selected.selectedUnits)).getUnitDescription());
+
+            link.delete();
+            Assert.Empty(Qb_UnitDataBySystem.getAllUnitData("Course"));
+            course.setSystemId(Db_SystemTable.getSystemIDByName(null, "Course"));
+            course.delete();
+            Assert.Equal(0, Db_SystemTable.getCountBySystemName("Course"));
+        }
+
+        private static object Db_Single(ArrayList list)
+        {
+            Assert.Single(list);
+            return list[0];
+        }
+
+        [Fact]
+        public void UsersKeepOnlyThePasswordHash()
+        {
+            Db_Users u = new Db_Users();
+            u.setUserName("ann");
+            u.setUserPassword("secret");
+            u.setPermissionLevel(4);
+            u.store();
+
+            Db_Users r = new Db_Users();
+            r.setUserID(Db_Users.getUserIDByName(null, "ann"));
+            r.load();
+            Db_Users same = new Db_Users();
+            same.setUserPassword("secret");
+            Assert.Equal(same.getUserPassword(), r.getUserPassword());
+            Assert.NotEqual("secret", r.getUserPassword());
+            Assert.Equal(1, Db_Users.getCountOfAdminUsers(null));
+
+            r.setPermissionLevel(1);
+            r.store();
+            Assert.Equal(0, Db_Users.getCountOfAdminUsers(null));
+            r.delete();
+            Assert.Equal(-1, Db_Users.getUserIDByName(null, "ann"));
+        }
+
+        [Fact]
+        public void ProgramDescriptionsLinkToAUnitProgram()
+        {
+            Db_PrimaryDes pd = new Db_PrimaryDes();
+            pd.setDescrip("Greens");
+            Assert.False(pd.findByDesc());
+            pd.store();
+            Db_SecondaryDes sd = new Db_SecondaryDes();
+            sd.setDescrip("Front");
+            sd.setOwnerPdId(pd.getPdId());
+            sd.store();
+            Db_UnitDesPrg link = new Db_UnitDesPrg();
+            link.setUnitId(7);
+            link.setProgNum(3);
+            link.setPrimaryId(pd.getPdId());
+            link.setSecondaryId(sd.getSdId());
+            link.store();
+
+            Db_PrimaryDes found = new Db_PrimaryDes();
+            found.setDescrip("Greens");
+            Assert.True(found.findByDesc());
+            Assert.Equal(pd.getPdId(), found.getPdId());
+            Db_UnitDesPrg r = new Db_UnitDesPrg();
+            r.setUnitId(7);
+            r.setProgNum(3);
+            r.load();
+            Assert.Equal(sd.getSdId(), r.getSecondaryId());
+            Assert.Equal(new[] { "Front" }, Db_SecondaryDes.getSecondaryDescriptions(pd.getPdId()).Cast<Db_SecondaryDes>().Select(x => x.getDescrip()).ToArray());
+            Assert.Equal(1, Db_UnitDesPrg.countUnitProgsUsingDescription(pd.getPdId().ToString(), null));
+
+            Db_UnitDesPrg.deleteUnitProgEntriesByDescription(pd.getPdId().ToString(), null);
+            Db_SecondaryDes.deleteAllSecondariesWithSpecidfiedParent(pd.getPdId().ToString());
+            pd.delete();
+            Assert.Empty(Db_PrimaryDes.getAllPrimaryDescriptions());
+            r.load();
+            Assert.Equal(-1, r.getPrimaryId());
+        }
+
+        [Fact]
+        public void SoilSensorsStoreLoadAndPad()
+        {
+            Db_SoilSensors s = new Db_SoilSensors();
+            s.setUnitCode("001");
+            s.setSensorZone(2);
+            s.setDescription("Bunker");
+            s.setLowThresholdVolumetricPercent(12.5f);
+            s.store();
+            Assert.Equal("Bunker", Db_SoilSensors.getSensorDescription("001", 2));
+            ArrayList all = Db_SoilSensors.getAllSoilSensors("001", 3);
+            Assert.Equal(3, all.Count);
+            Assert.Equal(12.5f, ((Db_SoilSensors)all[1]).getLowThresholdVolumetricPercent());
+            s.setDescription("Tee");
+            s.store();
+            s.load();
+            Assert.Equal("Tee", s.getDescription());
+            s.delete();
+            Assert.Equal(0, s.getCount());
+        }
+
+        [Fact]
+        public void FlowSourcesStoreLoadAndPad()
+        {
+            Db_FlowSources f = new Db_FlowSources();
+            f.setUnitCode("001");
+            f.setflowSourceNumber(1);
+            f.setDesc("Pump house");
+            f.setKFactor(1.5f);
+            f.store();
+            Assert.Equal("Pump house", Db_FlowSources.getFlowSensorDescription("001", 1));
+            ArrayList all = Db_FlowSources.getAllFlowSources("001", 2);
+            Assert.Equal(2, all.Count);
+            Assert.Equal(1.5f, ((Db_FlowSources)all[0]).getKFactor());
+            f.setDesc("Well");
+            f.store();
+            f.load();
+            Assert.Equal("Well", f.getDesc());
+            f.delete();
+            Assert.Equal(0, f.getCount());
+        }
+
+        [Fact]
+        public void MasterZonesStoreLoadAndPad()
+        {
+            Db_MasterZones m = new Db_MasterZones();
+            m.setUnitCode("001");
+            m.setMasterZone(3);
+            m.setMasterType(1);
+            m.setMasterOutput(12);
+            m.store();
+            ArrayList all = Db_MasterZones.getAllMasterZones("001", 4);
+            Assert.Equal(new[] { "1", "2", "3", "4" }, all.Cast<Db_MasterZones>().Select(x => x.getMasterZone().ToString()).ToArray());
+            Assert.Equal(12, ((Db_MasterZones)all[2]).getMasterOutput());
+            m.setMasterOutput(14);
+            m.store();
+            m.load();
+            Assert.Equal(14, m.getMasterOutput());
+            m.delete();
+            Assert.Equal(0, m.getCount());
+        }
+
+        [Fact]
+        public void HistoricalDataStoreLoadDelete()
+        {
+            Db_HistoricalData h = new Db_HistoricalData();
+            h.setUnitCode("001");
+            h.setHistType(2);
+            h.setYear(2024);
+            h.setJan(1.25f);
+            h.setTimeStamp(new DateTime(2024, 2, 1, 8, 0, 0));
+            h.store();
+            Db_HistoricalData r = new Db_HistoricalData();
+            r.setUnitCode("001");
+            r.setHistType(2);
+            r.setYear(2024);
+            r.load();
+            Assert.Equal(1.25f, r.getJan());
+            Assert.Equal(new DateTime(2024, 2, 1, 8, 0, 0), r.getTimeStamp());
+            r.setJan(2f);
+            r.store();
+            h.load();
+            Assert.Equal(2f, h.getJan());
+            h.delete();
+            Assert.Equal(0, h.getCount());
+        }
+
+        [Fact]
+        public void DataRetrievalStoreLoadDelete()
+        {
+            Db_DataRetrieval d = new Db_DataRetrieval();
+            d.setUnitCode("001");
+            d.setKFactor(2.5f);
+            d.setAl1Open(true);
+            d.setZeroFlowMode(2);
+            d.store();
+            Db_DataRetrieval r = new Db_DataRetrieval();
+            r.setUnitCode("001");
+            r.load();
+            Assert.Equal(2.5f, r.getKFactor());
+            Assert.Equal(true, r.getAl1Open());
+            r.setZeroFlowMode(1);
+            r.store();
+            r.load();
+            Assert.Equal((short)1, r.getZeroFlowMode());
+            r.delete();
+            Assert.Equal(0, r.getCount());
+        }
+
+        [Fact]
+        public void StartsAndOptimumStartsStoreLoadDelete()
+        {
+            DateTime six = new DateTime(2024, 5, 1, 6, 0, 0);
+            Db_starts_Tbl s = new Db_starts_Tbl();
+            s.setUnitCode("001");
+            s.setCluster("C");
+            s.setProgram(2);
+            s.setStartNumber(1);
+            s.setStart(six);
+            s.store();
+            Db_Optimum_Starts o = new Db_Optimum_Starts();
+            o.setUnitCode("001");
+            o.setCluster("C");
+            o.setProgram(2);
+            o.setStartNumber(1);
+            o.setStart(six.AddHours(1));
+            o.store();
+
+            Assert.Equal("6:00 AM", ((Db_starts_Tbl)Db_Single(Db_starts_Tbl.getAllStartsForThisProgram("001", "C", 2))).getStartAsString());
+            Assert.Equal("7:00 AM", ((Db_Optimum_Starts)Db_Single(Db_Optimum_Starts.getAllStartsForThisProgram("001", "C", 2))).getStartAsString());
+            s.setStart(six.AddMinutes(30));
+            s.store();
+            s.load();
+            Assert.Equal("6:30 AM", s.getStartAsString());
+            s.delete();
+            o.delete();
+            Assert.Equal(0, s.getCount() + o.getCount());
+        }
+
+        [Fact]
+        public void RunDaysSaveAndCompare()
+        {
+            Db_RunDays rd = new Db_RunDays();
+            rd.setSchedId(3001);
+            bool[] days = new bool[42];
+            days[0] = days[3] = true;
+            rd.saveAllRunDays(days);
+            Assert.Equal(new[] { "1", "4" }, Db_RunDays.getAllRunDaysForThisSchedID(3001).Cast<Db_RunDays>().Select(x => x.getRunDay().ToString()).OrderBy(x => x).ToArray());
+            Assert.False(rd.testRunDaysForMismatch(days));
+            days[5] = true;
+            Assert.True(rd.testRunDaysForMismatch(days));
+        }
+
+        [Fact]
+        public void ScheduleRunDaysOfAProgram()
+        {
+            Sql("INSERT INTO [Program table] ([Unit Code], Cluster, program, Schedule) VALUES ('001', 'B', 1, 2)",
+                "INSERT INTO Schedules VALUES ('001', 1, 6, 1, '1,2,3'), ('001', 2, 6, 2001, '1,8,15')");
+            ArrayList days = Db_Schedules.getAllRunDaysForThisProgram("001", 4);
+            Assert.Equal(3, days.Count);
+            Assert.True(Db_RunDays.isDayARunday(days, 8));
+            Assert.False(Db_RunDays.isDayARunday(days, 2));
+        }
+
+        [Fact]
+        public void OmitDatesAndSatelliteUsersGoWithTheirUnit()
+        {
+            Sql("INSERT INTO [unit table] ([Unit Code]) VALUES ('001'), ('002')");
+            foreach (int unit in new[] { 1, 2 })
+            {
+                Db_OmitDates d = new Db_OmitDates();
+                d.setUnitID(unit);
+                d.setOmitDate(241225L);
+                d.setOmitDateMode(2);
+                d.store();
+                Db_SatelliteUsers u = new Db_SatelliteUsers();
+                u.setUnitID(unit);
+                u.setUserName("op" + unit);
+                u.setFullName("Operator " + unit);
+                u.store();
+            }
+            Db_OmitDates first = (Db_OmitDates)Db_OmitDates.getOmitDatesForSatellite(null, "001")[0];
+            Assert.Equal(new DateTime(2024, 12, 25), first.getOmitDateAsDate());
+            Assert.Equal("Annual", first.getOmitDateModeAsString());
+            Assert.Equal("op1", ((Db_SatelliteUsers)Db_Single(Db_SatelliteUsers.getUsersForSatellite(null, "001"))).getUserName());
+
+            Db_OmitDates.deleteOmitDatesByUnit(null, "001");
+            Db_SatelliteUsers.deleteSatelliteUsersByUnit(null, "001");
+            Assert.Equal(0, Db_OmitDates.getOmitDatesForSatelliteCount(null, "001") + Db_SatelliteUsers.getUsersForSatelliteCount(null, "001"));
+            Assert.Equal(1, Db_OmitDates.getOmitDatesForSatelliteCount(null, "002") * Db_SatelliteUsers.getUsersForSatelliteCount(null, "002"));
+        }
+
+        [Fact]
         public void StationTestsRefuseBadInput()
         {
             Assert.Equal("", Db_Stations.testLatitude("45.5"));
