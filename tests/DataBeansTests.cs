@@ -546,6 +546,124 @@ namespace Tests
             Assert.Equal(1, Db_OmitDates.getOmitDatesForSatelliteCount(null, "002") * Db_SatelliteUsers.getUsersForSatelliteCount(null, "002"));
         }
 
+        // The configuration row and unit that SatelliteTime reads: the schedule starts on Wednesday
+        // 3 January 2024, so its reference Sunday is 31 December 2023.
+        private const string Config = "INSERT INTO config_tbl (cust_name, retries, delay, [Unit Code], [Database Ver], [Central Ver], [Field Ver], [Graph Ver], ETSource, ScheduleStart) " +
+            "VALUES ('Site', '3', '5', '001', 4, 4, 4, 4, 'ET1', '2024-01-03 10:00:00')";
+
+        private static string Unit(string code, string version, int maxStations, int lags)
+        {
+            return "INSERT INTO [unit table] ([Unit Code], field_version, MaxStns, day_chour, day_chour_Lags) VALUES ('" + code + "', '" + version + "', " +
+                maxStations + ", '1899-12-30 02:00:00', " + lags + ")";
+        }
+
+        [Fact]
+        public void VersionsOnBothSidesOfAThreshold()
+        {
+            Assert.Equal(VType.PSCALE_TRUNCATE, Versioning.getVType(2.42m, VersionDiscriminator.PScale_Calc));
+            Assert.Equal(VType.PSCALE_ROUND, Versioning.getVType(2.43m, VersionDiscriminator.PScale_Calc));
+            Assert.Equal(VType.NO, Versioning.getVType(3.04m, VersionDiscriminator.supportsSoilSensing));
+            Assert.Equal(VType.YES, Versioning.getVType(3.05m, VersionDiscriminator.supportsSoilSensing));
+        }
+
+        [Fact]
+        public void ProgramDescriptionChoicesSaveLoadAndApply()
+        {
+            Sql("INSERT INTO [unit table] ([Unit Code]) VALUES ('001')",
+                "INSERT INTO unit_des_prg_tbl VALUES (1, 2, 5, 9), (1, 3, 5, 8)");
+            ProgramDescriptionParameterCollection pdpc = new ProgramDescriptionParameterCollection();
+            pdpc.Add(new ProgramDescriptionParameter(ProgramSelectionType.unit, "001", 1, "all", 0, "1"));
+            pdpc.Add(new ProgramDescriptionParameter(ProgramSelectionType.description, "Greens", 5, "Front", 9, "2"));
+            pdpc.Add(new ProgramDescriptionParameter(ProgramSelectionType.description, "Greens", 5, "", -1, "3"));
+            pdpc.Add(new ProgramDescriptionParameter(ProgramSelectionType.positional, "p_4", 4, null, 0, "4"));
+            pdpc.pdpcToXmlFile(db + ".d", "rain");
+
+            ProgramDescriptionParameterCollection loaded = ProgramDescriptionParameterCollection.loadFromXmlFile(db + ".d", "rain");
+            Assert.Equal(Enumerable.Range(0, 4).Select(i => pdpc[i].toString()), Enumerable.Range(0, loaded.Count).Select(i => loaded[i].toString()));
+            string[] args = ProgramDescriptionParameterCollection.getProgParmsArray("001", loaded);
+            Assert.Equal(new[] { "1", "2", "3", "4", "1" }, args.Take(5).ToArray());
+            Directory.Delete(db + ".d", true);
+        }
+
+        [Fact]
+        public void SatelliteTimeWorksOutTheScheduleDay()
+        {
+            Sql(Config, Unit("001", "2.45", 4, 0), Unit("002", "2.45", 4, -1));
+            SatelliteTime st = new SatelliteTime { unitCode = "001" };
+            Assert.Equal(0, st.convertDateToDayOfSchedule(new DateTime(2023, 12, 31, 12, 0, 0)));
+            Assert.Equal(10, st.convertDateToDayOfSchedule(new DateTime(2024, 1, 10, 12, 0, 0)));
+            Assert.Equal(41, st.convertDateToDayOfSchedule(new DateTime(2023, 12, 30, 12, 0, 0)));
+            Assert.Equal(0, st.convertDateToDayOfSchedule(new DateTime(2024, 2, 11, 12, 0, 0)));
+            Assert.Equal(245, st.firmwareVersion);
+            Assert.Equal(4, st.maxStations);
+
+            // A unit whose day leads the normal day change is a day ahead from 2 AM on.
+            SatelliteTime lead = new SatelliteTime { unitCode = "002" };
+            Assert.Equal(10, lead.convertDateToDayOfSchedule(new DateTime(2024, 1, 10, 1, 0, 0)));
+            Assert.Equal(11, lead.convertDateToDayOfSchedule(new DateTime(2024, 1, 10, 3, 0, 0)));
+        }
+
+        private void TwoStationProgram()
+        {
+            Sql(Config, Unit("001", "2.45", 2, 0),
+                "INSERT INTO [Program table] ([Unit Code], Cluster, program, Repeats, PercentScale, Delay, ETmode, TotalCyclesPerRunday) VALUES ('001', 'A', 1, 1, 50, 5, 1, 0)",
+                "INSERT INTO Stations ([Unit Code], Station, ExpFlow, AppRate, PlantFactor) VALUES ('001', 1, 10, 1, 50), ('001', 2, 20, 1, 0)",
+                "INSERT INTO slots VALUES ('001', 'A', 1, 1, 1, 15), ('001', 'A', 1, 2, 2, 9)");
+        }
+
+        [Fact]
+        public void SentinelProgramLoaderLoadsTheCycle()
+        {
+            TwoStationProgram();
+            SentinelProgramLoader loader = new SentinelProgramLoader("001");
+            UnitDataContents udc = new UnitDataContents("001") { firmwareVersion = 2.45m };
+            // Two passes with the delay station between them; 15 and 9 minutes at 50% round to 8 and 5.
+            Assert.Equal(new[] { "1:8", "2:5", "0:5", "1:8", "2:5" }, loader.getAutoCycleFromDB(udc, 0, false, true).Select(x => x.StationNumber + ":" + x.RunTime).ToArray());
+            // Firmware before 2.43 cuts the fraction off instead.
+            udc.firmwareVersion = 2.42m;
+            Assert.Equal(new[] { "1:7", "2:4", "0:5", "1:7", "2:4" }, loader.getAutoCycleFromDB(udc, 0, false, true).Select(x => x.StationNumber + ":" + x.RunTime).ToArray());
+
+        }
+
+        [Fact]
+        public void RecalcRuntimesFromETWritesTheSlotRunTimes()
+        {
+            TwoStationProgram();
+            // ET 0.2 at application rate 1 and plant factor 50 over Repeats+1 = 2 cycles is 3 minutes;
+            // a plant factor of 0 gives 0.
+            Assert.Equal(2, new SentinelProgramLoader().recalcRuntimesFromET("001", "A", 1, 0.2m));
+            Assert.Equal("3.0|0.0", Scalar("SELECT group_concat([run time], '|') FROM (SELECT * FROM slots ORDER BY slot)"));
+            Sql("UPDATE [Program table] SET TotalCyclesPerRunday = 4");
+            new SentinelProgramLoader().recalcRuntimesFromET("001", "A", 1, 0.2m);
+            Assert.Equal(2f, Scalar("SELECT [run time] FROM slots WHERE slot = 1"));
+        }
+
+        [Fact]
+        public void ProgramEventsScheduleAndReportViolations()
+        {
+            Sql(Config, Unit("001", "2.45", 1, 0),
+                "INSERT INTO FlowZones (FlowZoneID, [Desc], FlowLimit) VALUES (1, 'Main', 25)",
+                "INSERT INTO [Program table] ([Unit Code], Cluster, program, Repeats, PercentScale) VALUES ('001', 'A', 1, 0, 100), ('001', 'A', 2, 0, 100)",
+                "INSERT INTO Stations ([Unit Code], Station, ExpFlow, FlowZoneID) VALUES ('001', 1, 10, 1), ('001', 2, 20, 1)",
+                "INSERT INTO slots VALUES ('001', 'A', 1, 1, 1, 10), ('001', 'A', 2, 1, 2, 10)");
+            ProgramEvents pe = new ProgramEvents();
+            pe.flowZoneMaximums = Db_FlowZones.getAllFlowZonesWithMaximums();
+            ViolationsCounter vio = new ViolationsCounter();
+            DateTime six = DateTime.Today.AddHours(6);
+
+            Assert.True(pe.testProgramAndStart("001", 0, six, false, true, 0, true, ref vio));
+            // Program 2 five minutes later would have two stations on where the unit allows one,
+            // and 30 flow in a zone that allows 25.
+            Assert.False(pe.testProgramAndStart("001", 1, six.AddMinutes(5), false, false, 0, true, ref vio));
+            Assert.False(pe.testProgramAndStart("001", 1, six.AddMinutes(5), false, true, 0, false, ref vio));
+            Assert.Equal(1, vio.vioCount_MaxStations);
+            Assert.Equal(1, vio.vioCount_FlowZone);
+            // Once program 1 is off it fits.
+            Assert.True(pe.testProgramAndStart("001", 1, six.AddMinutes(10), false, true, 0, true, ref vio));
+            Assert.Equal(new[] { six, six.AddMinutes(10), six.AddMinutes(20) }, pe.eventScheduleList.Keys.ToArray());
+            Assert.Equal(new[] { 1, 1, 0 }, pe.eventScheduleList.Values.Select(e => e.OnList.Count).ToArray());
+        }
+
         [Fact]
         public void StationTestsRefuseBadInput()
         {

@@ -56,6 +56,18 @@ namespace System.Data.OleDb
             int set = Find(t, first, "SET"), where = Find(t, set + 1, "WHERE");
             string source = Text(t, first + 1, set);
             string cond = where < 0 ? null : Text(t, where + 1, t.Count);
+            // Inner joins become a table list and conditions, since SQLite hides the rowid of a
+            // table inside a parenthesized join.
+            List<string> src = t.GetRange(first + 1, set - first - 1).FindAll(x => !string.IsNullOrWhiteSpace(x));
+            if (src.Exists(x => Is(x, "JOIN")) && !src.Exists(x => Is(x, "LEFT") || Is(x, "RIGHT")))
+            {
+                List<string> tables = new List<string>(), conds = new List<string>();
+                int at = 0;
+                Flatten(src, ref at, tables, conds);
+                source = string.Join(", ", tables) + " ";
+                if (cond != null) conds.Add(cond);
+                cond = "(" + string.Join(") AND (", conds) + ")";
+            }
             List<KeyValuePair<string, string[]>> byTable = new List<KeyValuePair<string, string[]>>();
             foreach (List<string> a in Split(t, set + 1, where < 0 ? t.Count : where))
             {
@@ -83,6 +95,36 @@ namespace System.Data.OleDb
                     + ".rowid FROM " + source + (cond == null ? "" : " WHERE " + cond) + ")");
             }
             return result;
+        }
+
+        /// <summary>Reads "a INNER JOIN (b INNER JOIN c ON x) ON y" into its tables and its conditions.</summary>
+        private static void Flatten(List<string> s, ref int i, List<string> tables, List<string> conds)
+        {
+            Item(s, ref i, tables, conds);
+            while (i < s.Count && (Is(s[i], "INNER") || Is(s[i], "JOIN")))
+            {
+                while (Is(s[i], "INNER") || Is(s[i], "JOIN")) i++;
+                Item(s, ref i, tables, conds);
+                int start = ++i, depth = 0;
+                for (; i < s.Count; i++)
+                {
+                    if (s[i] == "(") depth++;
+                    else if (s[i] == ")" && depth-- == 0) break;
+                    else if (depth == 0 && (Is(s[i], "INNER") || Is(s[i], "JOIN"))) break;
+                }
+                conds.Add(string.Join(" ", s.GetRange(start, i - start)));
+            }
+        }
+
+        private static void Item(List<string> s, ref int i, List<string> tables, List<string> conds)
+        {
+            if (s[i] != "(") tables.Add(s[i++]);
+            else
+            {
+                i++;
+                Flatten(s, ref i, tables, conds);
+                i++;
+            }
         }
 
         /// <summary>DELETE t.* FROM t INNER JOIN ... WHERE w becomes DELETE FROM t WHERE rowid IN (SELECT t.rowid ...).</summary>
