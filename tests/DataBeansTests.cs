@@ -665,6 +665,39 @@ namespace Tests
         }
 
         [Fact]
+        public void ProgramListingMarksTooManyStationsOn()
+        {
+            Sql(Config, Unit("001", "2.45", 1, 0),
+                "INSERT INTO Schedules VALUES ('001', 1, 6, 1, '" + string.Join(",", Enumerable.Range(1, 42)) + "')",
+                "INSERT INTO [Program table] ([Unit Code], Cluster, program, Schedule, Repeats, PercentScale) VALUES ('001', 'A', 1, 1, 0, 100), ('001', 'A', 2, 1, 0, 100)",
+                "INSERT INTO Stations ([Unit Code], Station, ExpFlow) VALUES ('001', 1, 10), ('001', 2, 20)",
+                "INSERT INTO slots VALUES ('001', 'A', 1, 1, 1, 10), ('001', 'A', 2, 1, 2, 10)",
+                "INSERT INTO starts VALUES ('001', 'A', 1, 1, '2000-01-01 06:00:00'), ('001', 'A', 2, 1, '2000-01-01 06:05:00')");
+            System.Collections.Generic.List<Db_programs> progs = new System.Collections.Generic.List<Db_programs>();
+            foreach (int p in new[] { 1, 2 })
+            {
+                Db_programs prog = new Db_programs();
+                prog.setUnitCode("001");
+                prog.setCluster("A");
+                prog.setProgram(p);
+                progs.Add(prog);
+            }
+            ProgramEvents pe = new ProgramEvents();
+            pe.resample("001", progs, DateTime.Today, DateTime.Today.AddDays(1), null, null);
+
+            string listing = pe.dumpStationOnListToGui(true, false);
+            Assert.Contains("flow = 30", listing);
+            Assert.Contains("<msv>(001..P1:1, P2:2)", listing);
+            using (RichTextBoxPrintCtrl.RichTextBoxPrintCtrl rtb = new RichTextBoxPrintCtrl.RichTextBoxPrintCtrl())
+            {
+                rtb.Text = listing;
+                pe.highlightMSV(rtb, false);
+                Assert.DoesNotContain("<msv>", rtb.Text);
+                Assert.Contains("(001..P1:1, P2:2)", rtb.Text);
+            }
+        }
+
+        [Fact]
         public void StationTestsRefuseBadInput()
         {
             Assert.Equal("", Db_Stations.testLatitude("45.5"));
