@@ -29,28 +29,22 @@ namespace System.Data.OleDb
             SqliteFunction.RegisterFunction(typeof(JetRound));
         }
 
+        private readonly string connectionString;
+
         public OleDbConnection(string connectionString)
         {
-            ConnectionString = connectionString;
+            this.connectionString = connectionString;
         }
 
-        public string ConnectionString { get; set; }
-
-        /// <summary>The database file named by "Data Source".</summary>
-        public string DataSource
-        {
-            get
-            {
-                DbConnectionStringBuilder b = new DbConnectionStringBuilder { ConnectionString = ConnectionString };
-                object path;
-                return b.TryGetValue("Data Source", out path) ? path.ToString().Replace('\\', Path.DirectorySeparatorChar) : "";
-            }
-        }
-
-        /// <summary>Like Jet, a missing database file is an error rather than a new database.</summary>
+        /// <summary>
+        /// Opens the file that "Data Source" names. Like Jet, a missing file is an error rather
+        /// than a new database.
+        /// </summary>
         public void Open()
         {
-            string path = DataSource;
+            DbConnectionStringBuilder b = new DbConnectionStringBuilder { ConnectionString = connectionString };
+            object source;
+            string path = b.TryGetValue("Data Source", out source) ? source.ToString().Replace('\\', Path.DirectorySeparatorChar) : "";
             if (!File.Exists(path))
                 throw new OleDbException("Could not find file '" + path + "'.", 0);
             // Jet lets one connection read while another writes; WAL gives SQLite the same.
@@ -99,23 +93,16 @@ namespace System.Data.OleDb
 
     public sealed class OleDbCommand : IDisposable
     {
-        public OleDbCommand()
+        private readonly OleDbConnection connection;
+
+        public OleDbCommand(string cmdText, OleDbConnection connection)
         {
+            CommandText = cmdText;
+            this.connection = connection;
             Parameters = new OleDbParameterCollection();
         }
 
-        public OleDbCommand(string cmdText) : this()
-        {
-            CommandText = cmdText;
-        }
-
-        public OleDbCommand(string cmdText, OleDbConnection connection) : this(cmdText)
-        {
-            Connection = connection;
-        }
-
-        public string CommandText { get; set; }
-        public OleDbConnection Connection { get; set; }
+        public string CommandText { get; private set; }
         public OleDbTransaction Transaction { get; set; }
         public OleDbParameterCollection Parameters { get; private set; }
 
@@ -148,9 +135,9 @@ namespace System.Data.OleDb
         /// <summary>Jet binds the ? marks by position; JetSql names them @p1, @p2 ... in that order.</summary>
         private SqliteCommand Prepare(string sql)
         {
-            if (Connection == null || Connection.Inner == null)
+            if (connection == null || connection.Inner == null)
                 throw new InvalidOperationException("ExecuteReader requires an open and available Connection.");
-            SqliteCommand c = new SqliteCommand(sql, Connection.Inner);
+            SqliteCommand c = new SqliteCommand(sql, connection.Inner);
             if (Transaction != null) c.Transaction = Transaction.Inner;
             for (int i = 0; i < Parameters.Count; i++)
                 c.Parameters.Add(new SqliteParameter("@p" + (i + 1), Run(() => Parameters[i].ToSqlite())));
@@ -180,14 +167,13 @@ namespace System.Data.OleDb
 
     public sealed class OleDbParameter
     {
-        public OleDbParameter(string name, OleDbType type)
+        private readonly OleDbType type;
+
+        internal OleDbParameter(OleDbType type)
         {
-            ParameterName = name;
-            OleDbType = type;
+            this.type = type;
         }
 
-        public string ParameterName { get; set; }
-        public OleDbType OleDbType { get; set; }
         public object Value { get; set; }
 
         /// <summary>
@@ -198,9 +184,9 @@ namespace System.Data.OleDb
         internal object ToSqlite()
         {
             object v = Value;
-            if (v == null || v is DBNull) return OleDbType == OleDbType.Boolean ? (object)0L : DBNull.Value;
+            if (v == null || v is DBNull) return type == OleDbType.Boolean ? (object)0L : DBNull.Value;
             if (v is bool) return (bool)v ? 1L : 0L;
-            switch (OleDbType)
+            switch (type)
             {
                 case OleDbType.Char: case OleDbType.VarChar: case OleDbType.WChar: case OleDbType.VarWChar:
                     return v is DateTime ? JetSql.FormatDate((DateTime)v) : Convert.ToString(v, CultureInfo.CurrentCulture);
@@ -229,12 +215,12 @@ namespace System.Data.OleDb
 
         public OleDbParameter Add(string parameterName, OleDbType oleDbType)
         {
-            OleDbParameter p = new OleDbParameter(parameterName, oleDbType);
+            OleDbParameter p = new OleDbParameter(oleDbType);
             list.Add(p);
             return p;
         }
 
-        public int Count
+        internal int Count
         {
             get { return list.Count; }
         }
@@ -270,11 +256,6 @@ namespace System.Data.OleDb
         public void Dispose()
         {
             Close();
-        }
-
-        public object this[int ordinal]
-        {
-            get { return GetValue(ordinal); }
         }
 
         public object this[string name]
