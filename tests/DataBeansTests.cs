@@ -277,6 +277,9 @@ namespace Tests
             Sp_SelectedUnits selected = new Sp_SelectedUnits();
             selected.load();
             Assert.Equal("North", ((Sp_SelectedUnits)Db_Single(selected.selectedUnits)).getUnitDescription());
+            ArrayList units = Db_UnitTable.getAllUnits();
+            units.Sort(new OrderUnitsByDescription());
+            Assert.Equal(new[] { "001 - North", "002 - South" }, units.Cast<Db_UnitTable>().Select(u => u.CodeWithDescription).ToArray());
 
             link.delete();
             Assert.Empty(Qb_UnitDataBySystem.getAllUnitData("Course"));

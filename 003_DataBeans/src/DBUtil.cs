@@ -153,7 +153,7 @@ namespace DataBeans
             dbPath = path;
             // A new file in an existing folder becomes an empty database made from the schema
             // shipped beside the program.
-            if (path != "" && !System.IO.File.Exists(path) && System.IO.Directory.Exists(System.IO.Path.GetDirectoryName(System.IO.Path.GetFullPath(path))))
+            if (!string.IsNullOrEmpty(path) && !System.IO.File.Exists(path) && System.IO.Directory.Exists(System.IO.Path.GetDirectoryName(System.IO.Path.GetFullPath(path))))
             {
                 System.IO.File.Create(path).Close();
                 OleDbConnection cn = BuildConnection(path);
