@@ -2,7 +2,6 @@ using System.Windows.Forms;
 using System.Xml.Serialization;
 using FieldDataItemLibrary;
 using FormUtility;
-using ProgramEvents;
 
 namespace WeatherReport
 {
@@ -15,6 +14,26 @@ namespace WeatherReport
         /// </summary>
         private int _programNumber;
         private string _parentUnitCode;
-    
+
+        /// <summary>
+        /// Loads the configuration of the default profile (made on a first start) and its
+        /// database, then runs the main window, asking for credentials when the database asks
+        /// for security and the saved ones are refused.
+        /// </summary>
+        [System.STAThread]
+        public static void Main()
+        {
+            Application.EnableVisualStyles();
+            Application.SetCompatibleTextRenderingDefault(false);
+            frmWeatherData.loadConfiguration();
+            frmWeatherData main = new frmWeatherData();
+            main.Shown += delegate
+            {
+                if (!main.setSecurityContext(null, null))
+                    main.ShowCredentialsDialog(false);
+            };
+            Application.Run(main);
+        }
+
     }
 }

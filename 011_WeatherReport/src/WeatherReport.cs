@@ -1,10 +1,10 @@
 namespace WeatherReport
 {
-    public class WeatherReport
+    public class WeatherReportDb
     {
         #region Constructor
 
-        public WeatherReport()
+        public WeatherReportDb()
         {
         }
 

@@ -709,7 +709,7 @@ namespace WeatherReport
                                 {
                                     // If the database write fails, only msg changes. Polling still
                                     // goes on and no failure flag is set.
-                                    WeatherReport.WriteEtToDB((Decimal)etValue, ws.destinationSystem, false);
+                                    WeatherReportDb.WriteEtToDB((Decimal)etValue, ws.destinationSystem, false);
                                 }
 
                                 catch

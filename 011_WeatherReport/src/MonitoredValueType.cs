@@ -1,0 +1,14 @@
+namespace WeatherReport
+{
+    /// <summary>
+    /// How a monitored weather value accumulates over time.
+    /// </summary>
+    public enum MonitoredValueType
+    {
+        ResetAtMidnight,
+        ResetAnnual,
+        Rolling24Hr,
+        MaximumInInterval,
+        MinimumInInterval
+    };
+}

@@ -1,0 +1,10 @@
+namespace WeatherReport
+{
+    /// <summary>
+    /// Current polling pace of a weather station.
+    /// </summary>
+    public enum PollingMode
+    {
+        Normal
+    };
+}
