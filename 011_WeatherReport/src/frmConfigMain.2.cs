@@ -23,7 +23,6 @@ using FormUtility;
 using MDBUpdater;
 using Utility;
 using CommHelpers;
-using GolfVision;
 using SatComm;
 
 namespace WeatherReport
@@ -1081,7 +1080,7 @@ namespace WeatherReport
                 frmWeatherData.sappConfig.wmsUserName = tbUserIdentifier.Text;
             }
             byte[] encbuff = System.Text.Encoding.UTF8.GetBytes(tbUserPassword.Text);
-            string encPassword = Convert.ToBase64String(encbuff);
+            string encPassword = System.Convert.ToBase64String(encbuff);
             bool passwordMatche = false;
             if (frmWeatherData.sappConfig.wmsUserPassword != null)
             {

@@ -1,13 +1,11 @@
 using System;
 using System.Windows.Forms;
-using Norritor.Watch.App;
 using Xceed.UI;
 using System.Resources;
 using System.Xml.Serialization;
 using DataBeans;
 using CommHelpers;
 using Utility;
-using ProgramEvents;
 using System.Globalization;
 
 namespace WeatherReport
@@ -16,7 +14,7 @@ namespace WeatherReport
 	/// <summary>
     /// All things about main Configuration should be in the form with its code behind the form
 	/// </summary>
-	public class frmConfigMain : System.Windows.Forms.Form {
+	public partial class frmConfigMain : System.Windows.Forms.Form {
         static int comboPosition=0;
 
         private System.Windows.Forms.ComboBox cbCloudServer;

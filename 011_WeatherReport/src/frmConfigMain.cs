@@ -1,11 +1,9 @@
 using System;
 using System.Windows.Forms;
 using System.Data;
-using ProgramEvents;
 using DataBeans;
 using System.IO;
 using System.Threading;
-using DataAccessLayer;
 using System.Text;
 using System.Globalization;
 using CommHelpers;

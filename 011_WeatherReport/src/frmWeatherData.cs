@@ -73,6 +73,9 @@ namespace WeatherReport
                 sappConfig.logPath = personal + "\\logs";
                 sappConfig.mapPath = personal + "\\images" + profile;
                 sappConfig.weatherPath = Environment.GetFolderPath(Environment.SpecialFolder.CommonApplicationData) + "\\Valnetra\\Sentinel WMS\\weatherData";
+                sappConfig.globalPollTime = sappConfig.sendChangesTime = sappConfig.timeSyncTime = sappConfig.alarmPollTime =
+                    sappConfig.alarmPollIntervalStartTime = sappConfig.alarmPollIntervalEndTime = sappConfig.waterUseReportTime =
+                    sappConfig.optimizerTime = sappConfig.optimizerParmStartOfIrrigTime = DateTime.Today;
                 WeatherReportConfig.Save(sappConfig);
                 WeatherReportConfig.LoadFromNewConfig(ref sappConfig, null);
             }
