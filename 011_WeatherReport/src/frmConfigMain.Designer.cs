@@ -268,14 +268,14 @@ namespace WeatherReport
             // 
             // databasePath
             // 
-            this.databasePath.Location = new System.Drawing.Point(190, 10);
+            this.databasePath.Location = new System.Drawing.Point(210, 10);
             this.databasePath.Name = "databasePath";
             this.databasePath.Size = new System.Drawing.Size(420, 20);
             this.databasePath.TabIndex = 1;
             // 
             // button26
             // 
-            this.button26.Location = new System.Drawing.Point(618, 10);
+            this.button26.Location = new System.Drawing.Point(638, 10);
             this.button26.Name = "button26";
             this.button26.Size = new System.Drawing.Size(83, 24);
             this.button26.TabIndex = 2;
@@ -292,7 +292,7 @@ namespace WeatherReport
             // 
             // txtCustName
             // 
-            this.txtCustName.Location = new System.Drawing.Point(190, 42);
+            this.txtCustName.Location = new System.Drawing.Point(210, 42);
             this.txtCustName.Name = "txtCustName";
             this.txtCustName.Size = new System.Drawing.Size(250, 20);
             this.txtCustName.TabIndex = 4;
@@ -307,7 +307,7 @@ namespace WeatherReport
             // 
             // dtp_SchedRefDate
             // 
-            this.dtp_SchedRefDate.Location = new System.Drawing.Point(190, 74);
+            this.dtp_SchedRefDate.Location = new System.Drawing.Point(210, 74);
             this.dtp_SchedRefDate.Name = "dtp_SchedRefDate";
             this.dtp_SchedRefDate.Size = new System.Drawing.Size(130, 20);
             this.dtp_SchedRefDate.TabIndex = 6;
@@ -482,7 +482,7 @@ namespace WeatherReport
             // 
             // cbLanguages
             // 
-            this.cbLanguages.Location = new System.Drawing.Point(190, 234);
+            this.cbLanguages.Location = new System.Drawing.Point(210, 234);
             this.cbLanguages.Name = "cbLanguages";
             this.cbLanguages.Size = new System.Drawing.Size(200, 20);
             this.cbLanguages.TabIndex = 27;
@@ -522,7 +522,7 @@ namespace WeatherReport
             // 
             // tbBackgroundImagePath
             // 
-            this.tbBackgroundImagePath.Location = new System.Drawing.Point(190, 298);
+            this.tbBackgroundImagePath.Location = new System.Drawing.Point(210, 298);
             this.tbBackgroundImagePath.Name = "tbBackgroundImagePath";
             this.tbBackgroundImagePath.Size = new System.Drawing.Size(420, 20);
             this.tbBackgroundImagePath.TabIndex = 32;
@@ -537,7 +537,7 @@ namespace WeatherReport
             // 
             // textBoxSampleStart
             // 
-            this.textBoxSampleStart.Location = new System.Drawing.Point(190, 330);
+            this.textBoxSampleStart.Location = new System.Drawing.Point(210, 330);
             this.textBoxSampleStart.Name = "textBoxSampleStart";
             this.textBoxSampleStart.Size = new System.Drawing.Size(60, 20);
             this.textBoxSampleStart.TabIndex = 34;
@@ -546,7 +546,7 @@ namespace WeatherReport
             // 
             // textBoxSampleEnd
             // 
-            this.textBoxSampleEnd.Location = new System.Drawing.Point(258, 330);
+            this.textBoxSampleEnd.Location = new System.Drawing.Point(278, 330);
             this.textBoxSampleEnd.Name = "textBoxSampleEnd";
             this.textBoxSampleEnd.Size = new System.Drawing.Size(60, 20);
             this.textBoxSampleEnd.TabIndex = 35;
@@ -563,7 +563,7 @@ namespace WeatherReport
             // 
             // logoPath
             // 
-            this.logoPath.Location = new System.Drawing.Point(190, 362);
+            this.logoPath.Location = new System.Drawing.Point(210, 362);
             this.logoPath.Name = "logoPath";
             this.logoPath.Size = new System.Drawing.Size(420, 20);
             this.logoPath.TabIndex = 37;
@@ -578,7 +578,7 @@ namespace WeatherReport
             // 
             // mapPath
             // 
-            this.mapPath.Location = new System.Drawing.Point(190, 394);
+            this.mapPath.Location = new System.Drawing.Point(210, 394);
             this.mapPath.Name = "mapPath";
             this.mapPath.Size = new System.Drawing.Size(420, 20);
             this.mapPath.TabIndex = 39;
@@ -593,7 +593,7 @@ namespace WeatherReport
             // 
             // weatherPath
             // 
-            this.weatherPath.Location = new System.Drawing.Point(190, 426);
+            this.weatherPath.Location = new System.Drawing.Point(210, 426);
             this.weatherPath.Name = "weatherPath";
             this.weatherPath.Size = new System.Drawing.Size(420, 20);
             this.weatherPath.TabIndex = 41;
@@ -655,7 +655,7 @@ namespace WeatherReport
             // 
             // dateTimePicker1
             // 
-            this.dateTimePicker1.Location = new System.Drawing.Point(190, 66);
+            this.dateTimePicker1.Location = new System.Drawing.Point(210, 66);
             this.dateTimePicker1.Name = "dateTimePicker1";
             this.dateTimePicker1.Size = new System.Drawing.Size(110, 20);
             this.dateTimePicker1.TabIndex = 48;
@@ -735,14 +735,14 @@ namespace WeatherReport
             // 
             // textBox3
             // 
-            this.textBox3.Location = new System.Drawing.Point(190, 10);
+            this.textBox3.Location = new System.Drawing.Point(210, 10);
             this.textBox3.Name = "textBox3";
             this.textBox3.Size = new System.Drawing.Size(250, 20);
             this.textBox3.TabIndex = 57;
             // 
             // label12
             // 
-            this.label12.Location = new System.Drawing.Point(448, 13);
+            this.label12.Location = new System.Drawing.Point(468, 13);
             this.label12.Name = "label12";
             this.label12.Size = new System.Drawing.Size(60, 20);
             this.label12.TabIndex = 58;
@@ -750,7 +750,7 @@ namespace WeatherReport
             // 
             // tBoxSMTPPort
             // 
-            this.tBoxSMTPPort.Location = new System.Drawing.Point(516, 10);
+            this.tBoxSMTPPort.Location = new System.Drawing.Point(536, 10);
             this.tBoxSMTPPort.Name = "tBoxSMTPPort";
             this.tBoxSMTPPort.Size = new System.Drawing.Size(60, 20);
             this.tBoxSMTPPort.TabIndex = 59;
@@ -765,14 +765,14 @@ namespace WeatherReport
             // 
             // tboxPOPServer
             // 
-            this.tboxPOPServer.Location = new System.Drawing.Point(190, 42);
+            this.tboxPOPServer.Location = new System.Drawing.Point(210, 42);
             this.tboxPOPServer.Name = "tboxPOPServer";
             this.tboxPOPServer.Size = new System.Drawing.Size(250, 20);
             this.tboxPOPServer.TabIndex = 61;
             // 
             // label14
             // 
-            this.label14.Location = new System.Drawing.Point(448, 45);
+            this.label14.Location = new System.Drawing.Point(468, 45);
             this.label14.Name = "label14";
             this.label14.Size = new System.Drawing.Size(60, 20);
             this.label14.TabIndex = 62;
@@ -780,7 +780,7 @@ namespace WeatherReport
             // 
             // tBoxPOPPort
             // 
-            this.tBoxPOPPort.Location = new System.Drawing.Point(516, 42);
+            this.tBoxPOPPort.Location = new System.Drawing.Point(536, 42);
             this.tBoxPOPPort.Name = "tBoxPOPPort";
             this.tBoxPOPPort.Size = new System.Drawing.Size(60, 20);
             this.tBoxPOPPort.TabIndex = 63;
@@ -795,14 +795,14 @@ namespace WeatherReport
             // 
             // textBox4
             // 
-            this.textBox4.Location = new System.Drawing.Point(190, 74);
+            this.textBox4.Location = new System.Drawing.Point(210, 74);
             this.textBox4.Name = "textBox4";
             this.textBox4.Size = new System.Drawing.Size(250, 20);
             this.textBox4.TabIndex = 65;
             // 
             // cbSSL
             // 
-            this.cbSSL.Location = new System.Drawing.Point(448, 74);
+            this.cbSSL.Location = new System.Drawing.Point(468, 74);
             this.cbSSL.Name = "cbSSL";
             this.cbSSL.Size = new System.Drawing.Size(51, 20);
             this.cbSSL.TabIndex = 66;
@@ -818,7 +818,7 @@ namespace WeatherReport
             // 
             // cboAuthenticationMethod
             // 
-            this.cboAuthenticationMethod.Location = new System.Drawing.Point(190, 106);
+            this.cboAuthenticationMethod.Location = new System.Drawing.Point(210, 106);
             this.cboAuthenticationMethod.Name = "cboAuthenticationMethod";
             this.cboAuthenticationMethod.Size = new System.Drawing.Size(200, 20);
             this.cboAuthenticationMethod.TabIndex = 68;
@@ -834,14 +834,14 @@ namespace WeatherReport
             // 
             // txtNotifUser
             // 
-            this.txtNotifUser.Location = new System.Drawing.Point(190, 138);
+            this.txtNotifUser.Location = new System.Drawing.Point(210, 138);
             this.txtNotifUser.Name = "txtNotifUser";
             this.txtNotifUser.Size = new System.Drawing.Size(200, 20);
             this.txtNotifUser.TabIndex = 70;
             // 
             // label18
             // 
-            this.label18.Location = new System.Drawing.Point(398, 141);
+            this.label18.Location = new System.Drawing.Point(418, 141);
             this.label18.Name = "label18";
             this.label18.Size = new System.Drawing.Size(62, 20);
             this.label18.TabIndex = 71;
@@ -849,7 +849,7 @@ namespace WeatherReport
             // 
             // txtNotifPassword
             // 
-            this.txtNotifPassword.Location = new System.Drawing.Point(468, 138);
+            this.txtNotifPassword.Location = new System.Drawing.Point(488, 138);
             this.txtNotifPassword.Name = "txtNotifPassword";
             this.txtNotifPassword.Size = new System.Drawing.Size(200, 20);
             this.txtNotifPassword.TabIndex = 72;
@@ -944,14 +944,14 @@ namespace WeatherReport
             // 
             // cboxSendChangesSystem
             // 
-            this.cboxSendChangesSystem.Location = new System.Drawing.Point(132, 10);
+            this.cboxSendChangesSystem.Location = new System.Drawing.Point(210, 10);
             this.cboxSendChangesSystem.Name = "cboxSendChangesSystem";
             this.cboxSendChangesSystem.Size = new System.Drawing.Size(200, 20);
             this.cboxSendChangesSystem.TabIndex = 83;
             // 
             // dtpSendChangesTime
             // 
-            this.dtpSendChangesTime.Location = new System.Drawing.Point(340, 10);
+            this.dtpSendChangesTime.Location = new System.Drawing.Point(418, 10);
             this.dtpSendChangesTime.Name = "dtpSendChangesTime";
             this.dtpSendChangesTime.Size = new System.Drawing.Size(110, 20);
             this.dtpSendChangesTime.TabIndex = 84;
@@ -968,14 +968,14 @@ namespace WeatherReport
             // 
             // cboxTimeSyncSystem
             // 
-            this.cboxTimeSyncSystem.Location = new System.Drawing.Point(111, 42);
+            this.cboxTimeSyncSystem.Location = new System.Drawing.Point(210, 42);
             this.cboxTimeSyncSystem.Name = "cboxTimeSyncSystem";
             this.cboxTimeSyncSystem.Size = new System.Drawing.Size(200, 20);
             this.cboxTimeSyncSystem.TabIndex = 86;
             // 
             // dtpSyncTimeTime
             // 
-            this.dtpSyncTimeTime.Location = new System.Drawing.Point(319, 42);
+            this.dtpSyncTimeTime.Location = new System.Drawing.Point(418, 42);
             this.dtpSyncTimeTime.Name = "dtpSyncTimeTime";
             this.dtpSyncTimeTime.Size = new System.Drawing.Size(110, 20);
             this.dtpSyncTimeTime.TabIndex = 87;
@@ -1087,14 +1087,14 @@ namespace WeatherReport
             // 
             // cboxPollAlarmsSystem
             // 
-            this.cboxPollAlarmsSystem.Location = new System.Drawing.Point(118, 10);
+            this.cboxPollAlarmsSystem.Location = new System.Drawing.Point(210, 10);
             this.cboxPollAlarmsSystem.Name = "cboxPollAlarmsSystem";
             this.cboxPollAlarmsSystem.Size = new System.Drawing.Size(200, 20);
             this.cboxPollAlarmsSystem.TabIndex = 100;
             // 
             // dtpPollAlarmsTime
             // 
-            this.dtpPollAlarmsTime.Location = new System.Drawing.Point(326, 10);
+            this.dtpPollAlarmsTime.Location = new System.Drawing.Point(418, 10);
             this.dtpPollAlarmsTime.Name = "dtpPollAlarmsTime";
             this.dtpPollAlarmsTime.Size = new System.Drawing.Size(110, 20);
             this.dtpPollAlarmsTime.TabIndex = 101;
@@ -1143,7 +1143,7 @@ namespace WeatherReport
             // 
             // cbAlarmNotificationOption
             // 
-            this.cbAlarmNotificationOption.Location = new System.Drawing.Point(190, 74);
+            this.cbAlarmNotificationOption.Location = new System.Drawing.Point(210, 74);
             this.cbAlarmNotificationOption.Name = "cbAlarmNotificationOption";
             this.cbAlarmNotificationOption.Size = new System.Drawing.Size(250, 20);
             this.cbAlarmNotificationOption.TabIndex = 107;
@@ -1165,7 +1165,7 @@ namespace WeatherReport
             // 
             // comboAlarmPollFormatOfIndivdualNotifications
             // 
-            this.comboAlarmPollFormatOfIndivdualNotifications.Location = new System.Drawing.Point(192, 106);
+            this.comboAlarmPollFormatOfIndivdualNotifications.Location = new System.Drawing.Point(210, 106);
             this.comboAlarmPollFormatOfIndivdualNotifications.Name = "comboAlarmPollFormatOfIndivdualNotifications";
             this.comboAlarmPollFormatOfIndivdualNotifications.Size = new System.Drawing.Size(250, 20);
             this.comboAlarmPollFormatOfIndivdualNotifications.TabIndex = 109;
@@ -1225,7 +1225,7 @@ namespace WeatherReport
             // 
             // dtpPollAlarmsIntervalStart
             // 
-            this.dtpPollAlarmsIntervalStart.Location = new System.Drawing.Point(190, 226);
+            this.dtpPollAlarmsIntervalStart.Location = new System.Drawing.Point(210, 226);
             this.dtpPollAlarmsIntervalStart.Name = "dtpPollAlarmsIntervalStart";
             this.dtpPollAlarmsIntervalStart.Size = new System.Drawing.Size(110, 20);
             this.dtpPollAlarmsIntervalStart.TabIndex = 116;
@@ -1234,7 +1234,7 @@ namespace WeatherReport
             // 
             // label23
             // 
-            this.label23.Location = new System.Drawing.Point(308, 229);
+            this.label23.Location = new System.Drawing.Point(328, 229);
             this.label23.Name = "label23";
             this.label23.Size = new System.Drawing.Size(90, 20);
             this.label23.TabIndex = 117;
@@ -1242,7 +1242,7 @@ namespace WeatherReport
             // 
             // dtpPollAlarmsIntervalEnd
             // 
-            this.dtpPollAlarmsIntervalEnd.Location = new System.Drawing.Point(406, 226);
+            this.dtpPollAlarmsIntervalEnd.Location = new System.Drawing.Point(426, 226);
             this.dtpPollAlarmsIntervalEnd.Name = "dtpPollAlarmsIntervalEnd";
             this.dtpPollAlarmsIntervalEnd.Size = new System.Drawing.Size(110, 20);
             this.dtpPollAlarmsIntervalEnd.TabIndex = 118;
@@ -1306,14 +1306,14 @@ namespace WeatherReport
             // 
             // cboxWupSystem
             // 
-            this.cboxWupSystem.Location = new System.Drawing.Point(160, 10);
+            this.cboxWupSystem.Location = new System.Drawing.Point(210, 10);
             this.cboxWupSystem.Name = "cboxWupSystem";
             this.cboxWupSystem.Size = new System.Drawing.Size(200, 20);
             this.cboxWupSystem.TabIndex = 125;
             // 
             // dtpWupTime
             // 
-            this.dtpWupTime.Location = new System.Drawing.Point(368, 10);
+            this.dtpWupTime.Location = new System.Drawing.Point(418, 10);
             this.dtpWupTime.Name = "dtpWupTime";
             this.dtpWupTime.Size = new System.Drawing.Size(110, 20);
             this.dtpWupTime.TabIndex = 126;
@@ -1553,14 +1553,14 @@ namespace WeatherReport
             // 
             // cboxOptimizerSystem
             // 
-            this.cboxOptimizerSystem.Location = new System.Drawing.Point(167, 10);
+            this.cboxOptimizerSystem.Location = new System.Drawing.Point(210, 10);
             this.cboxOptimizerSystem.Name = "cboxOptimizerSystem";
             this.cboxOptimizerSystem.Size = new System.Drawing.Size(200, 20);
             this.cboxOptimizerSystem.TabIndex = 155;
             // 
             // dtpOptimizerTime
             // 
-            this.dtpOptimizerTime.Location = new System.Drawing.Point(375, 10);
+            this.dtpOptimizerTime.Location = new System.Drawing.Point(418, 10);
             this.dtpOptimizerTime.Name = "dtpOptimizerTime";
             this.dtpOptimizerTime.Size = new System.Drawing.Size(110, 20);
             this.dtpOptimizerTime.TabIndex = 156;
@@ -1577,7 +1577,7 @@ namespace WeatherReport
             // 
             // dtpStartOfIrrigation
             // 
-            this.dtpStartOfIrrigation.Location = new System.Drawing.Point(190, 42);
+            this.dtpStartOfIrrigation.Location = new System.Drawing.Point(210, 42);
             this.dtpStartOfIrrigation.Name = "dtpStartOfIrrigation";
             this.dtpStartOfIrrigation.Size = new System.Drawing.Size(110, 20);
             this.dtpStartOfIrrigation.TabIndex = 158;
@@ -1673,7 +1673,7 @@ namespace WeatherReport
             // 
             // txtLogFileName
             // 
-            this.txtLogFileName.Location = new System.Drawing.Point(190, 10);
+            this.txtLogFileName.Location = new System.Drawing.Point(210, 10);
             this.txtLogFileName.Name = "txtLogFileName";
             this.txtLogFileName.Size = new System.Drawing.Size(250, 20);
             this.txtLogFileName.TabIndex = 169;
@@ -1720,7 +1720,7 @@ namespace WeatherReport
             // 
             // logPath
             // 
-            this.logPath.Location = new System.Drawing.Point(190, 130);
+            this.logPath.Location = new System.Drawing.Point(210, 130);
             this.logPath.Name = "logPath";
             this.logPath.Size = new System.Drawing.Size(420, 20);
             this.logPath.TabIndex = 175;
@@ -1949,7 +1949,7 @@ namespace WeatherReport
             // 
             // tbLordeTroActivationCode
             // 
-            this.tbLordeTroActivationCode.Location = new System.Drawing.Point(104, 202);
+            this.tbLordeTroActivationCode.Location = new System.Drawing.Point(210, 202);
             this.tbLordeTroActivationCode.Name = "tbLordeTroActivationCode";
             this.tbLordeTroActivationCode.Size = new System.Drawing.Size(300, 20);
             this.tbLordeTroActivationCode.TabIndex = 203;
@@ -1964,7 +1964,7 @@ namespace WeatherReport
             // 
             // tbPost96StnTypesActivationCode
             // 
-            this.tbPost96StnTypesActivationCode.Location = new System.Drawing.Point(195, 234);
+            this.tbPost96StnTypesActivationCode.Location = new System.Drawing.Point(210, 234);
             this.tbPost96StnTypesActivationCode.Name = "tbPost96StnTypesActivationCode";
             this.tbPost96StnTypesActivationCode.Size = new System.Drawing.Size(300, 20);
             this.tbPost96StnTypesActivationCode.TabIndex = 205;
@@ -1979,14 +1979,14 @@ namespace WeatherReport
             // 
             // tbValnetraGEOETActivationCode
             // 
-            this.tbValnetraGEOETActivationCode.Location = new System.Drawing.Point(146, 266);
+            this.tbValnetraGEOETActivationCode.Location = new System.Drawing.Point(210, 266);
             this.tbValnetraGEOETActivationCode.Name = "tbValnetraGEOETActivationCode";
             this.tbValnetraGEOETActivationCode.Size = new System.Drawing.Size(300, 20);
             this.tbValnetraGEOETActivationCode.TabIndex = 207;
             // 
             // label28
             // 
-            this.label28.Location = new System.Drawing.Point(454, 269);
+            this.label28.Location = new System.Drawing.Point(518, 269);
             this.label28.Name = "label28";
             this.label28.Size = new System.Drawing.Size(60, 20);
             this.label28.TabIndex = 208;
@@ -1994,7 +1994,7 @@ namespace WeatherReport
             // 
             // txtValnetraGeoETUserID
             // 
-            this.txtValnetraGeoETUserID.Location = new System.Drawing.Point(522, 266);
+            this.txtValnetraGeoETUserID.Location = new System.Drawing.Point(586, 266);
             this.txtValnetraGeoETUserID.Name = "txtValnetraGeoETUserID";
             this.txtValnetraGeoETUserID.Size = new System.Drawing.Size(120, 20);
             this.txtValnetraGeoETUserID.TabIndex = 209;
@@ -2009,7 +2009,7 @@ namespace WeatherReport
             // 
             // tbCimisActivationCode
             // 
-            this.tbCimisActivationCode.Location = new System.Drawing.Point(83, 298);
+            this.tbCimisActivationCode.Location = new System.Drawing.Point(210, 298);
             this.tbCimisActivationCode.Name = "tbCimisActivationCode";
             this.tbCimisActivationCode.Size = new System.Drawing.Size(300, 20);
             this.tbCimisActivationCode.TabIndex = 211;
@@ -2031,7 +2031,7 @@ namespace WeatherReport
             // 
             // tbUserIdentifier
             // 
-            this.tbUserIdentifier.Location = new System.Drawing.Point(190, 10);
+            this.tbUserIdentifier.Location = new System.Drawing.Point(210, 10);
             this.tbUserIdentifier.Name = "tbUserIdentifier";
             this.tbUserIdentifier.Size = new System.Drawing.Size(250, 20);
             this.tbUserIdentifier.TabIndex = 213;
@@ -2046,7 +2046,7 @@ namespace WeatherReport
             // 
             // tbUserPassword
             // 
-            this.tbUserPassword.Location = new System.Drawing.Point(190, 42);
+            this.tbUserPassword.Location = new System.Drawing.Point(210, 42);
             this.tbUserPassword.Name = "tbUserPassword";
             this.tbUserPassword.Size = new System.Drawing.Size(250, 20);
             this.tbUserPassword.TabIndex = 215;
@@ -2062,7 +2062,7 @@ namespace WeatherReport
             // 
             // cbCloudServer
             // 
-            this.cbCloudServer.Location = new System.Drawing.Point(190, 74);
+            this.cbCloudServer.Location = new System.Drawing.Point(210, 74);
             this.cbCloudServer.Name = "cbCloudServer";
             this.cbCloudServer.Size = new System.Drawing.Size(200, 20);
             this.cbCloudServer.TabIndex = 217;
@@ -2081,7 +2081,7 @@ namespace WeatherReport
             // 
             // tbCloudOrg
             // 
-            this.tbCloudOrg.Location = new System.Drawing.Point(190, 106);
+            this.tbCloudOrg.Location = new System.Drawing.Point(210, 106);
             this.tbCloudOrg.Name = "tbCloudOrg";
             this.tbCloudOrg.Size = new System.Drawing.Size(250, 20);
             this.tbCloudOrg.TabIndex = 219;
@@ -2096,7 +2096,7 @@ namespace WeatherReport
             // 
             // tbCloudPW
             // 
-            this.tbCloudPW.Location = new System.Drawing.Point(190, 138);
+            this.tbCloudPW.Location = new System.Drawing.Point(210, 138);
             this.tbCloudPW.Name = "tbCloudPW";
             this.tbCloudPW.Size = new System.Drawing.Size(250, 20);
             this.tbCloudPW.TabIndex = 221;
@@ -2390,7 +2390,7 @@ namespace WeatherReport
             // 
             this.AutoScaleDimensions = new System.Drawing.SizeF(6F, 13F);
             this.AutoScaleMode = System.Windows.Forms.AutoScaleMode.Font;
-            this.ClientSize = new System.Drawing.Size(780, 460);
+            this.ClientSize = new System.Drawing.Size(800, 520);
             this.Controls.Add(this.tabControl1);
             this.Controls.Add(this.panelButtons);
             this.Name = "frmConfigMain";
