@@ -61,7 +61,7 @@ namespace WeatherReport
         /// <summary>
         /// Loads the configuration of the active profile into sappConfig. On a first start there
         /// is none: one is made with the default paths and saved. DataBeans are then pointed at the
-        /// configured database, which is made from the shipped schema when the file is missing.
+        /// configured database.
         /// </summary>
         public static void loadConfiguration()
         {
@@ -82,10 +82,15 @@ namespace WeatherReport
             openDatabase(sappConfig.primaryDatabasePath);
         }
 
+        /// <summary>
+        /// Points DataBeans at the database; a missing file becomes an empty database made from
+        /// the shipped schema (DBUtil.setDbPath), in its folder made first.
+        /// </summary>
         private static void openDatabase(string path)
         {
-            if (!File.Exists(path))
-                ; //TMP DBUtil.createDatabase(path);
+            int folderEnd = path.LastIndexOfAny(new char[] { '\\', '/' });
+            if (folderEnd > 0)
+                Directory.CreateDirectory(path.Substring(0, folderEnd));
             DBUtil.setDbPath(path);
         }
 
