@@ -142,5 +142,17 @@ namespace FormUtility
             clusterProg = clusterProg.Trim().ToUpper();
             return (clusterProg[0] - 'A') * 4 + int.Parse(clusterProg.Substring(1)) - 1;
         }
+
+        /// <summary>
+        /// Firmware version of the field unit whose code starts the text (e.g. 1.42), as kept in
+        /// the unit table; 0 when the unit or its version is not known.
+        /// </summary>
+        public static decimal loadFieldUnitVersion(string unitCode)
+        {
+            DataBeans.Db_UnitTable unit = new DataBeans.Db_UnitTable();
+            unit.setUnitCode(unitCode.Substring(0, 3));
+            unit.load();
+            return unit.getFieldVersionAsInt() / 100m;
+        }
     }
 }

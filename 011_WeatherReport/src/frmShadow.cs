@@ -7,7 +7,6 @@ using System.Data.OleDb;
 using System.Runtime.InteropServices;
 using Microsoft.CSharp;
 using System.CodeDom.Compiler;
-using ProgramEvents;
 using System.Management;
 
 namespace WeatherReport

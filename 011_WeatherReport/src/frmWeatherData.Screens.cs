@@ -1,3 +1,5 @@
+using System.Windows.Forms;
+
 namespace WeatherReport
 {
     partial class frmWeatherData
@@ -11,6 +13,24 @@ namespace WeatherReport
 //TMP             addScreen("Configuration", delegate { return new frmConfigMain(); }, null);
             addScreen("Event history", delegate { return fHist; }, null);
             addScreen("Information grid", delegate { return fGrid; }, null);
+            addScreen("Users", delegate { return new frmUserManager(); }, null);
+            addScreen("Profile package", delegate { return new frmPackage(); }, null);
+            addScreen("Map", delegate { return new frmChoices(selectedUnitCode()); }, null);
+            addScreen("Station settings", delegate { return new frmZoneData(selectedUnitCode()); }, null);
+            addScreen("Form4", delegate { return new Form4(); }, null);
+        }
+
+        /// <summary>
+        /// Code of the unit selected in the unit list ("001 North field" gives "001"), or of the
+        /// first unit when none is selected; "" when the list holds none.
+        /// </summary>
+        private string selectedUnitCode()
+        {
+            TreeNode node = unitList.SelectedNode;
+            if (node == null || node.Nodes.Count > 0)
+                node = node != null ? node.Nodes[0] : unitList.Nodes.Count == 0 ? null :
+                    unitList.Nodes[0].Nodes.Count > 0 ? unitList.Nodes[0].Nodes[0] : unitList.Nodes[0];
+            return node == null ? "" : node.Text.Split(' ')[0];
         }
     }
 }
