@@ -416,9 +416,6 @@ namespace WeatherReport
             string message;
             string newPath;
 
-            // The input is lowercased before any test, so the returned path is always lowercase,
-            // and the "\profiles\" search below matches whatever case the stored path used.
-            inputURI = inputURI.ToLower();
             // Only an existing file is split into folder and file name; a path to a file that does
             // not exist is treated as a folder and kept whole.
             if (File.Exists(inputURI))
@@ -435,9 +432,9 @@ namespace WeatherReport
             }
 
             // requires no trailing slash to avoid duplicating the slash
-            if (newPath.Contains("\\profiles\\"))
+            index = newPath.Replace('/', '\\').IndexOf(@"\profiles\");
+            if (index >= 0)
             {
-                index = newPath.IndexOf(@"\profiles\");
                 newPath = newPath.Substring(0, index);
             }
 
