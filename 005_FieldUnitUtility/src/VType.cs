@@ -41,7 +41,11 @@ namespace FieldUnitUtility
         /// Generic answers for features that have no pair of their own.
         /// </summary>
         YES,
-        NO
+        NO,
+        /// <summary>
+        /// Percent scale of firmware whose slots take their stations' run times.
+        /// </summary>
+        AdvancedHybridET
     };
 
 

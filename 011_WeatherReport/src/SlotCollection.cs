@@ -66,10 +66,13 @@ namespace WeatherReport
                 dbSlots.setCluster( cluster );
                 dbSlots.setProgram( programNumber );
                 // Slots are numbered 1 to 48 and are read one query at a time, reusing a single
-                // Db_Slots object. The result always holds 48 entries in slot order.
+                // Db_Slots object. The result always holds 48 entries in slot order; a slot with
+                // no row is empty rather than a copy of the slot read before it.
                 for ( int i = 1; i <= slotCount; i++ )
                 {
                     dbSlots.setSlot( i );
+                    dbSlots.setStation( null );
+                    dbSlots.setRunTime( null );
                     dbSlots.load();
                     slotCollection.Add( new Slot( dbSlots ) );
                 }

@@ -13,7 +13,6 @@ using System.Threading;
 using System.Globalization;
 
 using CommHelpers;
-using OleDbConnector;
 using MDBUpdater;
 using EventsLibrary;
 using DataBeans;
@@ -32,13 +31,9 @@ using Xceed.Grid.Reporting;
 using Xceed.FileSystem;
 
 using FieldDataItemLibrary;
-using ProgramEventsLibrary;
 
-using GolfVision.CommonSource;
 
-using MechanicsLibrary;
 
-using HiddenGems;
 
 using FieldUnitUtility;
 
@@ -1101,8 +1096,8 @@ namespace WeatherReport
                                                   );
             cdc.Add(cd);
 
-            versionSupportsAdvancedGraphRetrieval = Versioning.getVType(cd.fieldVersionAsDecimal, VersionDiscriminator.FFG) == VType.Type21;
-            versionSupportsAdvancedSoilSensing = Versioning.getVType(cd.fieldVersionAsDecimal, VersionDiscriminator.Csl) == VType.Type21;
+            versionSupportsAdvancedGraphRetrieval = Versioning.getVType(cd.fieldVersionAsDecimal, VersionDiscriminator.supportsAdvancedGraphRetrieval) == VType.YES;
+            versionSupportsAdvancedSoilSensing = Versioning.getVType(cd.fieldVersionAsDecimal, VersionDiscriminator.supportsAdvancedSoilSensing) == VType.YES;
         }
 
         bool versionSupportsAdvancedGraphRetrieval  = false;
@@ -1665,7 +1660,7 @@ namespace WeatherReport
                 ludate = null;
                 hudate = null;
                 if (myProgramEvents != null)
-                    myProgramEvents.getUDCGuiDisplayDates(ref ludate, ref hudate);
+                    myProgramEvents.getUDCGuiDisplayDates(out ludate, out hudate);
                 
                 // Schedule dates can only widen the span. The wider span applies only when both
                 // bounds are present.

@@ -5,15 +5,15 @@ using System.Windows.Forms;
 using System.Resources;
 using System.Threading;
 using DataBeans;
-using FormUtility;
 using CommHelpers;
 using FieldDataItemLibrary;
 using MDBUpdater;
-using ProgramEvents;
 using System.Globalization;
 
 namespace WeatherReport
 {
+	using FormUtility;
+
 	public partial class frmProgramCheckup : System.Windows.Forms.Form
 	{
 		private string currentUnit = null;

@@ -147,13 +147,13 @@ namespace WeatherReport
                 
                 // Recalculates all derived boxes from the current run time, using the per-slot
                 // basis of 1.
-                aValueChanged(txtStnTime, 1, Station.InputVariable.RunTime);
+                aValueChanged(txtStnTime, 1, Station.InputVariable.runTime);
             }
             else
             {
                 // In single mode, the station is looked up by the unit code and the up-down value.
                 boStat = Station.GetStation(unitCode, int.Parse(stnUpDn.Value.ToString()) );
-                aValueChanged(txtStnTime, 1, Station.InputVariable.RunTime);
+                aValueChanged(txtStnTime, 1, Station.InputVariable.runTime);
 
                 lblStation.Visible = true;
                 stnUpDn.Visible = true;
@@ -1474,7 +1474,7 @@ namespace WeatherReport
         /// </summary>
         private void readTextInputIntoStation(Station stn, object sender, Station.InputVariable iv)
         {
-            if (iv == Station.InputVariable.RunTime)
+            if (iv == Station.InputVariable.runTime)
             {
                 try
                 {
@@ -1485,7 +1485,7 @@ namespace WeatherReport
                     stn.RunTime = 0;
                 }
             }
-            else if (iv == Station.InputVariable.PrecipAmount)
+            else if (iv == Station.InputVariable.precip)
             {
                 try
                 {
@@ -1496,7 +1496,7 @@ namespace WeatherReport
                     stn.PrecipAmount = 0;
                 }
             }
-            else if (iv == Station.InputVariable.RunVolume)
+            else if (iv == Station.InputVariable.volume)
             {
                 try
                 {
@@ -1524,7 +1524,7 @@ namespace WeatherReport
             // per-program boxes includeStartsAndRepeats. The basis tells the station which row the
             // entered value belongs to.
             int basisOfOccuranceCounter = parentProgramWindow.getTotalSlotRepeats(frmPrograms.OccurancesRequested.includeNothing);
-            aValueChanged(sender, basisOfOccuranceCounter, Station.InputVariable.RunTime);
+            aValueChanged(sender, basisOfOccuranceCounter, Station.InputVariable.runTime);
         }
 
         private void txtAppliedPrecip_TextChanged(object sender, EventArgs e)
@@ -1533,7 +1533,7 @@ namespace WeatherReport
             if (ignoreChangeEvents) return;
             if (!((TextBox)sender).Enabled) return;
             int basisOfOccuranceCounter = parentProgramWindow.getTotalSlotRepeats(frmPrograms.OccurancesRequested.includeNothing);
-            aValueChanged(sender, basisOfOccuranceCounter, Station.InputVariable.PrecipAmount);
+            aValueChanged(sender, basisOfOccuranceCounter, Station.InputVariable.precip);
         }
 
         private void txtAppliedVolume_TextChanged(object sender, EventArgs e)
@@ -1542,7 +1542,7 @@ namespace WeatherReport
             if (ignoreChangeEvents) return;
             if (!((TextBox)sender).Enabled) return;
             int basisOfOccuranceCounter = parentProgramWindow.getTotalSlotRepeats(frmPrograms.OccurancesRequested.includeNothing);
-            aValueChanged(sender, basisOfOccuranceCounter, Station.InputVariable.RunVolume);
+            aValueChanged(sender, basisOfOccuranceCounter, Station.InputVariable.volume);
         }
 
         private void txtStnTimePerStart_TextChanged(object sender, EventArgs e)
@@ -1551,7 +1551,7 @@ namespace WeatherReport
             if (ignoreChangeEvents) return;
             if (!((TextBox)sender).Enabled) return;
             int basisOfOccuranceCounter = parentProgramWindow.getTotalSlotRepeats(frmPrograms.OccurancesRequested.includeRepeats);
-            aValueChanged(sender, basisOfOccuranceCounter, Station.InputVariable.RunTime);
+            aValueChanged(sender, basisOfOccuranceCounter, Station.InputVariable.runTime);
         }
 
         private void txtStnTimePerProg_TextChanged(object sender, EventArgs e)
@@ -1560,7 +1560,7 @@ namespace WeatherReport
             if (ignoreChangeEvents) return;
             if (!((TextBox)sender).Enabled) return;
             int basisOfOccuranceCounter = parentProgramWindow.getTotalSlotRepeats(frmPrograms.OccurancesRequested.includeStartsAndRepeats);
-            aValueChanged(sender, basisOfOccuranceCounter, Station.InputVariable.RunTime);
+            aValueChanged(sender, basisOfOccuranceCounter, Station.InputVariable.runTime);
         }
 
         private void txtAppliedPrecipPerStart_TextChanged(object sender, EventArgs e)
@@ -1569,7 +1569,7 @@ namespace WeatherReport
             if (ignoreChangeEvents) return;
             if (!((TextBox)sender).Enabled) return;
             int basisOfOccuranceCounter = parentProgramWindow.getTotalSlotRepeats(frmPrograms.OccurancesRequested.includeRepeats);
-            aValueChanged(sender, basisOfOccuranceCounter, Station.InputVariable.PrecipAmount);
+            aValueChanged(sender, basisOfOccuranceCounter, Station.InputVariable.precip);
         }
         
         private void txtAppliedPrecipPerProg_TextChanged(object sender, EventArgs e)
@@ -1578,7 +1578,7 @@ namespace WeatherReport
             if (ignoreChangeEvents) return;
             if (!((TextBox)sender).Enabled) return;
             int basisOfOccuranceCounter = parentProgramWindow.getTotalSlotRepeats(frmPrograms.OccurancesRequested.includeStartsAndRepeats);
-            aValueChanged(sender, basisOfOccuranceCounter, Station.InputVariable.PrecipAmount);
+            aValueChanged(sender, basisOfOccuranceCounter, Station.InputVariable.precip);
         }
 
         private void txtAppliedVolumePerStart_TextChanged(object sender, EventArgs e)
@@ -1587,7 +1587,7 @@ namespace WeatherReport
             if (ignoreChangeEvents) return;
             if (!((TextBox)sender).Enabled) return;
             int basisOfOccuranceCounter = parentProgramWindow.getTotalSlotRepeats(frmPrograms.OccurancesRequested.includeRepeats);
-            aValueChanged(sender, basisOfOccuranceCounter, Station.InputVariable.RunVolume);
+            aValueChanged(sender, basisOfOccuranceCounter, Station.InputVariable.volume);
         }
 
         private void txtAppliedVolumePerProg_TextChanged(object sender, EventArgs e)
@@ -1596,8 +1596,8 @@ namespace WeatherReport
             if (ignoreChangeEvents) return;
             if (!((TextBox)sender).Enabled) return;
             int basisOfOccuranceCounter = parentProgramWindow.getTotalSlotRepeats(frmPrograms.OccurancesRequested.includeStartsAndRepeats);
-            Station.InputVariable runVolume = Station.InputVariable.RunVolume;
-            aValueChanged(sender, basisOfOccuranceCounter, Station.InputVariable.RunVolume);
+            Station.InputVariable runVolume = Station.InputVariable.volume;
+            aValueChanged(sender, basisOfOccuranceCounter, Station.InputVariable.volume);
         }
 
         private void toolRefresh_Click(object sender, Xceed.SmartUI.SmartItemClickEventArgs e)

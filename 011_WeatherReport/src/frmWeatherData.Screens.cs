@@ -11,6 +11,7 @@ namespace WeatherReport
 //TMP             addScreen("Configuration", delegate { return new frmConfigMain(); }, null);
             addScreen("Event history", delegate { return fHist; }, null);
             addScreen("Information grid", delegate { return fGrid; }, null);
+            addScreen("Flow zones", delegate { return new frmFlowZones(this); }, null);
         }
     }
 }
