@@ -90,6 +90,17 @@ namespace CommHelpers
 			return null;
 		}
 
+		/// <summary>
+		/// The units of the named system in the database, in the order the database gives them.
+		/// </summary>
+		public static CommDescriptorCollection getCdcBySystemName(string systemName)
+		{
+			CommDescriptorCollection cdc = new CommDescriptorCollection();
+			foreach (object unit in (ArrayList)CommDescriptor.bean("Qb_UnitDataBySystem", "getAllUnitData", systemName))
+				cdc.Add(new CommDescriptor(unit));
+			return cdc;
+		}
+
 		static int versionOf(CommDescriptor cd)
 		{
 			if (cd.fieldVersionAsDecimal <= 0)
