@@ -1,0 +1,133 @@
+using System;
+using System.Collections;
+using System.IO;
+using System.Linq;
+using System.Reflection;
+using System.Windows.Forms;
+using CommHelpers;
+using DataBeans;
+using FieldDataItemLibrary;
+using Mono.Data.Sqlite;
+using Xunit;
+
+namespace Tests
+{
+    /// <summary>
+    /// Communication with field units and mail: a database whose unit 001 (system Main) is at the
+    /// field unit stand-in on 127.0.0.1, and the SMTP sink, both started from their built exes.
+    /// </summary>
+    [Collection("Forms")]
+    public class CommTests : IDisposable
+    {
+        readonly string db = Path.Combine(Path.GetTempPath(), "comm-" + Guid.NewGuid().ToString("N") + ".mdb");
+        readonly string mail = Path.Combine(Path.GetTempPath(), "mail-" + Guid.NewGuid().ToString("N"));
+        readonly object unit, sink;
+        readonly int unitPort, smtpPort;
+
+        public CommTests()
+        {
+            DBUtil.setDbPath(db);
+            unit = Stub("FieldUnit", out unitPort, 0);
+            sink = Stub("SmtpSink", out smtpPort, 0, mail);
+            Sql("INSERT INTO [unit table] ([Unit Code], [unit des], field_version, UnitURL, MaxStns) VALUES ('001', 'North', '2.45', '127.0.0.1:" + unitPort + "', 12)",
+                "INSERT INTO [System Table] ([System Name]) VALUES ('Main')",
+                "INSERT INTO [Sys unit select table] VALUES (1, 1)");
+        }
+
+        public void Dispose()
+        {
+            unit.GetType().GetMethod("Stop").Invoke(unit, null);
+            sink.GetType().GetMethod("Stop").Invoke(sink, null);
+            DBUtil.setDbPath("");
+            foreach (string f in Directory.GetFiles(Path.GetTempPath(), Path.GetFileName(db) + "*"))
+                File.Delete(f);
+            Directory.Delete(mail, true);
+        }
+
+        /// <summary>A stand-in of stubs/, loaded from its exe built beside these tests and started.</summary>
+        static object Stub(string name, out int port, params object[] args)
+        {
+            string bin = AppDomain.CurrentDomain.BaseDirectory.TrimEnd('/', '\\');
+            string exe = Path.GetFullPath(Path.Combine(bin, "../../../../stubs", name, "bin", Path.GetFileName(Path.GetDirectoryName(bin)), "net48", name + ".exe"));
+            object stub = Activator.CreateInstance(Assembly.LoadFrom(exe).GetType(name + "." + name));
+            port = (int)stub.GetType().GetMethod("Start").Invoke(stub, args);
+            return stub;
+        }
+
+        void Sql(params string[] statements)
+        {
+            using (SqliteConnection cn = new SqliteConnection("Data Source=" + db + ";Journal Mode=WAL"))
+            {
+                cn.Open();
+                foreach (string s in statements)
+                    using (SqliteCommand c = new SqliteCommand(s, cn))
+                        c.ExecuteNonQuery();
+            }
+        }
+
+        static FdiTextBox Box(int table, int parm, int length, DataTypeConstant type)
+        {
+            FdiTextBox box = new FdiTextBox();
+            box.PresentationMethod = PresentationMethod.String;
+            box.IncludeInComm = true;
+            box.FieldParms.Add(new FieldParameterSpecifier(table, parm, 0, 0, 0, length) { DataType = type });
+            return box;
+        }
+
+        [Fact]
+        public void SentValuesAreReadBackFromTheUnitAtItsDatabaseAddress()
+        {
+            Panel panel = new Panel();
+            FdiTextBox number = Box(9, 3, 2, DataTypeConstant.Integer), codes = Box(6, 0, 4, DataTypeConstant.HexInt);
+            number.PresentationMethod = PresentationMethod.Numeric;
+            panel.Controls.Add(number);
+            panel.Controls.Add(codes);
+            number.Text = "1234";
+            codes.Text = "0001FF02";
+            CommDescriptorCollection cdc = CommDescriptorCollection.getCdcBySystemName("Main");
+            Assert.Equal(2.45m, cdc[0].fieldVersionAsDecimal);
+
+            Assert.True(CommSupport.doComm(null, "Send", CommSelection.Send, CommSupport.getTransportables(panel.Controls), null, cdc, 0, true));
+            number.Text = codes.Text = "";
+            string[] posted = new string[1];
+            Assert.True(CommSupport.doComm(null, "Receive", CommSelection.Receive, new[] { panel.Controls }, null, cdc, 0, true,
+                postComm: (code, ok) => posted[0] = code + ok));
+
+            Assert.Equal("1234", number.Text);
+            Assert.Equal("0001FF02", codes.Text);
+            Assert.Equal("001True", posted[0]);
+            Assert.False(cdc[0].LastCommFailed);
+        }
+
+        [Fact]
+        public void UnitThatDoesNotAnswerFailsAndIsMarked()
+        {
+            Sql("UPDATE [unit table] SET UnitURL = '127.0.0.1:1'");
+            CommDescriptor cd = new CommDescriptor(true, "001");
+            CommDescriptorCollection cdc = new CommDescriptorCollection();
+            cdc.Add(cd);
+            Notification notif = new Notification("127.0.0.1", smtpPort, null, 0, 0, null, null);
+            Panel panel = new Panel();
+            panel.Controls.Add(Box(9, 3, 2, DataTypeConstant.Integer));
+
+            Assert.False(CommSupport.doComm(null, "Receive", CommSelection.Receive, panel, null, cdc, 1, true, notif: notif));
+            Assert.True(cd.LastCommFailed);
+            Assert.Contains("unit 001 failed", notif.notificationBodyPlain);
+        }
+
+        [Fact]
+        public void NotificationIsMailedToTheSink()
+        {
+            Notification notif = new Notification("127.0.0.1", smtpPort, null, 0, 0, null, null);
+            RichTextBox rtb = new RichTextBox();
+            rtb.SelectionColor = System.Drawing.Color.Red;
+            rtb.AppendText("Flow alarm on station 3\n");
+            notif.notificationBodyHtml = Notification.convertRTF_2_Html("Alarms", rtb.Rtf);
+
+            Assert.True(notif.sendNotification("ops@example.com\r\nboss@example.com", "Alarms", "wms@example.com", true, true, null, false, false), notif.errorText);
+            string stored = File.ReadAllText(Directory.GetFiles(mail).Single());
+            Assert.Contains("X-Sink-To: <ops@example.com>, <boss@example.com>", stored);
+            Assert.Contains("Flow alarm on station 3", stored);
+        }
+    }
+}
