@@ -108,7 +108,7 @@ namespace WeatherReport
         public frmPrograms(string unitCode) : this()
         {
             foreach (string item in cbUnit.Items)
-                if (item.StartsWith(unitCode))
+                if (unitCode.Length > 0 && item.StartsWith(unitCode))
                     cbUnit.SelectedItem = item;
         }
 

@@ -1,4 +1,5 @@
 using System.Windows.Forms;
+using EventsLibrary;
 
 namespace WeatherReport
 {
@@ -13,6 +14,9 @@ namespace WeatherReport
 //TMP             addScreen("Configuration", delegate { return new frmConfigMain(); }, null);
             addScreen("Event history", delegate { return fHist; }, null);
             addScreen("Information grid", delegate { return fGrid; }, null);
+            addScreen("Programs", delegate { return new frmPrograms(selectedUnitCode()); }, null);
+            addScreen("Program information", delegate { frmProgramInfo f = new frmProgramInfo(selectedUnitCode(), false, this); f.setAllProgramsRequested(true); return f; }, null);
+            addScreen("Flow graph", delegate { return new frmFlowGraph(selectedUnitCode(), false, this, true); }, null);
             addScreen("Flow zones", delegate { return new frmFlowZones(this); }, null);
             addScreen("Users", delegate { return new frmUserManager(); }, null);
             addScreen("Profile package", delegate { return new frmPackage(); }, null);
@@ -20,6 +24,11 @@ namespace WeatherReport
             addScreen("Station settings", delegate { return new frmZoneData(selectedUnitCode()); }, null);
             addScreen("Form4", delegate { return new Form4(); }, null);
         }
+
+        /// <summary>
+        /// The program events of every unit, which the flow graph measures its schedule against.
+        /// </summary>
+        public ProgramEvents globalProgramEvents = new ProgramEvents();
 
         /// <summary>
         /// Code of the unit selected in the unit list ("001 North field" gives "001"), or of the

@@ -189,7 +189,9 @@ namespace Xceed.SmartUI.Controls.TreeView
             else
             {
                 Hide(item);
-                if (Contains(item, selected)) SelectedItem = null;
+                // A selected item taken out of the tree leaves nothing selected, with no
+                // SelectedItemChanged: the screens' handlers read the new selection's Key.
+                if (Contains(item, selected)) selected = null;
             }
             ShowSelection();
         }
