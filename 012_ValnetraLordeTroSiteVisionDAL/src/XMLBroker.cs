@@ -237,7 +237,7 @@ namespace Valnetra.LordeTro.SiteVision.DAL
         public LordeTroData.BaseStationMapDataTable GetServerInfo(string user, string pass)
         {
 
-            m_DataCache.BaseStationMap.AddBaseStationMapRow(3, m_database, "dataserver.example", "backupserver.example");
+            m_DataCache.BaseStationMap.AddBaseStationMapRow(3, m_database, m_host, "backupserver.example");
             m_username = user;
             m_password = pass;
             return m_DataCache.BaseStationMap;
@@ -300,7 +300,7 @@ namespace Valnetra.LordeTro.SiteVision.DAL
 
         private string GetBaseRequestString()
         {
-            return "http://dataserver.example/GolfVision2/WebServices/fetch.php?";
+            return "http://" + m_host + "/GolfVision2/WebServices/fetch.php?";
         }
 
         private string GetParamsString(string sql, string type)
@@ -966,7 +966,6 @@ namespace Valnetra.LordeTro.SiteVision.DAL
         {
             try
             {
-                DbCommand command = m_Connection.CreateCommand();
                 String query = "UPDATE Notes SET Time = '" + EscapeSql(time) + "', HoleNumber = " + hole + ", LocationType = " + loc + ", Note = '" + EscapeSql(note) + "' WHERE NID = " + nid;
                 XMLExecute(query);
             }
@@ -980,7 +979,6 @@ namespace Valnetra.LordeTro.SiteVision.DAL
         {
             try
             {
-                DbCommand command = m_Connection.CreateCommand();
                 String query = "DELETE FROM Notes WHERE NID = " + nid;
                 XMLExecute(query);
             }
@@ -993,7 +991,6 @@ namespace Valnetra.LordeTro.SiteVision.DAL
         {
             try
             {
-                DbCommand command = m_Connection.CreateCommand();
                 String query = "DELETE FROM sensorinfo WHERE NodeID = " + nid;
                 XMLExecute(query);
             }
