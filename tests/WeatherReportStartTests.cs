@@ -1,6 +1,8 @@
 using System;
 using System.IO;
+using System.Linq;
 using Xunit;
+using DataBeans;
 using WeatherReport;
 
 namespace Tests
@@ -63,6 +65,59 @@ namespace Tests
             Assert.False(cp.grant_FullVersion);
             Assert.False(cp.grant_Scheduler);
             Assert.False(cp.grant_Cimis);
+        }
+    
+
+        [Fact]
+        public void LoginAcceptsAUserOfTheUsersTableAndRefusesAWrongPassword()
+        {
+            frmWeatherData.loadConfiguration();
+            Assert.True(File.Exists(frmWeatherData.sappConfig.primaryDatabasePath.Replace('\\', '/')));
+            Assert.Equal(-1, frmWeatherData.getSecurityContext("tester", "secret"));
+
+            var config = new Db_Config_Tbl();
+            config.load();
+            config.setRequestSecurity(true);
+            config.store();
+            var user = new Db_Users();
+            user.setUserName("tester");
+            user.setUserPassword("secret");
+            user.setPermissionLevel(3);
+            user.store();
+
+            Assert.Equal(3, frmWeatherData.getSecurityContext("tester", "secret"));
+            Assert.Equal(0, frmWeatherData.getSecurityContext("tester", "wrong"));
+            Assert.Equal(0, frmWeatherData.getSecurityContext("nobody", "secret"));
+        }
+
+        [Fact]
+        public void MainWindowOpensWithItsProfileInLiteModeAndSwitchesProfile()
+        {
+            string other = profile + "b";
+            try
+            {
+                frmWeatherData.ProfileName = other;
+                frmWeatherData.loadConfiguration();
+                frmWeatherData.ProfileName = profile;
+                frmWeatherData.loadConfiguration();
+                using (var main = new frmWeatherData())
+                {
+                    Assert.Equal(profile, main.profileSelector.SelectedItem);
+                    Assert.Contains(other, main.profileSelector.Items.Cast<object>());
+                    Assert.Contains("lite mode", main.Text);
+
+                    main.changeProfile(other, false);
+                    Assert.Equal(other, frmWeatherData.ProfileName);
+                    Assert.Contains(other, frmWeatherData.sappConfig.primaryDatabasePath);
+                    Assert.Equal(other, main.profileSelector.SelectedItem);
+                }
+            }
+            finally
+            {
+                foreach (string dir in new[] { "/config/profiles/", "/database/profiles/", "/images/profiles/" })
+                    if (Directory.Exists(personal + dir + other))
+                        Directory.Delete(personal + dir + other, true);
+            }
         }
     }
 }
