@@ -105,7 +105,7 @@ namespace WeatherReport
             {
                 if (File.Exists(compacted))
                     File.Delete(compacted);
-                //TMP MDBUpdater.Updater.Compact(path);
+                MDBUpdater.Updater.Compact(path);
                 File.Copy(compacted, path, true);
                 File.Delete(compacted);
                 if (!silent)
@@ -126,8 +126,8 @@ namespace WeatherReport
         {
             try
             {
-                //TMP MDBUpdater.Updater.Update(path);
-                //TMP fHist.writeLogEntry("Database upgraded to version " + MDBUpdater.Updater.GetDataBaseVersion(path).Trim() + ": " + path, true);
+                MDBUpdater.Updater.Update(path);
+                fHist.writeLogEntry("Database upgraded to version " + MDBUpdater.Updater.GetDataBaseVersion(path).Trim() + ": " + path, true);
             }
             catch (Exception e)
             {
