@@ -119,5 +119,28 @@ namespace Tests
                         Directory.Delete(personal + dir + other, true);
             }
         }
+    
+
+        [Fact]
+        public void DatabaseIsUpgradedAndCompactedInPlace()
+        {
+            frmWeatherData.loadConfiguration();
+            string path = frmWeatherData.sappConfig.primaryDatabasePath;
+            var config = new Db_Config_Tbl();
+            config.load();
+            config.setCentralVersion(5.0f);
+            config.store();
+            using (var main = new frmWeatherData())
+            {
+                Assert.Equal("5", MDBUpdater.Updater.GetDataBaseVersion(path).Trim());
+                main.updateDatabaseSchema(path);
+                Assert.Equal("5.2", MDBUpdater.Updater.GetDataBaseVersion(path).Trim());
+
+                main.compactDatabase(path, true);
+                Assert.False(File.Exists(path.Replace('\\', '/') + ".compacted"));
+                Assert.Equal("5.2", MDBUpdater.Updater.GetDataBaseVersion(path).Trim());
+                Assert.True(DBUtil.TestConnection());
+            }
+        }
     }
 }
