@@ -30,6 +30,8 @@ namespace WeatherReport
         public frmInfoGrid fGrid;
         public CultureInfo startupCultureInfo;
         public UnitKeyedTable alarmsReceivedCRCByUnit = new UnitKeyedTable();
+        /// <summary>Program events of the units shown, shared by the program screens.</summary>
+        public EventsLibrary.ProgramEvents globalProgramEvents = new EventsLibrary.ProgramEvents();
 
         private bool cloudReady;
         private bool populatingProfiles;
