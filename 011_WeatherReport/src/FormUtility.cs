@@ -130,22 +130,6 @@ namespace FormUtility
         }
 
         /// <summary>
-        /// Firmware version of a unit as the Unit table keeps it ("1.42" gives 1.42); 0 when it is
-        /// blank or unreadable.
-        /// </summary>
-        public static decimal loadFieldUnitVersion(string unitCode)
-        {
-            DataBeans.Db_UnitTable unit = new DataBeans.Db_UnitTable();
-            unit.setUnitCode(unitCode);
-            unit.load();
-            decimal version;
-            if (unit.getFieldVersion() == null || !decimal.TryParse(unit.getFieldVersion().Trim(), System.Globalization.NumberStyles.Number,
-                    System.Globalization.CultureInfo.InvariantCulture, out version))
-                return 0;
-            return version;
-        }
-
-        /// <summary>
         /// Programs are grouped in clusters of four: 0 is "A1", 3 is "A4", 4 is "B1".
         /// </summary>
         public static string progNum0BasedToClusterProgString(int progNum0Based)
