@@ -23,3 +23,4 @@ CREATE TABLE RunDays (SchedID INTEGER, RunDays INTEGER);
 CREATE TABLE pri_des_tbl (pd_id INTEGER PRIMARY KEY AUTOINCREMENT, p_descrip TEXT);
 CREATE TABLE sec_des_tbl (sd_id INTEGER PRIMARY KEY AUTOINCREMENT, s_descrip TEXT, [select] BIT DEFAULT 0, s_gp DOUBLE, owner_pd_id INTEGER);
 CREATE TABLE unit_des_prg_tbl (unit_id INTEGER, prog_num SMALLINT, primary_id INTEGER, secondary_id INTEGER, PRIMARY KEY (unit_id, prog_num));
+INSERT INTO config_tbl (cust_name, retries, delay, [Unit Code], [Database Ver], [Central Ver], [Field Ver], [Graph Ver], ETSource, ScheduleStart, CloudServer) VALUES ('', '0', '0', '', 5.2, 5.2, 0, 0, '', '2000-01-01 00:00:00', 0);

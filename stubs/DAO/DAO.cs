@@ -111,7 +111,7 @@ namespace DAO
 
         internal static SqliteConnection Attach(string path)
         {
-            SqliteConnection c = new SqliteConnection("Data Source=" + path + ";FailIfMissing=True");
+            SqliteConnection c = new SqliteConnection("Data Source=" + path + ";FailIfMissing=True;Journal Mode=WAL");
             c.Open();
             return c;
         }
