@@ -1,5 +1,4 @@
 using System.Windows.Forms;
-using EventsLibrary;
 
 namespace WeatherReport
 {
@@ -24,11 +23,6 @@ namespace WeatherReport
             addScreen("Station settings", delegate { return new frmZoneData(selectedUnitCode()); }, null);
             addScreen("Form4", delegate { return new Form4(); }, null);
         }
-
-        /// <summary>
-        /// The program events of every unit, which the flow graph measures its schedule against.
-        /// </summary>
-        public ProgramEvents globalProgramEvents = new ProgramEvents();
 
         /// <summary>
         /// Code of the unit selected in the unit list ("001 North field" gives "001"), or of the
