@@ -30,7 +30,7 @@ namespace Tests
             frmWeatherData.PathToConfig = null;
             frmWeatherData.loadConfiguration();
             db = frmWeatherData.sappConfig.primaryDatabasePath.Replace('\\', '/');
-            Sql("INSERT INTO config_tbl (cust_name, retries, delay, [Unit Code], [Database Ver], [Central Ver], [Field Ver], [Graph Ver], ETSource, ScheduleStart) " +
+            Sql("DELETE FROM config_tbl", "INSERT INTO config_tbl (cust_name, retries, delay, [Unit Code], [Database Ver], [Central Ver], [Field Ver], [Graph Ver], ETSource, ScheduleStart) " +
                     "VALUES ('Site', '3', '5', '001', 4, 4, 4, 4, 'ET1', '2024-01-03 10:00:00')",
                 "INSERT INTO [unit table] ([Unit Code], [unit des], field_version, MaxStns, MaxET, day_chour, day_chour_Lags) VALUES ('001', 'North', '2.45', 1, 0.25, '1899-12-30 00:00:00', 0)",
                 "INSERT INTO [System Table] ([System Name]) VALUES ('Course')", "INSERT INTO [Sys unit select table] VALUES (1, 1)",
