@@ -507,8 +507,8 @@ namespace WeatherReport {
 
 			foreach(Node nodeL00 in this.smartTreeView1.Items) {
 				// Any top-level node other than Position is treated as a description selection.
-				if(nodeL00.Text.Equals("Position")) pst = FieldUnitUtility.ProgramSelectionType.BY_POSITION;
-				else pst = FieldUnitUtility.ProgramSelectionType.BY_DESCRIPTION;
+				if(nodeL00.Text.Equals("Position")) pst = FieldUnitUtility.ProgramSelectionType.positional;
+				else pst = FieldUnitUtility.ProgramSelectionType.description;
 				foreach(Node nodeL10 in nodeL00.Items) {
 					if(nodeL10 != null) {
 						m = this.getStringMatch(nodeL10.Text);
