@@ -24,7 +24,27 @@ namespace AppControls
 		InchesToHPa,
 		AlreadyInches,
 		AlreadyMM,
-		WindDegreesToDirection
+		WindDegreesToDirection,
+		SpeedMetersPerSecToKnots,
+		PressurePsiToInceses,
+		MilesHourFromKmH,
+		/// <summary>
+		/// Other spellings 011's designer code uses for the methods above.
+		/// </summary>
+		None = none,
+		NONE = none,
+		NoConversion = none,
+		DECIMAL = none,
+		English = none,
+		Metric = FarenheitToCelcius,
+		MetricMillimeters = InchesToMM,
+		TenthInEnglish = AlreadyInches,
+		TwentiethInMetric = AlreadyMM,
+		CelsiusToFahrenheit = CelciusToFarenheit,
+		TempCelciusToFahrenheit = CelciusToFarenheit,
+		CELCIUS_TO_FARHENHEIT = CelciusToFarenheit,
+		RainMillimetersToInches = MMToInches,
+		KilometersHour = MphToKmPerHour
 	}
 
 }

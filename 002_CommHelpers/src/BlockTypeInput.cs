@@ -10,6 +10,7 @@ namespace CommHelpers
 		Default = None,
 		Non = None,
 		Na = None,
+		DontAcceptBlocks = None,
 		ASCII,
 		AccessControl,
 		BTI_Output,

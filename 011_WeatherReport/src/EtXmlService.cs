@@ -27,10 +27,17 @@ namespace WeatherReport {
 
         /// <remarks/>
         public EtXmlService() {
-            // Every instance starts with this endpoint. Url can be reassigned before a call to
-            // point at another host, and the SOAP actions and namespaces in the method attributes
-            // do not change with it.
-            this.Url = "https://et.water.ca.gov/etxml/EtXmlService.asmx";
+            // Every instance starts with the endpoint of the EtXmlServiceUrl application setting,
+            // or this one when there is none. Url can be reassigned before a call to point at
+            // another host, and the SOAP actions and namespaces in the method attributes do not
+            // change with it.
+            string urlSetting = System.Configuration.ConfigurationManager.AppSettings["EtXmlServiceUrl"];
+            if ((urlSetting != null)) {
+                this.Url = urlSetting;
+            }
+            else {
+                this.Url = "https://et.water.ca.gov/etxml/EtXmlService.asmx";
+            }
         }
         
         /// <remarks/>

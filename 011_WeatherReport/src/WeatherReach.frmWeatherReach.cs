@@ -11,7 +11,6 @@ using FieldUnitUtility;
 using FormUtility;
 using RichTextBoxPrintCtrl;
 using SatComm;
-using ProgramEvents;
 using Utility;
 using Xceed.Grid;
 

@@ -5,6 +5,7 @@ using System.Runtime.Serialization;
 using System.Runtime.Serialization.Formatters.Soap;
 using System.Collections;
 using System.Windows.Forms;
+using CommHelpers;
 
 namespace WeatherReport
 {

@@ -2,8 +2,6 @@ using System;
 using System.ComponentModel;
 using System.Drawing;
 using System.Windows.Forms;
-using GolfVision.DataAccess;
-using GolfVision.Utilities;
 using System.Text;
 using System.Resources;
 using System.Globalization;

@@ -4,12 +4,9 @@ using System.Windows.Forms;
 using FormUtility;
 using SatComm;
 using AppControls;
-using ProgramEvents;
 using AppControls;
 using MDBUpdater;
-using EditorHelpers;
 
-using Advanced_Weather; 
 using Xceed.Chart.Core; 
 using Xceed.Editors;
 using Xceed.Chart.Standard; 

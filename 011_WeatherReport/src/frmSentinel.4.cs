@@ -4,7 +4,6 @@ using System.Windows.Forms;
 using DataBeans;
 using FieldUnitUtility;
 using CommHelpers;
-using ProgramEvents;
 using FieldDataItemLibrary;
 using Xceed.Chart;
 using Xceed.Chart.Core;

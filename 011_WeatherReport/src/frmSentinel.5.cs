@@ -4,19 +4,14 @@ using System.Collections;
 using System.Windows.Forms;
 using System.Globalization;
 using System.Data;
-using ProgramEvents;
 using FieldDataItemLibrary;
 using FormUtility;
 using FieldUnitUtility;
 using Xceed.Grid;
 using Xceed.Grid.Editors;
-using Xceed.SmartUI.Controls.Grid.Converters;
 using AppControls;
 using CommHelpers;
 using DataBeans;
-using DataBeansForm;
-using SplashScreen;
-using UIStyles;
 using Utility;
 
 
@@ -590,11 +585,11 @@ namespace WeatherReport
                 ;
             }
 
-            VType fieldNiftTypeRainOrET = Versioning.getVType(dFirmwareVersion, VersionDiscriminator.etConversionAndOneDayDailyET_AndRainUI);
+            VType fieldNiftTypeRainOrET = Versioning.getVType(dFirmwareVersion, VersionDiscriminator.supportsMonthlyAndEnhancedETs);
             bool useSevenDayVectorRainProduction = false;
             // When the firmware supports it, the float rain and ET boxes are sent and shown;
             // otherwise they are hidden and left out.
-            if (fieldNiftTypeRainOrET == VType.present) {
+            if (fieldNiftTypeRainOrET == VType.YES) {
                 useSevenDayVectorRainProduction = true;
             }
             fdiTextETTodayFloat.IncludeInComm = useSevenDayVectorRainProduction;
@@ -604,8 +599,8 @@ namespace WeatherReport
             fdiTextBoxMaxETFloat.IncludeInComm = useSevenDayVectorRainProduction;
             
             bool useVariableAPI_Latitude_Size = false;
-            VType fieldNiftTypeVariableAPI_Latitude_Size = Versioning.getVType(dFirmwareVersion, VersionDiscriminator.variableAPI_Latitude_SizeDailyET);
-            if (fieldNiftTypeVariableAPI_Latitude_Size == VType.present) {
+            VType fieldNiftTypeVariableAPI_Latitude_Size = Versioning.getVType(dFirmwareVersion, VersionDiscriminator.HasMaxET);
+            if (fieldNiftTypeVariableAPI_Latitude_Size == VType.YES) {
                 useVariableAPI_Latitude_Size = true;
             }
             // MaxET is included in the exchange only when the firmware reports this feature as

@@ -4,7 +4,6 @@ using System.Windows.Forms;
 
 using CommHelpers;
 using FormUtility;
-using ProgramEvents;
 
 using FieldDataItemLibrary;
 using AppControls;

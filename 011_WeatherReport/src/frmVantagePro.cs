@@ -10,75 +10,7 @@ namespace WeatherReport
 {
     public partial class frmVantagePro : Form, FieldDataItemLibrary.ICommunication
     {
-        private GroupBox groupBox27;
-        private GroWeatherFdiTextBox groWeatherFdiTextBox15;
-        private Label label17;
-        private GroWeatherFdiTextBox groWeatherFdiTextBox18;
-        private Label label20;
-        private GroupBox groupBox10;
-        private GroWeatherFdiTextBox groWeatherFdiTextBox16;
-        private GroWeatherFdiTextBox groWeatherFdiTextBox22;
-        private Label label24;
-        private GroWeatherFdiTextBox groWeatherFdiTextBox14;
-        private Label label4;
-        private Label label22;
-        private GroWeatherFdiTextBox groWeatherFdiTextBox20;
-        private GroupBox groupBox9;
-        private Label label30;
-        private GroWeatherFdiTextBox groWeatherFdiTextBox28;
-        private Label label26;
-        private GroWeatherFdiTextBox groWeatherFdiTextBox24;
-        private GroWeatherFdiTextBox groWeatherFdiTextBox42;
-        private Label label25;
-        private GroupBox groupBox8;
-        private GroWeatherFdiTextBox groWeatherFdiTextBox19;
-        private Label label31;
-        private Label label21;
-        private GroWeatherFdiTextBox groWeatherFdiTextBox21;
-        private GroWeatherFdiTextBox groWeatherFdiTextBox29;
-        private Label label23;
-        private GroWeatherFdiTextBox groWeatherFdiTextBox37;
-        private Label label33;
-        private Label label32;
-        private GroupBox groupBox7;
-        private TextBox txtEtYear;
-        private TextBox txtEtMonth;
-        private Label label35;
-        private Label label34;
-        private GroWeatherFdiTextBox etYear;
-        private GroWeatherFdiTextBox etMonth;
-        private GroWeatherFdiTextBox etDaily;
-        private Label label18;
-        private GroupBox groupBox6;
-        private GroWeatherFdiTextBox groWeatherFdiTextBox26;
-        private Label label28;
-        private GroWeatherFdiTextBox groWeatherFdiTextBox31;
-        private Label label29;
-        private Label label27;
-        private GroWeatherFdiTextBox groWeatherFdiTextBox25;
         private System.ComponentModel.IContainer components;
-        private System.Windows.Forms.ErrorProvider errorProvider1;	// the error provider object
-        private GroupBox groupBox1;
-        private FieldDataItemLibrary.FdiTextBox fdiTextBox29;
-        private FieldDataItemLibrary.FdiTextBox fdiTextBox1;
-        private MainMenu mainMenu1;
-        private MenuItem menuItem1;
-        private MenuItem menuItem2;
-        private MenuItem menuItem3;
-        private GroWeatherFdiTextBox tbRainValue;
-        private PictureBox pictureBox1;
-        private Label lblStation;
-        private SmartToolBar smartToolBar1;
-        private Tool tool1;
-        private Tool tool2;
-        private ImageList imageList1;
-        private TabControl tabControl1;
-        private TabPage tabPage1;
-        private TabPage tabPage2;
-        private GridControl gridControl1;
-        private ColumnManagerRow columnManagerRow1;
-        private Xceed.Grid.DataRow dataRowTemplate1;
-        private Tool tool3;
         public string currentWeatherStationName;
         /// <summary>
         /// This overload skips all setup: no station name, no unit labels and no history grid.

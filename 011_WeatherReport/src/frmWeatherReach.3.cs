@@ -1,6 +1,5 @@
 using MDBUpdater;
 using FieldUnitUtility;
-using SplashScreen;
 using AppControls;
 using DataBeans;
 using FormUtility;
@@ -14,7 +13,6 @@ using System.Windows.Forms;
 using System.Management;
 using Utility;
 using Microsoft.Win32.SafeHandles;
-using GolfVision;
 using SatComm;
 
 namespace WeatherReport

@@ -7,9 +7,7 @@ using System.Windows.Forms;
 using DataBeans;
 using CommHelpers;
 using FieldDataItemLibrary;
-using Xceed.DockingWindows;
 
-using ProgramEvents;
 using Utility;
 using Xceed.Grid;
 using Xceed.Grid.Reporting;

@@ -694,7 +694,7 @@ namespace WeatherReport
                                 // to the first space. For example, "0.21 in" gives 0.21. If there
                                 // is no space, IndexOf returns -1 and Substring throws, which
                                 // lands in the ws_7 catch.
-                                etValue = Convert.ToDecimal(tbEtValue.Text.Substring(0, i));
+                                etValue = System.Convert.ToDecimal(tbEtValue.Text.Substring(0, i));
                                 //We will need to read th data from the fields after upload to the database
                                 //  before we can write the history entries. Therefore, defer that until the
                                 //  protocol for the instrument has completed...

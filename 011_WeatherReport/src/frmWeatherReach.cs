@@ -2,8 +2,6 @@ using System;
 using System.ComponentModel;
 using System.Windows.Forms;
 using CommHelpers;
-using Utility.Constants;
-using ProgramEvents;
 using FieldUnitUtility;
 using DataBeans;
 using Utility;
