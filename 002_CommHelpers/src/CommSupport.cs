@@ -523,7 +523,7 @@ namespace CommHelpers
 			DataGridView view = viewOf(grid);
 			if (view != null)
 				foreach (DataGridViewRow row in view.Rows)
-					for (int i = 1; i < view.Columns.Count; i++)
+					for (int i = 1; i < view.Columns.Count && !row.IsNewRow; i++)
 						row.Cells[i].Value = ((Control)row.Tag).Text;
 		}
 

@@ -149,9 +149,9 @@ namespace WeatherReport
 
 			foreach(Xceed.SmartUI.Controls.TreeView.Node node in smartTreeView1.Items)
 			{
-				if((node.Text.Equals(rm.GetString("Description")) && pdp.selectionType == ProgramSelectionType.Description) ||
-					(node.Text.Equals(rm.GetString("gm_30")) && pdp.selectionType == ProgramSelectionType.Program) ||
-					(node.Text.Equals(rm.GetString("Unit")) && pdp.selectionType == ProgramSelectionType.Unit))
+				if((node.Text.Equals(rm.GetString("Description")) && pdp.selectionType == ProgramSelectionType.description) ||
+					(node.Text.Equals(rm.GetString("gm_30")) && pdp.selectionType == ProgramSelectionType.positional) ||
+					(node.Text.Equals(rm.GetString("Unit")) && pdp.selectionType == ProgramSelectionType.unit))
 				{
 					// Child nodes are looked up by key, which is the primary key as text, so tree
 					// keys and saved parameter keys must stay in step. A secondary key of 0 means
@@ -191,11 +191,11 @@ namespace WeatherReport
                 // neither the program caption nor the description caption is treated as a unit
                 // root.
                 if (node.Text.Equals(rm.GetString("gm_30")))
-                    pst = ProgramSelectionType.Program;
+                    pst = ProgramSelectionType.positional;
                 else if (node.Text.Equals(rm.GetString("Description")))
-                    pst = ProgramSelectionType.Description;
+                    pst = ProgramSelectionType.description;
                 else
-                    pst = ProgramSelectionType.Unit;
+                    pst = ProgramSelectionType.unit;
 
                 foreach (Xceed.SmartUI.Controls.TreeView.Node child in node.Items)
                 {

@@ -25,6 +25,7 @@ namespace WeatherReport
     using Xceed.SmartUI.Controls.TreeView;
     using FormUtility;
     using DataBeans;
+    using CommHelpers;
 
 
     public partial class frmRainOff : System.Windows.Forms.Form, FieldDataItemLibrary.ICommunication, FieldDataItemLibrary.IGroupCommunication
@@ -305,7 +306,7 @@ namespace WeatherReport
             // Turn ON/OFF additional programs...
             // ---------------------------
 
-            bool doIt = (FieldUnitUtility.Versioning.getVType(cd.fieldVersionAsDecimal, FieldUnitUtility.VersionDiscriminator.GENERATION_221_NEW_RAINOFF_PROGRAMS) == FieldUnitUtility.VType.SYSTEM_YES);
+            bool doIt = (FieldUnitUtility.Versioning.getVType(cd.fieldVersionAsDecimal, FieldUnitUtility.VersionDiscriminator.versionSupportsGlobalRainFlagRefreshCmd15) == FieldUnitUtility.VType.YES);
 
             // The two extra program fields are sent only to firmware that reports the newer
             // rain-off programs.
@@ -317,7 +318,7 @@ namespace WeatherReport
             // Turn ON/OFF stations...
             // ---------------------------
             {
-                bool wait224 = (FieldUnitUtility.Versioning.getVType(cd.fieldVersionAsDecimal, FieldUnitUtility.VersionDiscriminator.GENERATION_224_NEXT) == FieldUnitUtility.VType.SYSTEM_YES);
+                bool wait224 = (FieldUnitUtility.Versioning.getVType(cd.fieldVersionAsDecimal, FieldUnitUtility.VersionDiscriminator.Is204Capable) == FieldUnitUtility.VType.YES);
                 // When the unit has no station count on record, 96 is used. Counts above 96 are
                 // cut back to 96 unless the firmware supports the next generation.
                 int howManyHistories = ufd.getNumberStations() == null ? 96 : int.Parse(ufd.getNumberStations().ToString());
