@@ -370,7 +370,9 @@ namespace WeatherReport
 			info.AddValue("postPollingOptimizationEnabled", postPollingOptimizationEnabled);
 			info.AddValue("postPollingRecalcEnabled", postPollingRecalcEnabled);
 			info.AddValue("postPollingSendChanges", postPollingSendChanges);
-			info.AddValue("optimizerParmStartOfIrrigTime", optimizerParmStartOfIrrigTime);
+			// The two dates go as their round-trip text: Mono's SoapFormatter cannot read an
+			// xsd:dateTime member back, and GetValue(..., typeof(DateTime)) reads either form.
+			info.AddValue("optimizerParmStartOfIrrigTime", optimizerParmStartOfIrrigTime.ToString("o"));
 			info.AddValue("optimizerParmTargetDay", optimizerParmTargetDay);
 			info.AddValue("optimizerParmUseSimpleFlowConstraint", optimizerParmUseSimpleFlowConstraint);
 			info.AddValue("optimizerParmSimpleFlowConstraint", optimizerParmSimpleFlowConstraint);
@@ -378,7 +380,7 @@ namespace WeatherReport
 			info.AddValue("optimizerParmRemoveStartsOnFailure", optimizerParmRemoveStartsOnFailure);
 			info.AddValue("optimizerParmUseFlowZones", optimizerParmUseFlowZones);
 			info.AddValue("pollingTimeSource", pollingTimeSource); 
-			info.AddValue("localPollTime", localPollTime); 
+			info.AddValue("localPollTime", localPollTime.ToString("o")); 
 			info.AddValue("destinationSystem", destinationSystem);
 			info.AddValue("EtBaseLine",EtBaseLine);
 			info.AddValue("RainBaseLine", RainBaseLine);
@@ -632,9 +634,11 @@ namespace WeatherReport
  
         public override Type BindToType( string assemblyName, string typeName){ 
             Type typeToDeserialize = null;
-            // For example, "WeatherReport, Version=..." becomes "Sentinel WMS, Version=..." before
-            // the type is looked up.
-            string assemName = assemblyName.Replace("WeatherReport", "Sentinel WMS");
+            // Either assembly name ("WeatherReport" or "Sentinel WMS") becomes the name of this
+            // assembly before the type is looked up, e.g. "Sentinel WMS, Version=..." becomes
+            // "WeatherReport, Version=..." when this assembly is WeatherReport.
+            string current = typeof(WeatherStation).Assembly.GetName().Name;
+            string assemName = assemblyName.Replace("Sentinel WMS", current).Replace("WeatherReport", current);
             typeToDeserialize = Type.GetType(String.Format("{0}, {1}", typeName, assemName));
             // Type.GetType returns null when the name cannot be resolved, so unknown types are
             // also rejected here.

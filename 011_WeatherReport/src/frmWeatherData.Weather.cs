@@ -35,5 +35,19 @@ namespace WeatherReport
                     return ws.weatherStationName;
             return "";
         }
+
+        /// <summary>
+        /// The ET and rain screen for the first weather source that names a destination system,
+        /// with the rain and ET it polls; an empty screen when there is none.
+        /// </summary>
+        public static frmSentinel sentinelScreen()
+        {
+            WeatherStations all = new WeatherStations();
+            foreach (WeatherStation ws in WeatherStation.getAllWeatherStations(all))
+                if (ws.destinationSystem != null && ws.destinationSystem.Length > 0)
+                    return new frmSentinel(ws.weatherStationName, ws.destinationSystem, ws.pollRain, ws.pollEt,
+                        "0.00", "0.00", ws.postPollingRecalcEnabled);
+            return new frmSentinel();
+        }
     }
 }
