@@ -8,6 +8,7 @@ using CommHelpers;
 using DataBeans;
 using FieldDataItemLibrary;
 using Mono.Data.Sqlite;
+using WeatherReport;
 using Xunit;
 
 namespace Tests
@@ -23,13 +24,20 @@ namespace Tests
         readonly string mail = Path.Combine(Path.GetTempPath(), "mail-" + Guid.NewGuid().ToString("N"));
         readonly object unit, sink;
         readonly int unitPort, smtpPort;
+        readonly string profile = "comm-" + Guid.NewGuid().ToString("N").Substring(0, 8);
+        readonly string personal = Environment.GetFolderPath(Environment.SpecialFolder.Personal) + "/Valnetra/Sentinel WMS";
 
         public CommTests()
         {
+            frmWeatherData.ProfileName = profile;
+            frmWeatherData.PathToConfig = null;
+            frmWeatherData.loadConfiguration();
+            frmWeatherData.sappConfig.smtpServerLocation = "127.0.0.1";
             DBUtil.setDbPath(db);
             unit = Stub("FieldUnit", out unitPort, 0);
             sink = Stub("SmtpSink", out smtpPort, 0, mail);
-            Sql("INSERT INTO [unit table] ([Unit Code], [unit des], field_version, UnitURL, MaxStns) VALUES ('001', 'North', '2.45', '127.0.0.1:" + unitPort + "', 12)",
+            frmWeatherData.sappConfig.smtpServerPort = smtpPort;
+            Sql("INSERT INTO [unit table] ([Unit Code], [unit des], field_version, UnitURL, num_station) VALUES ('001', 'North', '2.45', '127.0.0.1:" + unitPort + "', 12)",
                 "INSERT INTO [System Table] ([System Name]) VALUES ('Main')",
                 "INSERT INTO [Sys unit select table] VALUES (1, 1)");
         }
@@ -42,6 +50,10 @@ namespace Tests
             foreach (string f in Directory.GetFiles(Path.GetTempPath(), Path.GetFileName(db) + "*"))
                 File.Delete(f);
             Directory.Delete(mail, true);
+            frmWeatherData.ProfileName = null;
+            foreach (string dir in new[] { "/config/profiles/", "/database/profiles/", "/images/profiles/", "/logs" })
+                if (Directory.Exists(personal + dir + (dir == "/logs" ? "" : profile)))
+                    Directory.Delete(personal + dir + (dir == "/logs" ? "" : profile), true);
         }
 
         /// <summary>A stand-in of stubs/, loaded from its exe built beside these tests and started.</summary>
@@ -71,6 +83,55 @@ namespace Tests
             box.PresentationMethod = PresentationMethod.String;
             box.IncludeInComm = true;
             box.FieldParms.Add(new FieldParameterSpecifier(table, parm, 0, 0, 0, length) { DataType = type });
+            return box;
+        }
+
+        /// <summary>The main window, shown, with a screen of it.</summary>
+        static frmWeatherData Main()
+        {
+            frmWeatherData main = new frmWeatherData();
+            main.Show();
+            Application.DoEvents();
+            return main;
+        }
+
+        [Fact]
+        public void OutputsAreReadFromTheUnit()
+        {
+            // The unit runs station 3 by hand for 10 more minutes and has an electrical alarm on station 5.
+            Write(Box(6, 0, 13, DataTypeConstant.HexInt, "00000001000000000000000000"), Box(6, 1, 13, DataTypeConstant.HexInt, "0000000A000000000000000000"),
+                Box(0, 7, 13, DataTypeConstant.HexInt, "00000000000100000000000000"));
+            using (frmWeatherData main = Main())
+            {
+                frmOutputs outputs = new frmOutputs("001", false, main);
+                outputs.Show();
+                outputs.receive(false, false);
+                var rows = outputs.Controls.Find("gridControl1", true).OfType<Xceed.Grid.GridControl>().Single().DataRows;
+                Assert.Equal(13, rows.Count);
+                Assert.Equal("str_Manual", rows[3].Cells["Output Control"].Value);
+                Assert.Equal(10, rows[3].Cells["Time Remaining"].Value);
+                Assert.Equal("", rows[4].Cells["Output Control"].Value);
+                Assert.Equal("elecAlarm_General", rows[5].Cells["fout_11"].Value);
+            }
+        }
+
+        /// <summary>Puts the boxes' values in unit 001's memory.</summary>
+        static void Write(params Control[] boxes)
+        {
+            Assert.True(CommSupport.doComm(null, "", CommSelection.Send, Panel(boxes), null, CommDescriptorCollection.getCdcBySystemName("Main"), 0, true));
+        }
+
+        static Panel Panel(params Control[] boxes)
+        {
+            Panel panel = new Panel();
+            panel.Controls.AddRange(boxes);
+            return panel;
+        }
+
+        static FdiTextBox Box(int table, int parm, int length, DataTypeConstant type, string text)
+        {
+            FdiTextBox box = Box(table, parm, length, type);
+            box.Text = text;
             return box;
         }
 

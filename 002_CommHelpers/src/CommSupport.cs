@@ -292,21 +292,17 @@ namespace CommHelpers
 		#region Field data
 
 		/*========================================================================
-		 * A parameter's value from the unit's bytes: codes and text types as their
-		 * hex digits (two a byte), BCD as its decimal value, a 4-byte float type as
-		 * a float, other values of up to four bytes as a number (high byte first),
-		 * longer data as hex digits.
+		 * A parameter's value from the unit's bytes: BCD as its decimal value;
+		 * decimal and binary coded numbers of up to four bytes as a number (high
+		 * byte first); a 4-byte float type as a float; text types as text; other
+		 * data (codes, flags, per-output lists) as its hex digits, two a byte.
 		 *=========================================================================*/ 
 		static object decode(FieldParameterSpecifier fps, byte[] data)
 		{
 			string digits = hex(data);
+			bool number = fps.Encoding1 == ParameterEncoding.Binary;
 			switch (fps.DataType)
 			{
-				case DataTypeConstant.ASCII:
-				case DataTypeConstant.Hex:
-				case DataTypeConstant.HexInt:
-				case DataTypeConstant.RAW:
-					return digits;
 				case DataTypeConstant.String:
 				case DataTypeConstant.DataTypeAsciiString:
 					return Encoding.GetEncoding(28591).GetString(data);
@@ -316,11 +312,26 @@ namespace CommHelpers
 				case DataTypeConstant.Single:
 				case DataTypeConstant.FloatingPoint:
 				case DataTypeConstant.float32:
-					if (data.Length == 4)
+					if (data.Length == 4 && fps.Encoding1 != ParameterEncoding.FloatToASCII)
 						return BitConverter.ToSingle(data.Reverse().ToArray(), 0);
 					break;
+				case DataTypeConstant.Decimal:
+				case DataTypeConstant.DecimalInt:
+				case DataTypeConstant.DecimalUnsigned:
+				case DataTypeConstant.Integer:
+				case DataTypeConstant.Int:
+				case DataTypeConstant.Int32:
+				case DataTypeConstant.Double:
+				case DataTypeConstant.Signed:
+				case DataTypeConstant.Unsigned:
+				case DataTypeConstant.UnsignedInt:
+				case DataTypeConstant.UInt:
+					number = true;
+					break;
 			}
-			if (data.Length == 0 || data.Length > 4)
+			if (fps.Encoding1 == ParameterEncoding.BCD && data.Length > 0 && data.Length <= 4)
+				return int.Parse(digits);
+			if (!number || data.Length == 0 || data.Length > 4)
 				return digits;
 			int value = 0;
 			foreach (byte b in data)
@@ -346,12 +357,12 @@ namespace CommHelpers
 				bool text = fps.DataType == DataTypeConstant.String || fps.DataType == DataTypeConstant.DataTypeAsciiString;
 				given = !text && s.Length % 2 == 0 && s.All(Uri.IsHexDigit) ? bytes(s) : Encoding.GetEncoding(28591).GetBytes(s);
 			}
-			else if ((iof is float || iof is double) && data.Length == 4)
+			else if ((iof is float || iof is double) && data.Length == 4 && fps.Encoding1 != ParameterEncoding.FloatToASCII)
 				given = BitConverter.GetBytes(System.Convert.ToSingle(iof)).Reverse().ToArray();
 			else
 			{
 				long v = System.Convert.ToInt64(iof);
-				if (fps.DataType == DataTypeConstant.BCD)
+				if (fps.DataType == DataTypeConstant.BCD || fps.Encoding1 == ParameterEncoding.BCD)
 					v = long.Parse(v.ToString(CultureInfo.InvariantCulture), NumberStyles.HexNumber);
 				given = BitConverter.GetBytes(v).Reverse().ToArray();
 				given = given.Skip(Math.Max(0, given.Length - data.Length)).ToArray();

@@ -13,12 +13,8 @@ using System.Text;
 using System.Windows.Forms;
 using CommHelpers;
 using Xceed.Grid;
-using Xceed.DockingWindows;
-using PipelinesDataSet;
-using ReportFilterDataSet;
 using RichTextBoxPrintCtrl;
 using DataBeans;
-using CommDataSet;
 
 namespace WeatherReport
 {
@@ -146,7 +142,7 @@ namespace WeatherReport
         /// </summary>
         public bool checkForAnyStationRan()
         {
-            if (Utility.IsAnyCharNonZero(fdiTextBox5.Text))
+            if (FormUtility.Utility.IsAnyCharNonZero(fdiTextBox5.Text))
             {
                 someOutputsRan = true;
                 return true;
@@ -252,19 +248,19 @@ namespace WeatherReport
 
             // These checks ignore IncludeInComm, so a non-zero text counts even when the field was
             // not polled, and flow alarms may be appended twice to the CRC input.
-            if (Utility.IsAnyCharNonZero(fdiConfAlarms.Text))
+            if (FormUtility.Utility.IsAnyCharNonZero(fdiConfAlarms.Text))
             {
                 sb.Append(fdiConfAlarms.Text);
                 someAlarmsOccurred = true;
             }
 
-            if (Utility.IsAnyCharNonZero(fdiElecAndUserAlarms.Text))
+            if (FormUtility.Utility.IsAnyCharNonZero(fdiElecAndUserAlarms.Text))
             {
                 sb.Append(fdiElecAndUserAlarms.Text);
                 someAlarmsOccurred = true;
             }
 
-            if (Utility.IsAnyCharNonZero(fdiFlowAlarms.Text))
+            if (FormUtility.Utility.IsAnyCharNonZero(fdiFlowAlarms.Text))
             {
                 sb.Append(fdiFlowAlarms.Text);
                 someAlarmsOccurred = true;

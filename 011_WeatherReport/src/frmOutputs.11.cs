@@ -400,30 +400,30 @@ namespace WeatherReport {
             culture = Thread.CurrentThread.CurrentCulture;
 
             //also the other field version dependant outputs, alarms, etc.
-            versionSupportsHighCurrentShutdownAlarm = Versioning.getVType(cd.fieldVersionAsDecimal, VersionDiscriminator.HIGH_CURRENT_ALARM_SYSTEM_OR_NOT) == VType.SHORT;
+            versionSupportsHighCurrentShutdownAlarm = Versioning.getVType(cd.fieldVersionAsDecimal, VersionDiscriminator.Current) == VType.CURRENT_YES;
             if((onlySetFalse==true && versionSupportsHighCurrentShutdownAlarm==false) || onlySetFalse==false) {
                 fdiHighCurrentShutdownAlarm.IncludeInComm = versionSupportsHighCurrentShutdownAlarm;
             }
             // The nominal current field is never exchanged here.
             fdiTextNomCurrent.IncludeInComm = false;
 
-            versionSupportsLowBattery = Versioning.getVType(cd.fieldVersionAsDecimal, VersionDiscriminator.BATTERY_ALARMS) == VType.SHORT;
+            versionSupportsLowBattery = Versioning.getVType(cd.fieldVersionAsDecimal, VersionDiscriminator.LowBattery) == VType.YES;
             if((onlySetFalse==true && versionSupportsLowBattery==false) || onlySetFalse==false)
                 fdiLowBattery.IncludeInComm = versionSupportsLowBattery;
-            versionSupportsVolumetricShutdown = Versioning.getVType(cd.fieldVersionAsDecimal, VersionDiscriminator.VOLUMETRIC) == VType.INT;
+            versionSupportsVolumetricShutdown = Versioning.getVType(cd.fieldVersionAsDecimal, VersionDiscriminator.VolumetricShutdown) == VType.VOLUMETRIC_YES;
             if((onlySetFalse==true && versionSupportsVolumetricShutdown==false) || onlySetFalse==false)
                 fdiVolumetricLimitReached.IncludeInComm = versionSupportsVolumetricShutdown;
-            versionSupportsBadPowerReset = Versioning.getVType(cd.fieldVersionAsDecimal, VersionDiscriminator.BAD_POWER_RESET_MASK) == VType.SHORT;
+            versionSupportsBadPowerReset = Versioning.getVType(cd.fieldVersionAsDecimal, VersionDiscriminator.BadPowerReset) == VType.YES;
             if((onlySetFalse==true && versionSupportsBadPowerReset==false) || onlySetFalse==false)
                 fdiTextBox14.IncludeInComm = versionSupportsBadPowerReset;
 
-            versionSupportsSampleFlowCmd14=Versioning.getVType(cd.fieldVersionAsDecimal, VersionDiscriminator.CMD14_SAMPLE_FLOW)==VType.SHORT;
+            versionSupportsSampleFlowCmd14=Versioning.getVType(cd.fieldVersionAsDecimal, VersionDiscriminator.SampleFlowCommand) == VType.YES;
             // The sample-flow tool is enabled from the version every time, regardless of
             // onlySetFalse.
             tool6.Enabled = versionSupportsSampleFlowCmd14;
 
-            versionSupportsGlobalAlarmFlagRefreshCmd13=Versioning.getVType(cd.fieldVersionAsDecimal, VersionDiscriminator.CMD13_ALARM_FLAG_REFRESH)==VType.SHORT;
-            versionSupportsGlobalRainFlagRefreshCmd15=Versioning.getVType(cd.fieldVersionAsDecimal, VersionDiscriminator.CMD15_RAIN_FLAG_REFRESH)==VType.SHORT;
+            versionSupportsGlobalAlarmFlagRefreshCmd13=Versioning.getVType(cd.fieldVersionAsDecimal, VersionDiscriminator.versionSupportsGlobalAlarmFlagRefreshCmd13) == VType.YES;
+            versionSupportsGlobalRainFlagRefreshCmd15=Versioning.getVType(cd.fieldVersionAsDecimal, VersionDiscriminator.versionSupportsGlobalRainFlagRefreshCmd15) == VType.YES;
 
             switch(vcs) {
                 case VersionCheckState.READ:
@@ -451,15 +451,15 @@ namespace WeatherReport {
                     break;
             }
 
-            versionSupports204Stations = Versioning.getVType(cd.fieldVersionAsDecimal, VersionDiscriminator.STATIONS_204) == VType.SHORT;
+            versionSupports204Stations = Versioning.getVType(cd.fieldVersionAsDecimal, VersionDiscriminator.Is204Capable) == VType.YES;
 
-            versionSupportsSingleInstanceAlarmTimestamps = Versioning.getVType(cd.fieldVersionAsDecimal, VersionDiscriminator.SINGLE_ALARM_TIMESTAMP) == VType.SHORT;
+            versionSupportsSingleInstanceAlarmTimestamps = Versioning.getVType(cd.fieldVersionAsDecimal, VersionDiscriminator.supportsSingleInstanceAlarmTimestamps) == VType.YES;
 
-            versionSupportsSoilSensing = Versioning.getVType(cd.fieldVersionAsDecimal, VersionDiscriminator.SOIL_SENSING_STATE) == VType.SHORT;
-            versionSupportsAdvancedSoilSensing = Versioning.getVType(cd.fieldVersionAsDecimal, VersionDiscriminator.ADVANCED_SOIL_SENSING_STATE) == VType.SHORT;
-            versionSupportsFlowSourceAndSoilSensorCommAlarms = Versioning.getVType(cd.fieldVersionAsDecimal, VersionDiscriminator.FLOW_SRC_AND_SOIL_SENSOR_COMM_ALARM) == VType.SHORT;
+            versionSupportsSoilSensing = Versioning.getVType(cd.fieldVersionAsDecimal, VersionDiscriminator.supportsSoilSensing) == VType.YES;
+            versionSupportsAdvancedSoilSensing = Versioning.getVType(cd.fieldVersionAsDecimal, VersionDiscriminator.supportsAdvancedSoilSensing) == VType.YES;
+            versionSupportsFlowSourceAndSoilSensorCommAlarms = Versioning.getVType(cd.fieldVersionAsDecimal, VersionDiscriminator.supportsFlowSourceAndSoilCommAlarms) == VType.YES;
 
-            versionSupportsSensor2Timestamp = Versioning.getVType(cd.fieldVersionAsDecimal, VersionDiscriminator.SENSOR_2_TSTAMP) == VType.SHORT;
+            versionSupportsSensor2Timestamp = Versioning.getVType(cd.fieldVersionAsDecimal, VersionDiscriminator.supportsGranularSensors) == VType.YES;
 
             // these enable the display of sensor activity, when sensing is enabled
             fdiTextBoxSensorStateA.IncludeInComm = versionSupportsSoilSensing;

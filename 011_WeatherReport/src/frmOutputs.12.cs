@@ -11,6 +11,7 @@ using FormUtility;      //FormUtility.Utility, ILocatable
 using Xceed.Editors;    //Editors
 using Xceed.Grid;       //For ColumnManagerRow, ...
 using Xceed.SmartUI;    //For InformationBar,...
+using CommHelpers;      //CommSupport
 
 namespace WeatherReport
 {

@@ -8,11 +8,9 @@ using System.Windows.Forms;
 using Xceed.Grid;
 using Xceed.Grid.Reporting;
 using Xceed.SmartUI;
-using Xceed.SmartUI.Controls.List;
 using Xceed.SmartUI.Controls.ToolBar;
 
 using DataBeans;
-using VELTELORSupport;
 using FormUtility;
 using FieldDataItemLibrary;
 using RichTextBoxPrintCtrl;

@@ -2,34 +2,14 @@ using System;
 using System.Drawing;
 using System.ComponentModel;
 using FormUtility;
-using Metrics;
 using Utility;
 using DataBeans;
-using PreferencesUtility;
-using DateFilterControl;
-using DateFilter;
 using FieldDataItemLibrary;
-using ProgramEvents;
 using CommHelpers;
 using AppControls;
-using GroupTemplateEditor;
-using ScheduleProcessLog;
-using GenericLog;
-using ErrorLogUtility;
-using ContractLogDatabase;
-using Engineering;
-using ProcessUtility;
-using InitialKeywordProcExceptions;
-using GlobalFunctions;
-using CommCenterFirmware;
-using SDIDatabase;
 using MDBUpdater;
-using WindowSizer.Utilities;
-using AlarmLimitDatabase;
 using System.Drawing.Printing;
-using CustomerDatabase;
 using FieldUnitUtility;
-using RmdLogDatabase;
 
 namespace WeatherReport
 {

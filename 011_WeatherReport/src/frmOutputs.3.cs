@@ -2,7 +2,6 @@ using System.Windows.Forms;
 using System.Drawing;
 
 using FieldDataItemLibrary;
-using ProgramEvents;
 using DataBeans;
 using FormUtility;
 using FieldUnitUtility;

@@ -18,9 +18,7 @@ using FieldDataItemLibrary;
 using FormUtility;
 using Utility;
 using AppControls;
-using ProgramEvents;
 
-using Sentinel_Windows_Mobile;
 
 #endregion
 

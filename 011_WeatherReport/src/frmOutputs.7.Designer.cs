@@ -3,7 +3,6 @@ using System.Drawing;
 using CommHelpers;
 using FormUtility;
 using FieldDataItemLibrary;
-using ProgramEvents;
 
 namespace WeatherReport
 {

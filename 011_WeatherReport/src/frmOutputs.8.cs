@@ -6,7 +6,6 @@ using Xceed.Chart.GraphicsCore;
 using Xceed.Chart.Standard;
 using Xceed.Grid;
 using Xceed.Grid.Editors;
-using Xceed.Grid.DataProviders;
 using Xceed.Grid.Reporting; 
 
 using Xceed.Editors; 

@@ -16,7 +16,6 @@ using System.Reflection;
 using Utility;
 using DataBeans;
 using FormUtility;
-using ProgramEvents;
 using AppControls;
 #endregion
 

@@ -8,8 +8,6 @@ using DataBeans;
 using FieldDataItemLibrary;
 using FormUtility;
 using Utility;
-using GolfVision;
-using ProgramEvents;
 
 namespace WeatherReport
 {

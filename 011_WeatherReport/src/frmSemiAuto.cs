@@ -8,7 +8,6 @@ using System.Data;
 using System.Text;
 using Xceed.Grid;
 using Xceed.Grid.Reporting;
-using Xceed.Grid.Core.CellRenderer;
 using AppControls;
 using FieldUnitUtility;
 #endregion
@@ -75,22 +74,22 @@ namespace WeatherReport
 				// Invariant culture keeps "1.5" parsing the same under locales that use a decimal
 				// comma.
 				var version = decimal.Parse(firmwareVersion, System.Globalization.CultureInfo.InvariantCulture);
-				vType = Versioning.getVType(version, VersionDiscriminator.ResponseToCommand);
+				vType = Versioning.getVType(version, VersionDiscriminator.SemiAutoStart);
 			}
 			catch (Exception) //If there is a problem parsing the version number assume it's a G100
 			{
 				// Any parse failure, including a null version, falls back to the most restricted
 				// layout.
-				vType = VType.G100;
+				vType = VType.SAS_NOSTARTTAGS_NOUSERREPEATS;
 			}
-			if (vType == VType.G100)
+			if (vType == VType.SAS_NOSTARTTAGS_NOUSERREPEATS)
 			{
 				// Checking the default repeat option unchecks radioButton2, whose handler then
 				// disables the repeat count.
 				this.radioButton1.Checked = true;
 				this.radioButton2.Enabled = false;
 			}
-			else if (vType == VType.G200)
+			else if (vType == VType.SAS_STARTUPTAGS_USERREPEATS)
 			{
 				radioButton2.Enabled = true;
 			}
