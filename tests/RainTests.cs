@@ -60,7 +60,8 @@ namespace Tests
             DBUtil.setDbPath("");
             foreach (string f in Directory.GetFiles(Path.GetTempPath(), Path.GetFileName(db) + "*"))
                 File.Delete(f);
-            Directory.Delete(weather, true);
+            if (Directory.Exists(weather))
+                Directory.Delete(weather, true);
             frmWeatherData.ProfileName = null;
             foreach (string dir in new[] { "/config/profiles/", "/database/profiles/", "/images/profiles/" })
                 if (Directory.Exists(personal + dir + profile))
@@ -184,6 +185,24 @@ namespace Tests
             Assert.Equal(0.50m, m.MonitorValue);
             Assert.Equal(125, m.PercentageOfThreshold);
             Assert.True(m.ActionTaken);
+        }
+
+        [Fact]
+        public void MonitoredTotalsFollowTheStationsCounterReset()
+        {
+            WeatherData history = new WeatherData();
+            foreach (object[] reading in new[] { new object[] { -10, 1.20m, 50m }, new object[] { -5, 1.35m, 58m }, new object[] { 5, 0.10m, 41m } })
+            {
+                WeatherData.SnapshotRow r = history.Snapshot.NewSnapshotRow();
+                r.TimeStamp = DateTime.Today.AddMinutes((int)reading[0]);
+                r["RainTotal"] = reading[1];
+                r["Temperature"] = reading[2];
+                history.Snapshot.AddSnapshotRow(r);
+            }
+            DateTime start = DateTime.Today.AddHours(-1);
+            Assert.Equal(0.25m, frmNewRainMonitor.getRainTotalInTimeInterval(history, start, false, MonitoredValueType.ResetAtMidnight));
+            Assert.Equal(0.15m, frmNewRainMonitor.getRainTotalInTimeInterval(history, start, false, MonitoredValueType.ResetAnnual));
+            Assert.Equal(58m, frmNewRainMonitor.getMaxTempInTimeInterval(history, start, false, MonitoredValueType.MaximumInInterval));
         }
     }
 }

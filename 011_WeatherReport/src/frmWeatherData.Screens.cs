@@ -34,7 +34,7 @@ namespace WeatherReport
             ToolStripMenuItem descriptions = new ToolStripMenuItem("Program descriptions");
             for (int p = 0; p < 16; p++) { int prog = p; addScreen("Program " + (p + 1), delegate { return new frmProgramDescription(selectedUnitCode(), prog); }, null); ToolStripItem item = screensMenu.DropDownItems[screensMenu.DropDownItems.Count - 1]; screensMenu.DropDownItems.Remove(item); descriptions.DropDownItems.Add(item); }
             screensMenu.DropDownItems.Add(descriptions);
-            addScreen("Rain days off", delegate { TreeNode n = unitList.SelectedNode; return new frmRainOff(n == null ? "" : n.Text, n != null && n.Parent == null && sappConfig.showSystemsOnUnitList); }, null);
+            addScreen("Rain days off", delegate { TreeNode n = unitList.SelectedNode; return n != null && n.Parent == null && sappConfig.showSystemsOnUnitList ? new frmRainOff(n.Text, true) : new frmRainOff(selectedUnitCode(), false); }, null);
             addScreen("Weather monitors", delegate { return new frmNewRainMonitor(); }, null);
             addScreen("Description based parameters", delegate { return new frmProgramDescriptionSelect(); }, null);
         }
