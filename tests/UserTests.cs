@@ -132,8 +132,6 @@ namespace Tests
         {
             var users = Open<frmUserManager>("Users");
             Answering("OK", () => Find<RadioButton>(users, "rbSecurityOn").PerformClick());
-            var cfgdbg = new Db_Config_Tbl(); cfgdbg.load();
-            Assert.Equal("x", Find<RadioButton>(users, "rbSecurityOn").Checked + " " + Find<RadioButton>(users, "rbSecurityOff").Checked + " " + cfgdbg.getRequestSecurity() + " " + cfgdbg.getCount());
             foreach (var u in new[] { Tuple.Create("boss", 4), Tuple.Create("crew", 2) })
             {
                 var user = new Db_Users();
@@ -146,6 +144,7 @@ namespace Tests
             foreach (var u in new[] { Tuple.Create("crew", DialogResult.None), Tuple.Create("boss", DialogResult.OK) })
                 using (var unlock = new frmCredentials(u.Item1))
                 {
+                    unlock.Show();
                     unlock.lockSoftware();
                     unlock.tbUserPassword.Text = "pw";
                     Answering("OK", () => Find<Button>(unlock, "btnContinue").PerformClick());
