@@ -184,6 +184,43 @@ namespace Tests
         }
 
         [Fact]
+        public void StationMarkersArePlacedFromThePaletteAndTakenOff()
+        {
+            Sql("INSERT INTO [System Table] ([System Name]) VALUES ('North')");
+            Sql("INSERT INTO [unit table] ([Unit Code], [unit des]) VALUES ('001', 'Tees')");
+            Sql("INSERT INTO [Sys unit select table] VALUES (1, 1)");
+            string pictures = frmWeatherData.sappConfig.mapPath.Replace('\\', '/');
+            Directory.CreateDirectory(pictures);
+            using (var picture = new System.Drawing.Bitmap(400, 300))
+                picture.Save(pictures + "/001.bmp", System.Drawing.Imaging.ImageFormat.Bmp);
+            var map = Open<frmChoices>("Map");
+            Assert.True(map.showImage);
+            map.ContextMenuStrip.Items[0].PerformClick();
+            var palette = Application.OpenForms.OfType<frmShadow>().Single();
+            using (var g = palette.CreateGraphics())
+                Handler(palette, "frmShadow_Paint", new PaintEventArgs(g, palette.ClientRectangle));
+
+            // Station 14 (row 2, column 2 of the palette) dropped on the picture at (200, 150),
+            // grabbed 3 pixels into its marker; then dropped off the picture.
+            foreach (var drop in new[] { new System.Drawing.Point(200, 150), new System.Drawing.Point(-50, 150) })
+            {
+                var at = palette.PointToClient(map.PointToScreen(drop));
+                Handler(palette, "frmShadow_MouseDown", new MouseEventArgs(MouseButtons.Left, 1, 33, 33, 0));
+                Handler(palette, "frmShadow_MouseMove", new MouseEventArgs(MouseButtons.Left, 0, at.X, at.Y, 0));
+                Handler(palette, "frmShadow_MouseUp", new MouseEventArgs(MouseButtons.Left, 1, at.X, at.Y, 0));
+                var s = new Db_Stations();
+                s.setUnitCode("001"); s.setStation(14); s.load();
+                Assert.Equal(drop.X < 0 ? null : new object[] { 197f, 147f }, s.getStnX() == null ? null : new[] { s.getStnX(), s.getStnY() }.Select(Convert.ToSingle).Cast<object>().ToArray());
+            }
+        }
+
+        private static void Handler(Form form, string name, EventArgs e)
+        {
+            form.GetType().GetMethod(name, System.Reflection.BindingFlags.Instance | System.Reflection.BindingFlags.NonPublic)
+                .Invoke(form, new object[] { form, e });
+        }
+
+        [Fact]
         public void QuickSetupNumbersAllOrTheSelectedStationsOfTheUnit()
         {
             Sql("INSERT INTO [System Table] ([System Name]) VALUES ('North')");
