@@ -163,7 +163,7 @@ namespace CommHelpers
 		 *=========================================================================*/ 
 		static void exchange(CommDescriptor cd, ArrayList items, bool send, ErrorProvider errorProvider)
 		{
-			StringBuilder query = new StringBuilder("#" + cd.UnitCode + "\r\n");
+			StringBuilder query = new StringBuilder("#" + cd.UnitCode + "\r\n"), piped = new StringBuilder();
 			List<FieldParameterSpecifier> asked = new List<FieldParameterSpecifier>();
 			List<Control> pipes = new List<Control>(), read = new List<Control>();
 			foreach (Control c in items)
@@ -171,7 +171,7 @@ namespace CommHelpers
 				string pipeQuery = (string)property(c, "PipeQuery");
 				if (!String.IsNullOrEmpty(pipeQuery) && !send)
 				{
-					query.Append("P," + hex(fillCrc(c, pipeQuery)) + "," + property(c, "PipeByteCount") + "," + property(c, "PipeTimeOut") + "\r\n");
+					piped.Append("P," + hex(fillCrc(c, pipeQuery)) + "," + property(c, "PipeByteCount") + "," + property(c, "PipeTimeOut") + "\r\n");
 					pipes.Add(c);
 					continue;
 				}
@@ -193,6 +193,7 @@ namespace CommHelpers
 			}
 			if (asked.Count == 0 && pipes.Count == 0)
 				return;
+			query.Append(piped);	// after the reads: the replies are taken in that order
 
 			string[] reply = unframe(transfer(cd, frame(query.ToString()))).Split(new string[] { "\r\n" }, StringSplitOptions.None);
 			if (reply.Length < asked.Count + pipes.Count + 1 || reply[0] != "#" + cd.UnitCode)
@@ -255,9 +256,12 @@ namespace CommHelpers
 						if (!read.Contains(c))
 							read.Add(c);
 						int start = Math.Min(fps.PipeOffsetReceive, response.Length);
-						string part = response.Substring(start, Math.Min(fps.ParmLength, response.Length - start));
+						int length = fps.ParmLength > 0 ? fps.ParmLength : fps.DataNibbleLength / 2;
+						if (length == 0)
+							continue;	// no bytes of the reply are its
+						string part = response.Substring(start, Math.Min(length, response.Length - start));
 						fps.RawData = part;
-						fps.Iof = decode(fps, Encoding.GetEncoding(28591).GetBytes(part));
+						fps.Iof = decodePiped(fps, Encoding.GetEncoding(28591).GetBytes(part));
 					}
 		}
 
@@ -337,6 +341,27 @@ namespace CommHelpers
 			foreach (byte b in data)
 				value = (value << 8) | b;
 			return value;
+		}
+
+		/*========================================================================
+		 * A value in a piped device's reply: a 4-byte float type as a float,
+		 * longer data as the unit's data, others as a number, high byte first
+		 * (a HexInt time stamp as a long, a Signed2 value as 16-bit signed).
+		 *=========================================================================*/ 
+		static object decodePiped(FieldParameterSpecifier fps, byte[] data)
+		{
+			bool floatType = fps.DataType == DataTypeConstant.Float || fps.DataType == DataTypeConstant.Single ||
+				fps.DataType == DataTypeConstant.FloatingPoint || fps.DataType == DataTypeConstant.float32;
+			if (data.Length == 0 || data.Length > 4 || (data.Length == 4 && floatType))
+				return decode(fps, data);
+			int number = 0;
+			foreach (byte b in data)
+				number = (number << 8) | b;
+			if (fps.DataType == DataTypeConstant.HexInt)
+				return (long)number;
+			if (fps.Encoding1 == ParameterEncoding.Signed2 && data.Length == 2)
+				return (int)(short)number;
+			return number;
 		}
 
 		/*========================================================================
