@@ -66,9 +66,8 @@ namespace WeatherReport
             this.tabPage8.Controls.Add(this.label75);
             this.tabPage8.Controls.Add(this.groupBox13);
             this.tabPage8.Controls.Add(this.groupBox12);
-            this.errorProvider1.SetError(this.tabPage8, version_resources.GetString("tabPage8.Error"));
-            this.errorProvider1.SetIconAlignment(this.tabPage8, ((System.Windows.Forms.ErrorIconAlignment)(version_resources.GetObject("tabPage8.IconAlignment"))));
-            this.errorProvider1.SetIconPadding(this.tabPage8, ((int)(version_resources.GetObject("tabPage8.IconPadding"))));
+            // No error icon settings for tabPage8: Mono's ErrorProvider puts a control's icon window in
+            // its parent, and the tab control refuses anything but pages.
             this.tabPage8.Name = "tabPage8";
             this.tabPage8.UseVisualStyleBackColor = true;
             // 

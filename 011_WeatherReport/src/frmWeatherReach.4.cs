@@ -261,11 +261,10 @@ namespace WeatherReport
 
       this.tabPage1.Controls.Add(this.gridControl1);
 
-      this.errorProvider1.SetError(this.tabPage1, ((string)(resources.GetObject("tabPage1.Error"))));
+      // No error icon settings for tabPage1: Mono's ErrorProvider puts a control's icon window in
+      // its parent, and the tab control refuses anything but pages.
 
-      this.errorProvider1.SetIconAlignment(this.tabPage1, ((System.Windows.Forms.ErrorIconAlignment)(resources.GetObject("tabPage1.IconAlignment"))));
 
-      this.errorProvider1.SetIconPadding(this.tabPage1, ((int)(resources.GetObject("tabPage1.IconPadding"))));
 
       this.tabPage1.Name = "tabPage1";
 

@@ -382,9 +382,8 @@ namespace WeatherReport
             this.tabPage7.Controls.Add(this.groupBox11);
             this.tabPage7.Controls.Add(this.groupBox3);
             this.tabPage7.Controls.Add(this.pictureBox1);
-            this.errorProvider1.SetError(this.tabPage7, resources.GetString("tabPage7.Error"));
-            this.errorProvider1.SetIconAlignment(this.tabPage7, ((System.Windows.Forms.ErrorIconAlignment)(resources.GetObject("tabPage7.IconAlignment"))));
-            this.errorProvider1.SetIconPadding(this.tabPage7, ((int)(resources.GetObject("tabPage7.IconPadding"))));
+            // No error icon settings for tabPage7: Mono's ErrorProvider puts a control's icon window in
+            // its parent, and the tab control refuses anything but pages.
             this.tabPage7.Name = "tabPage7";
             this.tabPage7.UseVisualStyleBackColor = true;
             // 

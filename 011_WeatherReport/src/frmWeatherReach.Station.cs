@@ -49,8 +49,9 @@ namespace WeatherReport
         }
 
         /// <summary>
-        /// The first tab: every reading (air, wind, humidity, the rain and ET chosen, the ET
-        /// totals, clock and status), then the snapshot added to the history. The second tab:
+        /// The first tab: the readings (air, wind, humidity, the rain and ET chosen, the ET
+        /// totals; the clock and status are read by their own button), then the snapshot added
+        /// to the history. The second tab:
         /// the station setup. The history tab has nothing to read.
         /// </summary>
         public bool receive(bool unattendedMode, bool showHistory, Notification notif)
@@ -70,11 +71,8 @@ namespace WeatherReport
                 fdiTextBox15.IncludeInComm = false;
                 fdiTextBox12.IncludeInComm = true;
                 fdiTextBox12.PipeQuery = "\x00\x04" + "\x00\x28" + "\x01" + "\x00\x00\x00\x00" + "\x00" + "<crc>";
-                fdiTextBox9.PipeQuery = "\x00\x03" + "\x00\x35" + "\x02" + "\x00\x00\x00\x00" + "\x00" + "<crc>";
-                fdiTextBox8.PipeQuery = "\x00\x03" + "\x00\x15" + "\x02" + "\x00\x00\x00\x00" + "\x00" + "<crc>";
-                fdiTextBox19.PipeQuery = "\x00\x03" + "\x00\x3B" + "\x03" + "\x00\x00\x00\x00" + "\x00" + "<crc>";
                 bool ok = StationComm.doComm(this, currentWeatherStationName, rm.GetString("fsen_15"), CommSelection.COMM_SELECTION_NONE,
-                    errorProvider1, unattendedMode, showHistory, notif, tabPage7.Controls);
+                    errorProvider1, unattendedMode, showHistory, notif, groupBox18.Controls, groupBox3.Controls, groupBox4.Controls, panel2.Controls);
                 if (ok)
                 {
                     dumpGuiToXML_HST_File(currentWeatherStationName);

@@ -167,9 +167,10 @@ namespace WeatherStation
             return reply;
         }
 
-        /// <summary>Reading or setup query (00 23 length bytes, then 03): the destination and five signed 16-bit values: temperatures in tenths of a
-        /// degree C, wind in tenths of m/s, humidity in tenths of %, rain and ET in hundredths of a
-        /// mm, times as minutes of the day.</summary>
+        /// <summary>A reading or setup query (setup queries start with two length bytes): the
+        /// destination and five signed 16-bit values for it, temperatures in tenths of a degree C,
+        /// wind in tenths of m/s, humidity in %, rain and ET in hundredths of a mm, times as
+        /// minutes of the day.</summary>
         static byte[] weatherReach(Weather w, byte destination, DateTime now)
         {
             int[] v;
@@ -177,7 +178,7 @@ namespace WeatherStation
             {
                 case 0x05: v = new int[] { tenths(w.tempC), tenths(w.tempLowC), tenths(w.tempHighC), 0, 0 }; break;
                 case 0x21: v = new int[] { tenths(w.windMph * 0.447), tenths(w.windAvgMph * 0.447), w.windDirection, 0, 0 }; break;
-                case 0x24: v = new int[] { tenths(w.humidity), tenths(w.humidityLow), tenths(w.humidityHigh), 0, 0 }; break;
+                case 0x24: v = new int[] { (int)Math.Round(w.humidity), (int)w.humidityLow, (int)w.humidityHigh, 0, 0 }; break;
                 case 0x1C: v = new int[] { hundredths(w.rainDayIn * 25.4), 0, 0, 0, 0 }; break;
                 case 0x1D: v = new int[] { hundredths(w.rainWeekIn * 25.4), 0, 0, 0, 0 }; break;
                 case 0x27: v = new int[] { hundredths(w.etDayIn * 25.4), 0, 0, 0, 0 }; break;
