@@ -348,8 +348,9 @@ namespace WeatherReport
 
 		/// <summary>
 		/// Every name written here must match the name the deserializing constructor reads, or
-		/// saved files will no longer load the value. Enums are added as enum values, and the
-		/// constructor reads them back as strings by name.
+		/// saved files will no longer load the value. The enums the constructor reads back as
+		/// strings by name are added by name (Mono's SoapFormatter reads an enum value back as
+		/// the enum's first member); commProfile and optimizerParmTargetDay are added as enum values.
 		/// </summary>
 		public void GetObjectData(SerializationInfo info, StreamingContext ctxt)
 		{
@@ -362,7 +363,7 @@ namespace WeatherReport
 			info.AddValue("postDialString", postDialString);
 			info.AddValue("destRadioSourceAddress", destRadioSourceAddress);
 			info.AddValue("stlRadioEscapeSequence", stlRadioEscapeSequence); 
-			info.AddValue("stationType", stationType);
+			info.AddValue("stationType", stationType.ToString());
 			info.AddValue("ipAddress", ipAddress);
 			info.AddValue("pollRain", pollRain);
 			info.AddValue("pollEt", pollEt);
@@ -379,7 +380,7 @@ namespace WeatherReport
 			info.AddValue("optimizerParmUseAdaptiveStep", optimizerParmUseAdaptiveStep);
 			info.AddValue("optimizerParmRemoveStartsOnFailure", optimizerParmRemoveStartsOnFailure);
 			info.AddValue("optimizerParmUseFlowZones", optimizerParmUseFlowZones);
-			info.AddValue("pollingTimeSource", pollingTimeSource); 
+			info.AddValue("pollingTimeSource", pollingTimeSource.ToString()); 
 			info.AddValue("localPollTime", localPollTime.ToString("o")); 
 			info.AddValue("destinationSystem", destinationSystem);
 			info.AddValue("EtBaseLine",EtBaseLine);
@@ -388,13 +389,13 @@ namespace WeatherReport
 			info.AddValue("acceleratedPollingInterval", acceleratedPollingInterval);
 			info.AddValue("notificationEnabled", notificationEnabled);
 			info.AddValue("notificationAddress", notificationAddress);
-			info.AddValue("units", units);
+			info.AddValue("units", units.ToString());
             info.AddValue("zipCode", zipCode);
             info.AddValue("latitude", latitude);
             info.AddValue("longitude", longitude);
             info.AddValue("identifier", identifier);
             info.AddValue("activationKey", activationKey);
-            info.AddValue("rainClickFactor", rainClickFactor);
+            info.AddValue("rainClickFactor", rainClickFactor.ToString());
 		}
 
 		public WeatherStation(string name)
