@@ -13,6 +13,10 @@ namespace WeatherReport
 //TMP             addScreen("Configuration", delegate { return new frmConfigMain(); }, null);
             addScreen("Event history", delegate { return fHist; }, null);
             addScreen("Information grid", delegate { return fGrid; }, null);
+            addScreen("Programs", delegate { return new frmPrograms(selectedUnitCode()); }, null);
+            addScreen("Program information", delegate { frmProgramInfo f = new frmProgramInfo(selectedUnitCode(), false, this); f.setAllProgramsRequested(true); return f; }, null);
+            addScreen("Flow graph", delegate { return new frmFlowGraph(selectedUnitCode(), false, this, true); }, null);
+            addScreen("Flow zones", delegate { return new frmFlowZones(this); }, null);
             addScreen("Users", delegate { return new frmUserManager(); }, null);
             addScreen("Profile package", delegate { return new frmPackage(); }, null);
             addScreen("Map", delegate { return new frmChoices(selectedUnitCode()); }, null);
