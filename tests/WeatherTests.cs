@@ -192,5 +192,26 @@ namespace Tests
                 Assert.False(File.Exists(Path.Combine(folder, "Silent.hst")));
             }
         }
+
+        [Fact]
+        public void EtAndRainSentToTheSystemsControllersAreReadBackFromThem()
+        {
+            Station("Reach", StationType.WeatherReach);
+            using (frmWeatherData main = new frmWeatherData())
+            {
+                frmSentinel send = new frmSentinel("Reach", "Main", true, true, "0.10", "0.21", false);
+                send.MdiParent = main;
+                CommHelpers.CommDescriptorCollection cdc = CommHelpers.CommDescriptorCollection.getCdcBySystemName("Main");
+                ((FieldDataItemLibrary.IGroupCommunication)send).sendGroup(true, false, cdc, null);
+                Assert.False(cdc[0].LastCommFailed);
+
+                frmSentinel read = new frmSentinel();
+                read.MdiParent = main;
+                ((FieldDataItemLibrary.IGroupCommunication)read).receiveGroup(true, false, cdc);
+                Assert.Equal(send.groWeatherFdiTextBox109.Text, read.groWeatherFdiTextBox109.Text);
+                Assert.Equal(send.groWeatherFdiTextBox106.Text, read.groWeatherFdiTextBox106.Text);
+                Assert.Contains("0.21", read.groWeatherFdiTextBox109.Text);
+            }
+        }
     }
 }

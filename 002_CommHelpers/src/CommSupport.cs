@@ -232,7 +232,10 @@ namespace CommHelpers
 			}
 			catch (TargetInvocationException e)
 			{
-				if (!(e.InnerException is FormatException || e.InnerException is OverflowException))
+				Exception inner = e;	// a write-in presentation's error comes wrapped twice
+				while (inner is TargetInvocationException && inner.InnerException != null)
+					inner = inner.InnerException;
+				if (!(inner is FormatException || inner is OverflowException))
 					throw;
 				foreach (FieldParameterSpecifier fps in (FieldParms)property(c, "FieldParms"))
 					fps.Iof = c.Text;
@@ -559,7 +562,7 @@ namespace CommHelpers
 			DataGridView view = viewOf(grid);
 			if (view != null)
 				foreach (DataGridViewRow row in view.Rows)
-					for (int i = 1; i < view.Columns.Count; i++)
+					for (int i = 1; i < view.Columns.Count && row.Tag != null; i++)	// not the grid's new row
 						row.Cells[i].Value = ((Control)row.Tag).Text;
 		}
 
