@@ -115,6 +115,33 @@ namespace Tests
             }
         }
 
+        [Fact]
+        public void AlarmsAreReadAndClearedOnTheUnit()
+        {
+            // Flow alarm on station 2, output fault on station 4, remote output alarm on station 6, power failed.
+            FdiTextBox flow = Box(0, 6, 97, DataTypeConstant.HexInt, "0000" + "01".PadRight(190, '0'));
+            Write(flow, Box(0, 7, 97, DataTypeConstant.HexInt, "00000000" + "02".PadRight(186, '0')),
+                Box(0, 15, 97, DataTypeConstant.HexInt, "000000000000" + "01".PadRight(182, '0'), 1), Box(11, 47, 1, DataTypeConstant.HexInt, "01"));
+            using (frmWeatherData main = Main())
+            {
+                frmAlarms alarms = new frmAlarms("001", false, main);
+                alarms.Show();
+                Assert.True(alarms.receive(false, false));
+                Func<string, bool> isChecked = name => ((CheckBox)alarms.Controls.Find(name, true)[0]).Checked;
+                Assert.True(isChecked("cbfa2") && isChecked("cbca4") && isChecked("cbmca6") && isChecked("cbPowerFail"));
+                Assert.False(isChecked("cbfa1") || isChecked("cbca5"));
+                string report = alarms.Controls.Find("richTextBox1", true)[0].Text;
+                Assert.Contains("Flow Alarm(s) Found", report);
+                Assert.Contains("Output Faults found on the following stations(s):\n[4]", report);
+
+                ((CheckBox)alarms.Controls.Find("cbClearAlarms", true)[0]).Checked = true;
+                Assert.True(alarms.receive(false, false));
+                flow.Text = "";
+                Assert.True(CommSupport.doComm(null, "", CommSelection.Receive, Panel(flow), null, CommDescriptorCollection.getCdcBySystemName("Main"), 0, true));
+                Assert.Equal(new string('0', 194), flow.Text);
+            }
+        }
+
         /// <summary>Puts the boxes' values in unit 001's memory.</summary>
         static void Write(params Control[] boxes)
         {
@@ -128,9 +155,10 @@ namespace Tests
             return panel;
         }
 
-        static FdiTextBox Box(int table, int parm, int length, DataTypeConstant type, string text)
+        static FdiTextBox Box(int table, int parm, int length, DataTypeConstant type, string text, int slot = 0)
         {
             FdiTextBox box = Box(table, parm, length, type);
+            box.FieldParms[0].Slot = slot;
             box.Text = text;
             return box;
         }

@@ -293,14 +293,15 @@ namespace CommHelpers
 
 		/*========================================================================
 		 * A parameter's value from the unit's bytes: BCD as its decimal value;
-		 * decimal and binary coded numbers of up to four bytes as a number (high
-		 * byte first); a 4-byte float type as a float; text types as text; other
-		 * data (codes, flags, per-output lists) as its hex digits, two a byte.
+		 * decimal numbers and the named parts of a date or time (up to four bytes)
+		 * as a number, high byte first; a 4-byte float type as a float; text types
+		 * as text; other data (codes, flags, per-output lists) as its hex digits,
+		 * two a byte.
 		 *=========================================================================*/ 
 		static object decode(FieldParameterSpecifier fps, byte[] data)
 		{
 			string digits = hex(data);
-			bool number = fps.Encoding1 == ParameterEncoding.Binary;
+			bool number = !String.IsNullOrEmpty(fps.KeyName);
 			switch (fps.DataType)
 			{
 				case DataTypeConstant.String:
@@ -323,7 +324,6 @@ namespace CommHelpers
 				case DataTypeConstant.Int32:
 				case DataTypeConstant.Double:
 				case DataTypeConstant.Signed:
-				case DataTypeConstant.Unsigned:
 				case DataTypeConstant.UnsignedInt:
 				case DataTypeConstant.UInt:
 					number = true;
@@ -534,7 +534,7 @@ namespace CommHelpers
 			DataGridView view = viewOf(grid);
 			if (view != null)
 				foreach (DataGridViewRow row in view.Rows)
-					for (int i = 1; i < view.Columns.Count; i++)
+					for (int i = 1; i < view.Columns.Count && row.Tag is Control; i++)
 						row.Cells[i].Value = ((Control)row.Tag).Text;
 		}
 

@@ -4,7 +4,6 @@ namespace WeatherReport
     using System.ComponentModel;
     using System.Drawing;
     using System.Windows.Forms;
-    using WeatherReport.Properties;
     using CommHelpers;
     using FieldDataItemLibrary;
 

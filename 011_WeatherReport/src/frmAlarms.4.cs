@@ -12,8 +12,6 @@ using Xceed.Editors;
 using Xceed.SmartUI.UIStyle;
 using Xceed.Zip;
 using Xceed.FileSystem;
-using CommHelpers.CommInterface;
-using CommHelpers.WMS_C_DLL_Interface;
 
 
 namespace WeatherReport

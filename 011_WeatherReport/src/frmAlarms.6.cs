@@ -37,7 +37,7 @@ namespace WeatherReport {
             // alarms to the unit.
             this.clearAllAlarmsOnScreenForSend();
 
-            transportableControls = CommSupport.getTransportables(new ControlCollection[] {            
+            transportableControls = CommSupport.getTransportables(new Control.ControlCollection[] {            
                 this.tabGeneralAlarms.Controls,
                 this.tabFlowAlarms.Controls,
                 this.tabCurrentAlarms.Controls,
@@ -103,7 +103,7 @@ namespace WeatherReport {
             CommDescriptorCollection cdc = new CommDescriptorCollection();
             CommDescriptor cd = new CommDescriptor(true, this.currentUnitName.Substring(0, 3));
             cdc.Add(cd);
-            transportableControls = CommSupport.getTransportables(new ControlCollection[] {            
+            transportableControls = CommSupport.getTransportables(new Control.ControlCollection[] {            
                 this.tabGeneralAlarms.Controls,
                 this.tabFlowAlarms.Controls,
                 this.tabCurrentAlarms.Controls,
@@ -176,7 +176,7 @@ namespace WeatherReport {
             this.richTextBox1.AppendText(string.Format(remgr.GetString("gm_3") + "\n", commMsg, count, DateTime.Now));
             
             // Transportables use the same list on all units
-            transportableControls = CommSupport.getTransportables(new ControlCollection[] {            
+            transportableControls = CommSupport.getTransportables(new Control.ControlCollection[] {            
                 this.tabGeneralAlarms.Controls,
                 this.tabFlowAlarms.Controls,
                 this.tabCurrentAlarms.Controls,
@@ -304,7 +304,7 @@ namespace WeatherReport {
                 this.clearAllAlarmsOnScreenForSend();
 
                 // Transportables use the same list on all units
-                transportableControls = CommSupport.getTransportables(new ControlCollection[] {            
+                transportableControls = CommSupport.getTransportables(new Control.ControlCollection[] {            
                     this.tabGeneralAlarms.Controls,
                     this.tabFlowAlarms.Controls,
                     this.tabCurrentAlarms.Controls,

@@ -19,6 +19,7 @@ namespace WeatherReport
             addScreen("Station settings", delegate { return new frmZoneData(selectedUnitCode()); }, null);
             addScreen("Form4", delegate { return new Form4(); }, null);
             addScreen("Outputs", delegate { return new frmOutputs(selectedUnitCode(), false, this); }, null);
+            addScreen("Alarms", delegate { return new frmAlarms(selectedUnitCode(), false, this); }, null);
             addScreen("Semi-auto start/stop", delegate { return new frmSemiAuto(selectedUnitCode(), true, 1, FormUtility.Utility.loadFieldUnitVersion(selectedUnitCode()).ToString(System.Globalization.CultureInfo.InvariantCulture)); }, null);
         }
 
