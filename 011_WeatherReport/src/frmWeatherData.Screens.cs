@@ -10,7 +10,7 @@ namespace WeatherReport
         /// </summary>
         private void addScreens()
         {
-//TMP             addScreen("Configuration", delegate { return new frmConfigMain(); }, null);
+            addScreen("Configuration", delegate { return new frmConfigMain(); }, null);
             addScreen("Event history", delegate { return fHist; }, null);
             addScreen("Information grid", delegate { return fGrid; }, null);
             addScreen("Programs", delegate { return new frmPrograms(selectedUnitCode()); }, null);
