@@ -116,6 +116,24 @@ namespace Tests
         }
 
         [Fact]
+        public void StationTurnedOnInTheGridIsSentToTheUnit()
+        {
+            using (frmWeatherData main = Main())
+            {
+                frmOutputs outputs = new frmOutputs("001", false, main);
+                outputs.Show();
+                outputs.receive(false, false);
+                var rows = outputs.Controls.Find("gridControl1", true).OfType<Xceed.Grid.GridControl>().Single().DataRows;
+                typeof(Xceed.Grid.Cell).GetMethod("RaiseClick", BindingFlags.NonPublic | BindingFlags.Instance).Invoke(rows[2].Cells["Output State"], null);
+                Assert.True(outputs.send(false, false));
+            }
+            FdiTextBox states = Box(6, 0, 13, DataTypeConstant.HexInt), times = Box(6, 1, 13, DataTypeConstant.HexInt);
+            Assert.True(CommSupport.doComm(null, "", CommSelection.Receive, Panel(states, times), null, CommDescriptorCollection.getCdcBySystemName("Main"), 0, true));
+            Assert.Equal("00000100000000000000000000", states.Text);
+            Assert.Equal("00001E00000000000000000000", times.Text);
+        }
+
+        [Fact]
         public void AlarmsAreReadAndClearedOnTheUnit()
         {
             // Flow alarm on station 2, output fault on station 4, remote output alarm on station 6, power failed.

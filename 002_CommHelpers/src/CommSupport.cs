@@ -229,9 +229,10 @@ namespace CommHelpers
 			{
 				call(c, "presentationUpdate", PresentationDirection.fromControl);
 			}
-			catch (TargetInvocationException e)
+			catch (Exception e)
 			{
-				if (!(e.InnerException is FormatException || e.InnerException is OverflowException))
+				Exception cause = e is TargetInvocationException ? e.InnerException : e;
+				if (!(cause is FormatException || cause is OverflowException))
 					throw;
 				foreach (FieldParameterSpecifier fps in (FieldParms)property(c, "FieldParms"))
 					fps.Iof = c.Text;
