@@ -134,6 +134,27 @@ namespace Tests
         }
 
         [Fact]
+        public void ProgramIsStartedAndStoppedSemiAutomatically()
+        {
+            FdiTextBox slot = Box(8, 0, 1, DataTypeConstant.DecimalUnsigned), running = Box(8, 5, 1, DataTypeConstant.DecimalUnsigned);
+            slot.FieldParms[0].Slot = running.FieldParms[0].Slot = 1;
+            Func<string> program2 = () => CommSupport.doComm(null, "", CommSelection.Receive, Panel(slot, running), null,
+                CommDescriptorCollection.getCdcBySystemName("Main"), 0, true) ? slot.Text + "/" + running.Text : "failed";
+            using (frmWeatherData main = Main())
+            {
+                foreach (bool start in new[] { true, false })
+                    using (frmSemiAuto semiAuto = new frmSemiAuto("001", start, 2, "2.45"))
+                    {
+                        semiAuto.Owner = main;
+                        semiAuto.Show();
+                        ((NumericUpDown)semiAuto.Controls.Find("uDSlot", true)[0]).Value = 3;
+                        ((Button)semiAuto.Controls.Find("button1", true)[0]).PerformClick();
+                        Assert.Equal(start ? "2/1" : "255/1", program2());
+                    }
+            }
+        }
+
+        [Fact]
         public void AlarmsAreReadAndClearedOnTheUnit()
         {
             // Flow alarm on station 2, output fault on station 4, remote output alarm on station 6, power failed.

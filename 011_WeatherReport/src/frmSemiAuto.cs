@@ -349,7 +349,10 @@ namespace WeatherReport
 			frmOutputs frm = new frmOutputs(this.currentUnitName, false, this.Owner);
 			// The program is passed as a zero-based index; the slot is limited to 1..48 and
 			// repeats to 0..250 by the designer.
-			frm.semiAutoStartDetailed(false, uDTargetProg.SelectedIndex, (int)uDSlot.Value, radioButton1.Checked, (int)uDRepeats.Value, cbResetRainDays.Checked, cBConfirm.Checked);
+			if (rbStopProg.Checked)
+				frm.semiAutoStop(false, uDTargetProg.SelectedIndex);
+			else
+				frm.semiAutoStartDetailed(false, uDTargetProg.SelectedIndex, (int)uDSlot.Value, radioButton1.Checked, (int)uDRepeats.Value, cbResetRainDays.Checked, cBConfirm.Checked);
 		}
 		private void radioButton2_CheckedChanged(object sender, System.EventArgs e)
 		{
