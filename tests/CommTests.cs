@@ -155,6 +155,23 @@ namespace Tests
         }
 
         [Fact]
+        public void WorkReportOfTheOutputsIsWrittenAsPdf()
+        {
+            Write(Box(0, 7, 13, DataTypeConstant.HexInt, "00000000000100000000000000"));
+            frmWeatherData.sappConfig.logPath = mail;
+            using (frmWeatherData main = Main())
+            {
+                frmOutputs outputs = new frmOutputs("001", false, main);
+                outputs.Show();
+                outputs.receive(false, false);
+                typeof(frmOutputs).GetMethod("tool4_Click", BindingFlags.NonPublic | BindingFlags.Instance).Invoke(outputs, new object[] { null, null });
+            }
+            string pdf = File.ReadAllText(Path.Combine(mail, "wmsWorkReport.pdf"));
+            Assert.StartsWith("%PDF", pdf);
+            Assert.Contains("(elecAlarm_General)", pdf);
+        }
+
+        [Fact]
         public void AlarmsAreReadAndClearedOnTheUnit()
         {
             // Flow alarm on station 2, output fault on station 4, remote output alarm on station 6, power failed.
@@ -165,7 +182,11 @@ namespace Tests
             {
                 frmAlarms alarms = new frmAlarms("001", false, main);
                 alarms.Show();
+                frmWeatherData.sappConfig.logPath = mail;
+                frmWeatherData.sappConfig.logfileName = "comm.rtf";
+                ((CheckBox)alarms.Controls.Find("cbLogResults", true)[0]).Checked = true;
                 Assert.True(alarms.receive(false, false));
+                Assert.Contains("Alarm Results from 001", File.ReadAllText(Path.Combine(mail, "comm.rtf")));
                 Func<string, bool> isChecked = name => ((CheckBox)alarms.Controls.Find(name, true)[0]).Checked;
                 Assert.True(isChecked("cbfa2") && isChecked("cbca4") && isChecked("cbmca6") && isChecked("cbPowerFail"));
                 Assert.False(isChecked("cbfa1") || isChecked("cbca5"));

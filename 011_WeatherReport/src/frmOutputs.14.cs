@@ -163,6 +163,9 @@ namespace WeatherReport
             this.tool1.Click += new Xceed.SmartUI.SmartItemClickEventHandler(this.tool1_Click_1);
             this.cbHideShowInPrograms.Click += new Xceed.SmartUI.SmartItemClickEventHandler(this.cbHideShowInPrograms_Click);
             this.button1.Click += new System.EventHandler(this.button1_Click);
+            this.printDialog1.Document = this.printDocument1;
+            this.printPreviewDialog1.Document = this.printDocument1;
+            this.pageSetupDialog1.Document = this.printDocument1;
             this.radioButton2.CheckedChanged += new System.EventHandler(this.radioButton2_CheckedChanged);
             // 
             // frmOutputs
