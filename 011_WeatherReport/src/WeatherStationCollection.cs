@@ -5,6 +5,7 @@ using System.Runtime.Serialization;
 using System.Runtime.Serialization.Formatters.Soap;
 using System.Collections;
 using System.Windows.Forms;
+using CommHelpers;
 
 namespace WeatherReport
 {
@@ -347,8 +348,9 @@ namespace WeatherReport
 
 		/// <summary>
 		/// Every name written here must match the name the deserializing constructor reads, or
-		/// saved files will no longer load the value. Enums are added as enum values, and the
-		/// constructor reads them back as strings by name.
+		/// saved files will no longer load the value. The enums the constructor reads back as
+		/// strings by name are added by name (Mono's SoapFormatter reads an enum value back as
+		/// the enum's first member); commProfile and optimizerParmTargetDay are added as enum values.
 		/// </summary>
 		public void GetObjectData(SerializationInfo info, StreamingContext ctxt)
 		{
@@ -361,7 +363,7 @@ namespace WeatherReport
 			info.AddValue("postDialString", postDialString);
 			info.AddValue("destRadioSourceAddress", destRadioSourceAddress);
 			info.AddValue("stlRadioEscapeSequence", stlRadioEscapeSequence); 
-			info.AddValue("stationType", stationType);
+			info.AddValue("stationType", stationType.ToString());
 			info.AddValue("ipAddress", ipAddress);
 			info.AddValue("pollRain", pollRain);
 			info.AddValue("pollEt", pollEt);
@@ -369,15 +371,17 @@ namespace WeatherReport
 			info.AddValue("postPollingOptimizationEnabled", postPollingOptimizationEnabled);
 			info.AddValue("postPollingRecalcEnabled", postPollingRecalcEnabled);
 			info.AddValue("postPollingSendChanges", postPollingSendChanges);
-			info.AddValue("optimizerParmStartOfIrrigTime", optimizerParmStartOfIrrigTime);
+			// The two dates go as their round-trip text: Mono's SoapFormatter cannot read an
+			// xsd:dateTime member back, and GetValue(..., typeof(DateTime)) reads either form.
+			info.AddValue("optimizerParmStartOfIrrigTime", optimizerParmStartOfIrrigTime.ToString("o"));
 			info.AddValue("optimizerParmTargetDay", optimizerParmTargetDay);
 			info.AddValue("optimizerParmUseSimpleFlowConstraint", optimizerParmUseSimpleFlowConstraint);
 			info.AddValue("optimizerParmSimpleFlowConstraint", optimizerParmSimpleFlowConstraint);
 			info.AddValue("optimizerParmUseAdaptiveStep", optimizerParmUseAdaptiveStep);
 			info.AddValue("optimizerParmRemoveStartsOnFailure", optimizerParmRemoveStartsOnFailure);
 			info.AddValue("optimizerParmUseFlowZones", optimizerParmUseFlowZones);
-			info.AddValue("pollingTimeSource", pollingTimeSource); 
-			info.AddValue("localPollTime", localPollTime); 
+			info.AddValue("pollingTimeSource", pollingTimeSource.ToString()); 
+			info.AddValue("localPollTime", localPollTime.ToString("o")); 
 			info.AddValue("destinationSystem", destinationSystem);
 			info.AddValue("EtBaseLine",EtBaseLine);
 			info.AddValue("RainBaseLine", RainBaseLine);
@@ -385,13 +389,13 @@ namespace WeatherReport
 			info.AddValue("acceleratedPollingInterval", acceleratedPollingInterval);
 			info.AddValue("notificationEnabled", notificationEnabled);
 			info.AddValue("notificationAddress", notificationAddress);
-			info.AddValue("units", units);
+			info.AddValue("units", units.ToString());
             info.AddValue("zipCode", zipCode);
             info.AddValue("latitude", latitude);
             info.AddValue("longitude", longitude);
             info.AddValue("identifier", identifier);
             info.AddValue("activationKey", activationKey);
-            info.AddValue("rainClickFactor", rainClickFactor);
+            info.AddValue("rainClickFactor", rainClickFactor.ToString());
 		}
 
 		public WeatherStation(string name)
@@ -631,9 +635,11 @@ namespace WeatherReport
  
         public override Type BindToType( string assemblyName, string typeName){ 
             Type typeToDeserialize = null;
-            // For example, "WeatherReport, Version=..." becomes "Sentinel WMS, Version=..." before
-            // the type is looked up.
-            string assemName = assemblyName.Replace("WeatherReport", "Sentinel WMS");
+            // Either assembly name ("WeatherReport" or "Sentinel WMS") becomes the name of this
+            // assembly before the type is looked up, e.g. "Sentinel WMS, Version=..." becomes
+            // "WeatherReport, Version=..." when this assembly is WeatherReport.
+            string current = typeof(WeatherStation).Assembly.GetName().Name;
+            string assemName = assemblyName.Replace("Sentinel WMS", current).Replace("WeatherReport", current);
             typeToDeserialize = Type.GetType(String.Format("{0}, {1}", typeName, assemName));
             // Type.GetType returns null when the name cannot be resolved, so unknown types are
             // also rejected here.
