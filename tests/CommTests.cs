@@ -51,9 +51,9 @@ namespace Tests
                 File.Delete(f);
             Directory.Delete(mail, true);
             frmWeatherData.ProfileName = null;
-            foreach (string dir in new[] { "/config/profiles/", "/database/profiles/", "/images/profiles/", "/logs" })
-                if (Directory.Exists(personal + dir + (dir == "/logs" ? "" : profile)))
-                    Directory.Delete(personal + dir + (dir == "/logs" ? "" : profile), true);
+            foreach (string dir in new[] { "/config/profiles/", "/database/profiles/", "/images/profiles/" })
+                if (Directory.Exists(personal + dir + profile))
+                    Directory.Delete(personal + dir + profile, true);
         }
 
         /// <summary>A stand-in of stubs/, loaded from its exe built beside these tests and started.</summary>

@@ -91,6 +91,12 @@ namespace WeatherReport
             this.fdiTextBox5.Visible = false;
             this.gbOutputs.Controls.Add(this.fdiTextBox5);
             // 
+            // richTextBox1: the results of the last exchange, filling the results page
+            // 
+            this.richTextBox1.Dock = System.Windows.Forms.DockStyle.Fill;
+            this.richTextBox1.Name = "richTextBox1";
+            this.richTextBox1.ReadOnly = true;
+            // 
             // tabControl1, tabReport, panel5, gridControl1
             // 
             // Mono's ErrorProvider puts the icon window of a control it knows (tabPage1, Part 1)
