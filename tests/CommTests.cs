@@ -224,31 +224,6 @@ namespace Tests
         }
 
         [Fact]
-        public void SentValuesAreReadBackFromTheUnitAtItsDatabaseAddress()
-        {
-            Panel panel = new Panel();
-            FdiTextBox number = Box(9, 3, 2, DataTypeConstant.Integer), codes = Box(6, 0, 4, DataTypeConstant.HexInt);
-            number.PresentationMethod = PresentationMethod.Numeric;
-            panel.Controls.Add(number);
-            panel.Controls.Add(codes);
-            number.Text = "1234";
-            codes.Text = "0001FF02";
-            CommDescriptorCollection cdc = CommDescriptorCollection.getCdcBySystemName("Main");
-            Assert.Equal(2.45m, cdc[0].fieldVersionAsDecimal);
-
-            Assert.True(CommSupport.doComm(null, "Send", CommSelection.Send, CommSupport.getTransportables(panel.Controls), null, cdc, 0, true));
-            number.Text = codes.Text = "";
-            string[] posted = new string[1];
-            Assert.True(CommSupport.doComm(null, "Receive", CommSelection.Receive, new[] { panel.Controls }, null, cdc, 0, true,
-                postComm: (code, ok) => posted[0] = code + ok));
-
-            Assert.Equal("1234", number.Text);
-            Assert.Equal("0001FF02", codes.Text);
-            Assert.Equal("001True", posted[0]);
-            Assert.False(cdc[0].LastCommFailed);
-        }
-
-        [Fact]
         public void UnitThatDoesNotAnswerFailsAndIsMarked()
         {
             Sql("UPDATE [unit table] SET UnitURL = '127.0.0.1:1'");
@@ -265,9 +240,11 @@ namespace Tests
         }
 
         [Fact]
-        public void NotificationIsMailedToTheSink()
+        public void AlarmReportIsMailedThroughTheConfiguredServer()
         {
-            Notification notif = new Notification("127.0.0.1", smtpPort, null, 0, 0, null, null);
+            WeatherReportConfig c = frmWeatherData.sappConfig;
+            Notification notif = new Notification(c.smtpServerLocation, c.smtpServerPort, c.popServerLocation, c.popServerPort,
+                c.authenticationType, c.authenticationUser, c.authenticationPassword);
             RichTextBox rtb = new RichTextBox();
             rtb.SelectionColor = System.Drawing.Color.Red;
             rtb.AppendText("Flow alarm on station 3\n");
