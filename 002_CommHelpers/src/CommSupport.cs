@@ -88,7 +88,8 @@ namespace CommHelpers
 		/// <summary>
 		/// Exchanges the transportables that are included in comm with each unit of cdc (on a
 		/// retry only those whose last comm failed), sending them (Send) or reading them (any
-		/// other selection), up to retries times more on failure. Each unit's outcome is logged,
+		/// other selection; with none the unit is only reached), up to retries times more on
+		/// failure. Each unit's outcome is logged,
 		/// shown in the grid, kept in its LastCommFailed and handed to postComm. Returns whether
 		/// every unit's exchange worked.
 		/// </summary>
@@ -191,8 +192,6 @@ namespace CommHelpers
 						read.Add(c);
 				}
 			}
-			if (asked.Count == 0 && pipes.Count == 0)
-				return;
 			query.Append(piped);	// after the reads: the replies are taken in that order
 
 			string[] reply = unframe(transfer(cd, frame(query.ToString()))).Split(new string[] { "\r\n" }, StringSplitOptions.None);
