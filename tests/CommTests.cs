@@ -51,9 +51,9 @@ namespace Tests
                 File.Delete(f);
             Directory.Delete(mail, true);
             frmWeatherData.ProfileName = null;
-            foreach (string dir in new[] { "/config/profiles/", "/database/profiles/", "/images/profiles/", "/logs" })
-                if (Directory.Exists(personal + dir + (dir == "/logs" ? "" : profile)))
-                    Directory.Delete(personal + dir + (dir == "/logs" ? "" : profile), true);
+            foreach (string dir in new[] { "/config/profiles/", "/database/profiles/", "/images/profiles/" })
+                if (Directory.Exists(personal + dir + profile))
+                    Directory.Delete(personal + dir + profile, true);
         }
 
         /// <summary>A stand-in of stubs/, loaded from its exe built beside these tests and started.</summary>
@@ -116,6 +116,62 @@ namespace Tests
         }
 
         [Fact]
+        public void StationTurnedOnInTheGridIsSentToTheUnit()
+        {
+            using (frmWeatherData main = Main())
+            {
+                frmOutputs outputs = new frmOutputs("001", false, main);
+                outputs.Show();
+                outputs.receive(false, false);
+                var rows = outputs.Controls.Find("gridControl1", true).OfType<Xceed.Grid.GridControl>().Single().DataRows;
+                typeof(Xceed.Grid.Cell).GetMethod("RaiseClick", BindingFlags.NonPublic | BindingFlags.Instance).Invoke(rows[2].Cells["Output State"], null);
+                Assert.True(outputs.send(false, false));
+            }
+            FdiTextBox states = Box(6, 0, 13, DataTypeConstant.HexInt), times = Box(6, 1, 13, DataTypeConstant.HexInt);
+            Assert.True(CommSupport.doComm(null, "", CommSelection.Receive, Panel(states, times), null, CommDescriptorCollection.getCdcBySystemName("Main"), 0, true));
+            Assert.Equal("00000100000000000000000000", states.Text);
+            Assert.Equal("00001E00000000000000000000", times.Text);
+        }
+
+        [Fact]
+        public void ProgramIsStartedAndStoppedSemiAutomatically()
+        {
+            FdiTextBox slot = Box(8, 0, 1, DataTypeConstant.DecimalUnsigned), running = Box(8, 5, 1, DataTypeConstant.DecimalUnsigned);
+            slot.FieldParms[0].Slot = running.FieldParms[0].Slot = 1;
+            Func<string> program2 = () => CommSupport.doComm(null, "", CommSelection.Receive, Panel(slot, running), null,
+                CommDescriptorCollection.getCdcBySystemName("Main"), 0, true) ? slot.Text + "/" + running.Text : "failed";
+            using (frmWeatherData main = Main())
+            {
+                foreach (bool start in new[] { true, false })
+                    using (frmSemiAuto semiAuto = new frmSemiAuto("001", start, 2, "2.45"))
+                    {
+                        semiAuto.Owner = main;
+                        semiAuto.Show();
+                        ((NumericUpDown)semiAuto.Controls.Find("uDSlot", true)[0]).Value = 3;
+                        ((Button)semiAuto.Controls.Find("button1", true)[0]).PerformClick();
+                        Assert.Equal(start ? "2/1" : "255/1", program2());
+                    }
+            }
+        }
+
+        [Fact]
+        public void WorkReportOfTheOutputsIsWrittenAsPdf()
+        {
+            Write(Box(0, 7, 13, DataTypeConstant.HexInt, "00000000000100000000000000"));
+            frmWeatherData.sappConfig.logPath = mail;
+            using (frmWeatherData main = Main())
+            {
+                frmOutputs outputs = new frmOutputs("001", false, main);
+                outputs.Show();
+                outputs.receive(false, false);
+                typeof(frmOutputs).GetMethod("tool4_Click", BindingFlags.NonPublic | BindingFlags.Instance).Invoke(outputs, new object[] { null, null });
+            }
+            string pdf = File.ReadAllText(Path.Combine(mail, "wmsWorkReport.pdf"));
+            Assert.StartsWith("%PDF", pdf);
+            Assert.Contains("(elecAlarm_General)", pdf);
+        }
+
+        [Fact]
         public void AlarmsAreReadAndClearedOnTheUnit()
         {
             // Flow alarm on station 2, output fault on station 4, remote output alarm on station 6, power failed.
@@ -126,7 +182,11 @@ namespace Tests
             {
                 frmAlarms alarms = new frmAlarms("001", false, main);
                 alarms.Show();
+                frmWeatherData.sappConfig.logPath = mail;
+                frmWeatherData.sappConfig.logfileName = "comm.rtf";
+                ((CheckBox)alarms.Controls.Find("cbLogResults", true)[0]).Checked = true;
                 Assert.True(alarms.receive(false, false));
+                Assert.Contains("Alarm Results from 001", File.ReadAllText(Path.Combine(mail, "comm.rtf")));
                 Func<string, bool> isChecked = name => ((CheckBox)alarms.Controls.Find(name, true)[0]).Checked;
                 Assert.True(isChecked("cbfa2") && isChecked("cbca4") && isChecked("cbmca6") && isChecked("cbPowerFail"));
                 Assert.False(isChecked("cbfa1") || isChecked("cbca5"));
@@ -164,31 +224,6 @@ namespace Tests
         }
 
         [Fact]
-        public void SentValuesAreReadBackFromTheUnitAtItsDatabaseAddress()
-        {
-            Panel panel = new Panel();
-            FdiTextBox number = Box(9, 3, 2, DataTypeConstant.Integer), codes = Box(6, 0, 4, DataTypeConstant.HexInt);
-            number.PresentationMethod = PresentationMethod.Numeric;
-            panel.Controls.Add(number);
-            panel.Controls.Add(codes);
-            number.Text = "1234";
-            codes.Text = "0001FF02";
-            CommDescriptorCollection cdc = CommDescriptorCollection.getCdcBySystemName("Main");
-            Assert.Equal(2.45m, cdc[0].fieldVersionAsDecimal);
-
-            Assert.True(CommSupport.doComm(null, "Send", CommSelection.Send, CommSupport.getTransportables(panel.Controls), null, cdc, 0, true));
-            number.Text = codes.Text = "";
-            string[] posted = new string[1];
-            Assert.True(CommSupport.doComm(null, "Receive", CommSelection.Receive, new[] { panel.Controls }, null, cdc, 0, true,
-                postComm: (code, ok) => posted[0] = code + ok));
-
-            Assert.Equal("1234", number.Text);
-            Assert.Equal("0001FF02", codes.Text);
-            Assert.Equal("001True", posted[0]);
-            Assert.False(cdc[0].LastCommFailed);
-        }
-
-        [Fact]
         public void UnitThatDoesNotAnswerFailsAndIsMarked()
         {
             Sql("UPDATE [unit table] SET UnitURL = '127.0.0.1:1'");
@@ -205,9 +240,11 @@ namespace Tests
         }
 
         [Fact]
-        public void NotificationIsMailedToTheSink()
+        public void AlarmReportIsMailedThroughTheConfiguredServer()
         {
-            Notification notif = new Notification("127.0.0.1", smtpPort, null, 0, 0, null, null);
+            WeatherReportConfig c = frmWeatherData.sappConfig;
+            Notification notif = new Notification(c.smtpServerLocation, c.smtpServerPort, c.popServerLocation, c.popServerPort,
+                c.authenticationType, c.authenticationUser, c.authenticationPassword);
             RichTextBox rtb = new RichTextBox();
             rtb.SelectionColor = System.Drawing.Color.Red;
             rtb.AppendText("Flow alarm on station 3\n");

@@ -91,6 +91,12 @@ namespace WeatherReport
             this.fdiTextBox5.Visible = false;
             this.gbOutputs.Controls.Add(this.fdiTextBox5);
             // 
+            // richTextBox1: the results of the last exchange, filling the results page
+            // 
+            this.richTextBox1.Dock = System.Windows.Forms.DockStyle.Fill;
+            this.richTextBox1.Name = "richTextBox1";
+            this.richTextBox1.ReadOnly = true;
+            // 
             // tabControl1, tabReport, panel5, gridControl1
             // 
             // Mono's ErrorProvider puts the icon window of a control it knows (tabPage1, Part 1)
@@ -163,6 +169,9 @@ namespace WeatherReport
             this.tool1.Click += new Xceed.SmartUI.SmartItemClickEventHandler(this.tool1_Click_1);
             this.cbHideShowInPrograms.Click += new Xceed.SmartUI.SmartItemClickEventHandler(this.cbHideShowInPrograms_Click);
             this.button1.Click += new System.EventHandler(this.button1_Click);
+            this.printDialog1.Document = this.printDocument1;
+            this.printPreviewDialog1.Document = this.printDocument1;
+            this.pageSetupDialog1.Document = this.printDocument1;
             this.radioButton2.CheckedChanged += new System.EventHandler(this.radioButton2_CheckedChanged);
             // 
             // frmOutputs
