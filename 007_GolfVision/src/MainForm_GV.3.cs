@@ -831,7 +831,7 @@ namespace GolfVision
             currentCourse.TimeZone = Time_Zone_Combo.Text;
             Program.DataBroker.SetTimeZone(currentCourse.TimeZone);
 
-            bv(this, new TemperatureUnitsEventArgs(currentCourse.tempUnits));
+            TemperatureUnitChanged(this, new TemperatureUnitsEventArgs(currentCourse.tempUnits));
 
             // The interval is stored in minutes.
             m_DataUpdateManager.UpdateInterval = TimeSpan.FromMinutes(currentCourse.updateinterval);
@@ -894,7 +894,7 @@ namespace GolfVision
                 mapControl.GetMapBestView(myLats, myLons);
             }
 
-            bv(this, new TemperatureUnitsEventArgs(currentCourse.tempUnits));
+            TemperatureUnitChanged(this, new TemperatureUnitsEventArgs(currentCourse.tempUnits));
 
             // Load DataUpdateManager.UpdateInterval
             m_DataUpdateManager.UpdateInterval = TimeSpan.FromMinutes(currentCourse.updateinterval);

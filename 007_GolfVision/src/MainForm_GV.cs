@@ -54,7 +54,6 @@ namespace GolfVision
         private List<String> m_StateTreeViewHole = new List<string>();
         private List<String> m_StateTreeViewType = new List<string>();
 
-        private delegate void TemperatureUnitChangedHandeler();
 
         private event TemperatureUnitChangedHandeler TemperatureUnitChanged;
 

@@ -12,9 +12,9 @@ namespace GolfVision
 	/// Welcome form listing each saved course as a CourseNode in flowPanel; the courses table is
 	/// read from and written back to Program.SETTINGS_FILENAME.
 	/// </summary>
-	public class OriginalLoginForm :  System.Windows.Forms.Form
+	public class LoginForm :  System.Windows.Forms.Form
 	{
-		public OriginalLoginForm()
+		public LoginForm()
 		{
 			InitializeComponent();
 			
@@ -97,7 +97,7 @@ namespace GolfVision
 			// The row is added before the editor opens so the dialog can fill it in place; Cancel
 			// deletes it again, and the file is written only on OK.
 			node.CourseInfo = m_Courses.AddCoursesRow("Course1", 
-														DbProvider.MSSql.ToString(),
+														DbProvider.SQLServer.ToString(),
 														"",
 														"",
 														"",

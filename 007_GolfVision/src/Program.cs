@@ -39,7 +39,20 @@ namespace GolfVision
             // a successful login.
             if (loginForm.DialogResult != DialogResult.Cancel)
             {
-                MainForm_GV MF = new MainForm_GV();
+                // The main screen opens the course that was logged in to, found by its name in
+                // the settings file.
+                CredentialsFile.CoursesDataTable courses = new CredentialsFile.CoursesDataTable();
+                courses.ReadXml(SETTINGS_FILENAME);
+                int course = 0;
+                while (course < courses.Count - 1 && courses[course].name != DataBroker.CourseName) course++;
+                MainForm_GV MF = new MainForm_GV(course);
+                // MainForm_GV is a UserControl: a plain window holds it for the run.
+                Form host = new Form();
+                host.Text = "GolfVision - " + DataBroker.CourseName;
+                host.ClientSize = MF.Size;
+                MF.Dock = DockStyle.Fill;
+                host.Controls.Add(MF);
+                Application.Run(host);
             }
             // Runs on both the cancel and the login path.
             if (DataBroker != null) DataBroker.CloseDBConnection();
