@@ -3,7 +3,6 @@
 -- Load it after 012_ValnetraLordeTroSiteVisionDAL/database/schema.sql into the course
 -- database, e.g. `mariadb sitevision < 007_GolfVision/sample/course.sql`. It replaces the
 -- sensors, readings, notes and weather rows of that database and can be loaded again.
--- Log in as sitevision / sitevision: GolfVisionUsers maps that user to this database on 127.0.0.1.
 
 DELETE FROM `groups`;
 INSERT INTO `groups` (ID, Name) VALUES (0, 'Greens'), (1, 'Tees'), (2, 'Fairways'), (3, 'Repeaters'), (4, 'Base Stations');
@@ -72,7 +71,8 @@ SELECT 'sample', FROM_UNIXTIME(UNIX_TIMESTAMP(NOW()) - UNIX_TIMESTAMP(NOW()) % 9
        IF(s.seq % 50 = 0, 0.2, 0), 0.01
 FROM seq_0_to_287 AS s;
 
-DELETE FROM GolfVisionUsers.Courses WHERE `database` = 'sitevision';
-INSERT INTO GolfVisionUsers.Courses (`database`, HostName) VALUES ('sitevision', '127.0.0.1');
+-- The server lookup after login: user sitevision / sitevision belongs to this database on 127.0.0.1.
+DELETE FROM GolfVisionUsers.Courses WHERE `database` = DATABASE();
+INSERT INTO GolfVisionUsers.Courses (`database`, HostName) VALUES (DATABASE(), '127.0.0.1');
 DELETE FROM GolfVisionUsers.Users WHERE username = 'sitevision';
-INSERT INTO GolfVisionUsers.Users (username, password, Course) VALUES ('sitevision', 'sitevision', 'sitevision');
+INSERT INTO GolfVisionUsers.Users (username, password, Course) VALUES ('sitevision', 'sitevision', DATABASE());

@@ -76,7 +76,7 @@ namespace GolfVision
             dateTimeNote = new DateTimePicker();
             dateTimeNote.Name = "dateTimeNote";
             dateTimeNote.Format = DateTimePickerFormat.Custom;
-            dateTimeNote.CustomFormat = "g";
+            dateTimeNote.CustomFormat = "yyyy-MM-dd HH:mm";
             dateTimeNote.Location = new Point(12, 12);
             dateTimeNote.Size = new Size(200, 20);
             comboBoxHole = new ComboBox();

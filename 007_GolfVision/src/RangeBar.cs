@@ -93,7 +93,11 @@ namespace GolfVision
                 float x = ToPixel(value);
                 g.DrawLine(Pens.Black, x, HeightOfMark, x, HeightOfMark + HeightOfTick);
                 if (i % 2 == 0)
-                    g.DrawString(value.ToString("0.#"), Font, Brushes.Black, x - 8, HeightOfMark + HeightOfTick);
+                {
+                    string label = value.ToString("0.#");
+                    float width = g.MeasureString(label, Font).Width;
+                    g.DrawString(label, Font, Brushes.Black, Math.Max(0, Math.Min(Width - width, x - width / 2)), HeightOfMark + HeightOfTick);
+                }
             }
         }
 

@@ -24,7 +24,7 @@ namespace GolfVision
         private Chart m_Chart;
         private List<SensorNode> m_Sensors = new List<SensorNode>();
         private bool m_ShowMoisture = true, m_ShowTemperature = true, m_ShowSalinity = true, m_Grouped = false;
-        private char m_TemperatureUnit = 'F';
+        private char m_TemperatureUnit;
 
         public DateTime Oldest { get; private set; }
         public DateTime Newest { get; private set; }

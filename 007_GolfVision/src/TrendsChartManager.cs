@@ -26,7 +26,7 @@ namespace GolfVision
         private DateTime m_Newest;
         private List<SensorNode> m_Sensors = new List<SensorNode>();
         private bool m_RangesVisible;
-        private char m_TemperatureUnit = 'F';
+        private char m_TemperatureUnit;
 
         public int NumberOfDays { get; private set; }
         public Heights HeightDisplayed { get; set; }

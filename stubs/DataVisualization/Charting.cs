@@ -661,7 +661,9 @@ namespace System.Windows.Forms.DataVisualization.Charting
         {
             RectangleF r = a.PlotRect;
             if (a.BackColor.A > 0) using (Brush b = new SolidBrush(a.BackColor)) g.FillRectangle(b, r);
-            bool dates = a.SeriesIn().Any(s => s.XValueType == ChartValueType.DateTime || s.XValueType == ChartValueType.Date);
+            // With no series yet, an area whose cursor moves by time units shows dates.
+            bool dates = a.SeriesIn().Any() ? a.SeriesIn().Any(s => s.XValueType == ChartValueType.DateTime || s.XValueType == ChartValueType.Date)
+                                            : a.CursorX.IntervalType >= DateTimeIntervalType.Years && a.CursorX.IntervalType <= DateTimeIntervalType.Milliseconds;
             bool labelled = a.SeriesIn().Any(s => s.Points.Any(p => p.AxisLabel != ""));
             DrawYAxis(g, a, a.AxisY, r.Left, true);
             DrawYAxis(g, a, a.AxisY2, r.Right, false);
