@@ -165,10 +165,12 @@ namespace Valnetra.LordeTro.SiteVision.DAL
             getInfoCmd.CommandText = latest_packets_query;
             m_InfoAdapter.SelectCommand = getInfoCmd;
 
-            m_DataCache.sensorinfo.Clear();
-            m_InfoAdapter.Fill(m_DataCache.sensorinfo);
+            // A new table each call: the rows of an earlier one stay readable for the callers
+            // that still hold them (GolfVision's tree nodes, read to keep their checks).
+            LordeTroData.sensorinfoDataTable sensorinfo = new LordeTroData.sensorinfoDataTable();
+            m_InfoAdapter.Fill(sensorinfo);
 
-            return m_DataCache.sensorinfo;
+            return sensorinfo;
         }
 
         /// <summary>

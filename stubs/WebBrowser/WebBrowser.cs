@@ -38,15 +38,15 @@ namespace System.Windows.Forms
         }
 
         /// <summary>
-        /// Loads the page file; a missing file leaves no document, as a failed navigation does.
+        /// Loads the page file. A missing file loads an error page that declares no functions,
+        /// and DocumentCompleted comes either way, as in a browser.
         /// </summary>
         public void Navigate(string urlString)
         {
             Uri url = new Uri(Path.GetFullPath(urlString));
             if (!RaiseNavigating(url)) return;
-            if (!File.Exists(url.LocalPath)) return;
             Url = url;
-            m_Document = new HtmlDocument(this, File.ReadAllText(url.LocalPath));
+            m_Document = new HtmlDocument(this, File.Exists(url.LocalPath) ? File.ReadAllText(url.LocalPath) : "");
             Invalidate();
             if (DocumentCompleted != null) DocumentCompleted(this, new WebBrowserDocumentCompletedEventArgs(url));
         }
