@@ -5,7 +5,8 @@
 -- sensors, readings, notes and weather rows of that database and can be loaded again.
 
 DELETE FROM `groups`;
-INSERT INTO `groups` (ID, Name) VALUES (0, 'Greens'), (1, 'Tees'), (2, 'Fairways'), (3, 'Repeaters'), (4, 'Base Stations');
+-- Groups 3 (repeaters) and 4 (base stations) are the broker's own when the table lacks them.
+INSERT INTO `groups` (ID, Name) VALUES (0, 'Greens'), (1, 'Tees'), (2, 'Fairways');
 
 DELETE FROM location_names;
 INSERT INTO location_names (ID, Name, Abbrev) VALUES (1, 'Hole 1', 'H1'), (2, 'Hole 2', 'H2'), (3, 'Hole 3', 'H3');
