@@ -58,12 +58,20 @@ namespace Tests
         {
             Assert.True(DBUtil.TestConnection());
             DBUtil.setDbPath(Path.Combine(db + ".missing", "none.mdb"));
-            // BuildConnection reports the failure in a message box; close it when it shows.
-            Timer closer = new Timer { Interval = 200 };
-            closer.Tick += (s, e) => { foreach (Form f in Application.OpenForms.Cast<Form>().ToList()) f.Close(); };
-            closer.Start();
-            Assert.False(DBUtil.TestConnection());
-            closer.Dispose();
+            // BuildConnection reports the failure in a message box; close it when it shows. The box
+            // runs on a thread of its own, so its modal loop leaves no state on the test thread.
+            bool ok = true;
+            var t = new System.Threading.Thread(() =>
+            {
+                Timer closer = new Timer { Interval = 200 };
+                closer.Tick += (s, e) => { foreach (Form f in Application.OpenForms.Cast<Form>().ToList()) f.Close(); };
+                closer.Start();
+                ok = DBUtil.TestConnection();
+                closer.Dispose();
+            });
+            t.Start();
+            t.Join();
+            Assert.False(ok);
         }
 
         [Fact]

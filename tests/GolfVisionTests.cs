@@ -1,6 +1,5 @@
 using System;
 using System.Collections.Generic;
-using System.Configuration;
 using System.Data;
 using System.IO;
 using System.Linq;
@@ -112,13 +111,6 @@ namespace Tests
             Assert.True(load.OpenDBConnection(Host, Db, User, Pass), load.GetError());
             ((DbBroker)load).ExecuteInsert(File.ReadAllText(Path.Combine(root, "007_GolfVision/sample/course.sql")));
             load.CloseDBConnection();
-
-            // The settings GolfVision.exe.config holds, added to the test process's loaded
-            // configuration (Mono builds AppSettings from it on every read).
-            object system = typeof(ConfigurationManager).GetField("configSystem", Any).GetValue(null);
-            var settings = ((Configuration)Get(system, "Configuration")).AppSettings.Settings;
-            settings.Add("DbProvider", "MySQL");
-            settings.Add("WeatherUrl", Path.Combine(root, "007_GolfVision/data/weather-{0}.xml"));
 
             Dir = Path.Combine(Path.GetTempPath(), "golfvision-" + Guid.NewGuid().ToString("N"));
             Directory.CreateDirectory(Dir);

@@ -63,7 +63,7 @@ namespace GolfVision
             base.Refresh();
             string format = ConfigurationManager.AppSettings.Get("WeatherUrl");
             if (String.IsNullOrEmpty(format) || String.IsNullOrEmpty(LocationId)) return;
-            string url = new Uri(new Uri(Application.StartupPath + "/"),
+            string url = new Uri(new Uri(AppDomain.CurrentDomain.BaseDirectory.TrimEnd('/', '\\') + "/"),
                 String.Format(format, LocationId, TemperatureUnit == 'C' ? 'c' : 'f')).AbsoluteUri;
             BackgroundWorker worker = new BackgroundWorker();
             worker.DoWork += delegate(object s, DoWorkEventArgs e)
