@@ -238,6 +238,7 @@ namespace Tests
             var main = Open();
             OnUi(() =>
             {
+                Get<TabControl>(main, "tabControl").SelectedTab = Get<TabPage>(main, "tabSensorView");
                 var chart = Get<System.Windows.Forms.DataVisualization.Charting.Chart>(main, "sensorChart");
                 Call(main, "SensorCheck", Node("sensorTree", 1001), false);
                 Assert.Equal(3, chart.Series.Count);

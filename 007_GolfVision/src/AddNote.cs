@@ -60,7 +60,8 @@ namespace GolfVision
 
         private void buttonSave_Click(object sender, EventArgs e)
         {
-            string time = Program.DataBroker.FormatTimeToString(dateTimeNote.Value);
+            // Every broker takes this text, WsBroker too (its FormatTimeToString is not supported).
+            string time = dateTimeNote.Value.ToString("yyyy-MM-dd HH:mm:ss");
             string hole = m_Holes[comboBoxHole.SelectedIndex].ToString();
             int type = m_Types[comboBoxType.SelectedIndex];
             if (m_Row == null)

@@ -16,7 +16,9 @@ using Valnetra.LordeTro.SiteVision.DAL.SiteVisionService;
 
 namespace SiteVisionStandIn
 {
-    [ServiceBehavior(InstanceContextMode = InstanceContextMode.PerCall, IncludeExceptionDetailInFaults = true)]
+    // GolfVision calls from its UI thread and its background workers at once; with one call at a
+    // time, Mono's host leaves some of them unanswered until the client times out.
+    [ServiceBehavior(InstanceContextMode = InstanceContextMode.PerCall, ConcurrencyMode = ConcurrencyMode.Multiple, IncludeExceptionDetailInFaults = true)]
     public class SiteVisionService : ISiteVisionService
     {
         /// <summary>The server's own MariaDB account; the course database is chosen per caller.</summary>
