@@ -443,7 +443,9 @@ namespace WeatherReport
         {
             if (screen.open == null || screen.open.IsDisposed)
             {
-                screen.open = screen.create();
+                // A screen of a unit cannot be made while the database holds no unit.
+                try { screen.open = screen.create(); }
+                catch (Exception e) { MessageBox.Show(this, e.Message); return; }
                 screen.open.MdiParent = this;
             }
             screen.open.Show();
