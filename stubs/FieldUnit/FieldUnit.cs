@@ -99,14 +99,20 @@ namespace FieldUnit
                     reply.Append(BitConverter.ToString(data).Replace("-", "") + "\r\n");
                 }
                 else if (f[0] == "P")
-                    reply.Append("E,no device on the pipe port\r\n");
+                    reply.Append(pipe(f) + "\r\n");
                 else
                     reply.Append("E,unknown request " + f[0] + "\r\n");
             }
             return reply.ToString();
         }
 
-        static byte[] fromHex(string hex)
+        /// <summary>The reply line to a P line: the query piped to the device on the unit's pipe port.</summary>
+        protected virtual string pipe(string[] f)
+        {
+            return "E,no device on the pipe port";
+        }
+
+        protected static byte[] fromHex(string hex)
         {
             byte[] data = new byte[hex.Length / 2];
             for (int i = 0; i < data.Length; i++)

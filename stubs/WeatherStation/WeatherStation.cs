@@ -1,5 +1,6 @@
 // Stand-in for a weather station and the field unit it is wired to, as WeatherReport's weather
-// screens reach them through CommHelpers.CommSupport. It listens on 127.0.0.1 at the port of the
+// screens reach them through CommHelpers.CommSupport: the field unit stand-in (stubs/FieldUnit)
+// with the station on its pipe port. It listens on 127.0.0.1 at the port of the
 // station's address (the weather source's IP address, e.g. 127.0.0.1:5101) and answers
 // CommSupport's lines: "#unit", "R,address,length" (what a W stored there, zeros otherwise),
 // "W,address,hex data", "P,hex query,byte count,timeout" and a closing "*" line with the CRC-32
@@ -16,19 +17,13 @@
 // Hargreaves formula at the station's latitude, rain on every seventh day of the year.
 //   WeatherStation.exe [port]        (default 5101)
 using System;
-using System.Collections.Generic;
-using System.IO;
-using System.Net;
-using System.Net.Sockets;
 using System.Text;
 using System.Threading;
 
 namespace WeatherStation
 {
-    public class WeatherStation
+    public class WeatherStation : FieldUnit.FieldUnit
     {
-        readonly Dictionary<string, byte[]> memory = new Dictionary<string, byte[]>();
-        TcpListener listener;
         public double latitude = 36.8, longitude = -119.8, elevation = 100;
 
         public static void Main(string[] args)
@@ -38,84 +33,12 @@ namespace WeatherStation
             Thread.Sleep(Timeout.Infinite);
         }
 
-        /// <summary>Listens on 127.0.0.1 at port (0: any free one) and returns the port.</summary>
-        public int Start(int port)
+        protected override string pipe(string[] f)
         {
-            listener = new TcpListener(IPAddress.Loopback, port);
-            listener.Start();
-            new Thread(delegate ()
-            {
-                try
-                {
-                    while (true)
-                    {
-                        TcpClient client = listener.AcceptTcpClient();
-                        new Thread(delegate () { serve(client); }) { IsBackground = true }.Start();
-                    }
-                }
-                catch (SocketException) { }
-            }) { IsBackground = true }.Start();
-            return ((IPEndPoint)listener.LocalEndpoint).Port;
-        }
-
-        public void Stop()
-        {
-            listener.Stop();
-        }
-
-        void serve(TcpClient client)
-        {
-            using (client)
-            {
-                NetworkStream stream = client.GetStream();
-                StreamReader reader = new StreamReader(stream, Encoding.ASCII);
-                StringBuilder query = new StringBuilder();
-                string line;
-                while ((line = reader.ReadLine()) != null && !line.StartsWith("*"))
-                    query.Append(line + "\r\n");
-                if (line == null)
-                    return;
-                string reply;
-                if (crc32(query.ToString()) != line.Substring(1).Trim())
-                    reply = "#\r\nE,CRC error\r\n";
-                else
-                    lock (memory)
-                        reply = answer(query.ToString().Split(new string[] { "\r\n" }, StringSplitOptions.RemoveEmptyEntries));
-                byte[] bytes = Encoding.ASCII.GetBytes(reply + "*" + crc32(reply) + "\r\n");
-                stream.Write(bytes, 0, bytes.Length);
-            }
-        }
-
-        string answer(string[] lines)
-        {
-            string unit = lines[0].Substring(1);
-            StringBuilder reply = new StringBuilder(lines[0] + "\r\n");
-            for (int i = 1; i < lines.Length; i++)
-            {
-                string[] f = lines[i].Split(',');
-                string key = unit + ":" + String.Join(",", f, 1, Math.Min(5, f.Length - 1));
-                if (f[0] == "W" && f.Length == 7)
-                {
-                    memory[key] = fromHex(f[6]);
-                    reply.Append("OK\r\n");
-                }
-                else if (f[0] == "R" && f.Length == 7)
-                {
-                    byte[] data = new byte[int.Parse(f[6])];
-                    byte[] stored;
-                    if (memory.TryGetValue(key, out stored))
-                        Array.Copy(stored, data, Math.Min(stored.Length, data.Length));
-                    reply.Append(toHex(data) + "\r\n");
-                }
-                else if (f[0] == "P" && f.Length >= 3)
-                {
-                    byte[] response = device(fromHex(f[1]), int.Parse(f[2]), DateTime.Now);
-                    reply.Append(response == null ? "E,the station does not know the query\r\n" : toHex(response) + "\r\n");
-                }
-                else
-                    reply.Append("E,unknown request " + f[0] + "\r\n");
-            }
-            return reply.ToString();
+            if (f.Length < 3)
+                return "E,unknown request P";
+            byte[] response = device(fromHex(f[1]), int.Parse(f[2]), DateTime.Now);
+            return response == null ? "E,the station does not know the query" : toHex(response);
         }
 
         /// <summary>The station's reply to a piped query, or null when it does not know it.</summary>
@@ -310,26 +233,6 @@ namespace WeatherStation
         static string toHex(byte[] data)
         {
             return BitConverter.ToString(data).Replace("-", "");
-        }
-
-        static byte[] fromHex(string hex)
-        {
-            byte[] data = new byte[hex.Length / 2];
-            for (int i = 0; i < data.Length; i++)
-                data[i] = Convert.ToByte(hex.Substring(i * 2, 2), 16);
-            return data;
-        }
-
-        static string crc32(string text)
-        {
-            uint crc = 0xFFFFFFFF;
-            foreach (char c in text)
-            {
-                crc ^= (byte)c;
-                for (int bit = 0; bit < 8; bit++)
-                    crc = (crc & 1) != 0 ? (crc >> 1) ^ 0xEDB88320 : crc >> 1;
-            }
-            return (~crc).ToString("X8");
         }
     }
 }
