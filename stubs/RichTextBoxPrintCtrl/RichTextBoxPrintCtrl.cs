@@ -1,10 +1,9 @@
 // Stand-in for the RichTextBoxPrintCtrl control library that EventsLibrary and WeatherReport
-// use: a RichTextBox that inserts coloured text as RTF and prints its text page by page. Only the
+// use: a RichTextBox that inserts coloured text and prints its text page by page. Only the
 // members they call are here.
 using System;
 using System.Drawing;
 using System.Drawing.Printing;
-using System.Text;
 using System.Windows.Forms;
 
 namespace RichTextBoxPrintCtrl
@@ -17,27 +16,33 @@ namespace RichTextBoxPrintCtrl
         public RtfColor HiglightColor { get; set; }
 
         /// <summary>
-        /// Replaces the selection with text in the given font, text colour and highlight colour,
-        /// written as RTF, so both colours enter the box's colour table.
+        /// The text, where "\r", "\n" and "\r\n" each end a line, as in the rich edit control.
+        /// </summary>
+        public override string Text
+        {
+            get { return base.Text; }
+            set { base.Text = Paragraphs(value); }
+        }
+
+        /// <summary>
+        /// Replaces the selection with text in the given font and text colour, breaking the line on
+        /// "\r", "\n" and "\r\n". The highlight colour is not shown: Mono's RichTextBox reads no
+        /// background from RTF and does not draw SelectionBackColor.
         /// </summary>
         public void InsertTextAsRtf(string text, Font font, RtfColor textColor, RtfColor backColor)
         {
-            StringBuilder rtf = new StringBuilder(@"{\rtf1\ansi{\fonttbl{\f0 " + font.Name + @";}}{\colortbl ;"
-                + Rgb(textColor) + Rgb(backColor) + @"}\f0\fs" + (int)Math.Round(font.SizeInPoints * 2) + @"\cf1\highlight2 ");
-            foreach (char c in text)
-            {
-                if (c == '\\' || c == '{' || c == '}') rtf.Append('\\').Append(c);
-                else if (c == '\n') rtf.Append(@"\par ");
-                else if (c > 127) rtf.Append(@"\u").Append((int)c).Append('?');
-                else rtf.Append(c);
-            }
-            SelectedRtf = rtf.Append('}').ToString();
+            int start = SelectionStart;
+            SelectedText = text = Paragraphs(text);
+            Select(start, text.Length);
+            SelectionFont = font;
+            SelectionColor = Color.FromName(textColor.ToString());
+            Select(start + text.Length, 0);
         }
 
-        private static string Rgb(RtfColor color)
+        // Mono's box breaks the line on "\n" and "\r\n" but not on a lone "\r".
+        private static string Paragraphs(string text)
         {
-            Color c = Color.FromName(color.ToString());
-            return string.Format(@"\red{0}\green{1}\blue{2};", c.R, c.G, c.B);
+            return text == null ? null : text.Replace("\r\n", "\n").Replace('\r', '\n');
         }
 
         /// <summary>
