@@ -111,7 +111,7 @@ namespace WeatherReport
             this.panel1.Controls.Add(this.rb_ZipExtension);
             this.panel1.Location = new System.Drawing.Point(34, 184);
             this.panel1.Name = "panel1";
-            this.panel1.Size = new System.Drawing.Size(596, 30);
+            this.panel1.Size = new System.Drawing.Size(650, 30);
             this.panel1.TabIndex = 14;
             // 
             // rbProfileExtension
@@ -129,7 +129,7 @@ namespace WeatherReport
             // rb_ZipExtension
             // 
             this.rb_ZipExtension.AutoSize = true;
-            this.rb_ZipExtension.Location = new System.Drawing.Point(377, 8);
+            this.rb_ZipExtension.Location = new System.Drawing.Point(420, 8);
             this.rb_ZipExtension.Name = "rb_ZipExtension";
             this.rb_ZipExtension.Size = new System.Drawing.Size(172, 17);
             this.rb_ZipExtension.TabIndex = 0;
