@@ -95,6 +95,14 @@ namespace Tests
             return main;
         }
 
+        /// <summary>Chooses a line of the main window's Screens menu; returns the screen it opens.</summary>
+        static T Screen<T>(frmWeatherData main, string text) where T : Form
+        {
+            ToolStripMenuItem screens = (ToolStripMenuItem)main.MainMenuStrip.Items[1];
+            screens.DropDownItems.Cast<ToolStripItem>().First(i => i.Text == text).PerformClick();
+            return main.MdiChildren.OfType<T>().Last();
+        }
+
         [Fact]
         public void OutputsAreReadFromTheUnit()
         {
@@ -142,15 +150,15 @@ namespace Tests
                 CommDescriptorCollection.getCdcBySystemName("Main"), 0, true) ? slot.Text + "/" + running.Text : "failed";
             using (frmWeatherData main = Main())
             {
+                frmSemiAuto semiAuto = Screen<frmSemiAuto>(main, "Semi-auto start/stop");
+                ((DomainUpDown)semiAuto.Controls.Find("uDTargetProg", true)[0]).SelectedIndex = 1;
+                ((NumericUpDown)semiAuto.Controls.Find("uDSlot", true)[0]).Value = 3;
                 foreach (bool start in new[] { true, false })
-                    using (frmSemiAuto semiAuto = new frmSemiAuto("001", start, 2, "2.45"))
-                    {
-                        semiAuto.Owner = main;
-                        semiAuto.Show();
-                        ((NumericUpDown)semiAuto.Controls.Find("uDSlot", true)[0]).Value = 3;
-                        ((Button)semiAuto.Controls.Find("button1", true)[0]).PerformClick();
-                        Assert.Equal(start ? "2/1" : "255/1", program2());
-                    }
+                {
+                    ((RadioButton)semiAuto.Controls.Find(start ? "rbStartProg" : "rbStopProg", true)[0]).Checked = true;
+                    ((Button)semiAuto.Controls.Find("button1", true)[0]).PerformClick();
+                    Assert.Equal(start ? "2/1" : "255/1", program2());
+                }
             }
         }
 
@@ -199,6 +207,29 @@ namespace Tests
                 flow.Text = "";
                 Assert.True(CommSupport.doComm(null, "", CommSelection.Receive, Panel(flow), null, CommDescriptorCollection.getCdcBySystemName("Main"), 0, true));
                 Assert.Equal(new string('0', 194), flow.Text);
+            }
+        }
+
+        [Fact]
+        public void AlarmsOfASystemAreReadFromEachUnitAndOnlyWithGroupOperations()
+        {
+            Sql("INSERT INTO [unit table] ([Unit Code], [unit des], field_version, UnitURL, num_station) VALUES ('002', 'South', '2.45', '127.0.0.1:" + unitPort + "', 12)",
+                "INSERT INTO [Sys unit select table] VALUES (1, 2)");
+            frmWeatherData.sappConfig.showSystemsOnUnitList = true;
+            using (frmWeatherData main = Main())
+            {
+                // Behind the lock: the system's screen made as the menu makes it once granted.
+                frmAlarms alarms = new frmAlarms("Main", true, main);
+                alarms.Show();
+                Assert.True(alarms.receive(false, true));
+                string history = main.fHist.Controls.Find("richTextBox1", true)[0].Text;
+                Assert.Contains("Receive Alarms: unit 001 done.", history);
+                Assert.Contains("Receive Alarms: unit 002 done.", history);
+
+                TreeView units = (TreeView)main.Controls.Find("unitList", true)[0];
+                units.SelectedNode = units.Nodes[0];
+                Assert.False((bool)typeof(frmAlarms).GetField("isSystemMode", BindingFlags.NonPublic | BindingFlags.Instance)
+                    .GetValue(Screen<frmAlarms>(main, "Alarms")));
             }
         }
 

@@ -11,7 +11,8 @@ namespace Tests
 {
     /// <summary>
     /// The users, profile package, map and station settings screens, each opened from the main
-    /// window's Screens menu in a profile of its own that is removed afterwards.
+    /// window's Screens menu (or made directly where lite mode locks it) in a profile of its own
+    /// that is removed afterwards.
     /// </summary>
     [Collection("Forms")]
     public class UserTests : IDisposable
@@ -38,13 +39,23 @@ namespace Tests
                         Directory.Delete(personal + dir + p, true);
         }
 
-        /// <summary>The screen the Screens menu line opens, as a child of the main window.</summary>
-        private T Open<T>(string menuText) where T : Form
+        /// <summary>
+        /// The screen the Screens menu line opens, as a child of the main window; a screen that lite
+        /// mode locks is made directly (make), as the line makes it once granted.
+        /// </summary>
+        private T Open<T>(string menuText, Func<T> make = null) where T : Form
         {
             if (main == null)
             {
                 main = new frmWeatherData();
                 main.Show();
+            }
+            if (make != null)
+            {
+                T screen = make();
+                screen.MdiParent = main;
+                screen.Show();
+                return screen;
             }
             var screens = (ToolStripMenuItem)main.MainMenuStrip.Items.Cast<ToolStripItem>().First(i => i.Text == "&Screens");
             screens.DropDownItems.Cast<ToolStripItem>().First(i => i.Text == menuText).PerformClick();
@@ -157,7 +168,7 @@ namespace Tests
         public void ProfileIsExportedToAZipAndImportedIntoANewProfile()
         {
             Sql("INSERT INTO [unit table] ([Unit Code], [unit des]) VALUES ('007', 'Range')");
-            var package = Open<frmPackage>("Profile package");
+            var package = Open("Profile package", () => new frmPackage());
             Find<CheckBox>(package, "cbIncludeDatabase").Checked = true;
             Find<TextBox>(package, "tbProfileName").Text = profile;
             Find<Button>(package, "button1").PerformClick();
@@ -193,7 +204,7 @@ namespace Tests
             Directory.CreateDirectory(pictures);
             using (var picture = new System.Drawing.Bitmap(400, 300))
                 picture.Save(pictures + "/001.bmp", System.Drawing.Imaging.ImageFormat.Bmp);
-            var map = Open<frmChoices>("Map");
+            var map = Open("Map", () => new frmChoices("001"));
             Assert.True(map.showImage);
             map.ContextMenuStrip.Items[0].PerformClick();
             var palette = Application.OpenForms.OfType<frmShadow>().Single();

@@ -1,6 +1,7 @@
 using System;
 using System.IO;
 using System.Linq;
+using System.Windows.Forms;
 using Xunit;
 using DataBeans;
 using WeatherReport;
@@ -120,6 +121,22 @@ namespace Tests
             }
         }
     
+
+        [Fact]
+        public void LiteModeLocksTheLicensedScreensAndHidesTheProfileSelector()
+        {
+            frmWeatherData.loadConfiguration();
+            frmWeatherData.sappConfig.alwaysShowProfiles = true;
+            using (var main = new frmWeatherData())
+            {
+                main.Show();
+                var screens = ((ToolStripMenuItem)main.MainMenuStrip.Items[1]).DropDownItems.Cast<ToolStripItem>().ToList();
+                Assert.Equal(new[] { "Profile package", "Map", "New weather source", "Weather stations", "Weather monitors" },
+                    screens.Where(i => !i.Enabled).Select(i => i.Text));
+                Assert.DoesNotContain(screens, i => i.Text.StartsWith("Form"));
+                Assert.False(main.Controls.Find("toolStrip1", true)[0].Visible);
+            }
+        }
 
         [Fact]
         public void DatabaseIsUpgradedAndCompactedInPlace()

@@ -96,8 +96,6 @@ namespace Tests
             Assert.Equal(StationType.WeatherReach, all[0].stationType);
             Assert.Equal(PollingTimeSource.UseGlobal, all[0].pollingTimeSource);
             Assert.Equal(DateTime.Today.AddHours(6), all[0].localPollTime);
-            Assert.Equal("North", frmWeatherData.firstWeatherStation(StationType.WeatherReach));
-            Assert.Equal("", frmWeatherData.firstWeatherStation(StationType.VantagePro));
         }
 
         [Fact]

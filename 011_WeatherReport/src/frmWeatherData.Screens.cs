@@ -1,3 +1,4 @@
+using System;
 using System.Windows.Forms;
 
 namespace WeatherReport
@@ -10,6 +11,7 @@ namespace WeatherReport
         /// </summary>
         private void addScreens()
         {
+            Func<bool> weatherSources = delegate { return sappConfig.grant_WeatherSources; };
             addScreen("Configuration", delegate { return new frmConfigMain(); }, null);
             addScreen("Event history", delegate { return fHist; }, null);
             addScreen("Information grid", delegate { return fGrid; }, null);
@@ -18,25 +20,23 @@ namespace WeatherReport
             addScreen("Flow graph", delegate { return new frmFlowGraph(selectedUnitCode(), false, this, true); }, null);
             addScreen("Flow zones", delegate { return new frmFlowZones(this); }, null);
             addScreen("Users", delegate { return new frmUserManager(); }, null);
-            addScreen("Profile package", delegate { return new frmPackage(); }, null);
-            addScreen("Map", delegate { return new frmChoices(selectedUnitCode()); }, null);
+            addScreen("Profile package", delegate { return new frmPackage(); }, delegate { return sappConfig.grant_Profiles; });
+            addScreen("Map", delegate { return new frmChoices(selectedUnitCode()); }, delegate { return sappConfig.grant_Mapping; });
             addScreen("Station settings", delegate { return new frmZoneData(selectedUnitCode()); }, null);
-            addScreen("Form4", delegate { return new Form4(); }, null);
-            addScreen("Outputs", delegate { return new frmOutputs(selectedUnitCode(), false, this); }, null);
-            addScreen("Alarms", delegate { return new frmAlarms(selectedUnitCode(), false, this); }, null);
-            addScreen("Semi-auto start/stop", delegate { return new frmSemiAuto(selectedUnitCode(), true, 1, FormUtility.Utility.loadFieldUnitVersion(selectedUnitCode()).ToString(System.Globalization.CultureInfo.InvariantCulture)); }, null);
-            addScreen("New weather source", delegate { return new frmNewWeatherSource(); }, null);
-            addScreen("WeatherReach station", delegate { return new frmWeatherReach(firstWeatherStation(StationType.WeatherReach)); }, null);
-            addScreen("Vantage Pro station", delegate { return new frmVantagePro(firstWeatherStation(StationType.VantagePro)); }, null);
-            addScreen("Turf weather station", delegate { return new frmTurfWeather(firstWeatherStation(StationType.TurfWeather)); }, null);
-            addScreen("ET106 station", delegate { return new frmET106(firstWeatherStation(StationType.Campbell)); }, null);
+            addScreen("Outputs", delegate { string system = selectedSystem(); return new frmOutputs(system ?? selectedUnitCode(), system != null, this); }, null);
+            addScreen("Alarms", delegate { string system = selectedSystem(); return new frmAlarms(system ?? selectedUnitCode(), system != null, this); }, null);
+            addScreen("Semi-auto start/stop", delegate { return new frmSemiAuto(selectedUnitCode(), true, 1, FormUtility.Utility.loadFieldUnitVersion(selectedUnitCode()).ToString(System.Globalization.CultureInfo.InvariantCulture)) { Owner = this }; }, null);
+            addScreen("New weather source", delegate { return new frmNewWeatherSource(); }, weatherSources);
+            ToolStripMenuItem stations = new ToolStripMenuItem("Weather stations");
+            stations.Tag = new Screen { granted = weatherSources };
+            screensMenu.DropDownItems.Add(stations);
+            screensMenu.DropDownOpening += delegate { listWeatherStations(stations); };
             addScreen("Sentinel ET and rain", delegate { return sentinelScreen(); }, null);
-            addScreen("Form6", delegate { return new Form6(); }, null);
             ToolStripMenuItem descriptions = new ToolStripMenuItem("Program descriptions");
-            for (int p = 0; p < 16; p++) { int prog = p; addScreen("Program " + (p + 1), delegate { return new frmProgramDescription(selectedUnitCode(), prog); }, null); ToolStripItem item = screensMenu.DropDownItems[screensMenu.DropDownItems.Count - 1]; screensMenu.DropDownItems.Remove(item); descriptions.DropDownItems.Add(item); }
+            for (int p = 0; p < 16; p++) { int prog = p; addScreen("Program " + (p + 1), delegate { return new frmProgramDescription(selectedUnitCode(), prog); }, null, descriptions); }
             screensMenu.DropDownItems.Add(descriptions);
-            addScreen("Rain days off", delegate { TreeNode n = unitList.SelectedNode; return n != null && n.Parent == null && sappConfig.showSystemsOnUnitList ? new frmRainOff(n.Text, true) : new frmRainOff(selectedUnitCode(), false); }, null);
-            addScreen("Weather monitors", delegate { return new frmNewRainMonitor(); }, null);
+            addScreen("Rain days off", delegate { string system = selectedSystem(); return new frmRainOff(system ?? selectedUnitCode(), system != null); }, null);
+            addScreen("Weather monitors", delegate { return new frmNewRainMonitor(); }, weatherSources);
             addScreen("Description based parameters", delegate { return new frmProgramDescriptionSelect(); }, null);
         }
 
@@ -51,6 +51,16 @@ namespace WeatherReport
                 node = node != null ? node.Nodes[0] : unitList.Nodes.Count == 0 ? null :
                     unitList.Nodes[0].Nodes.Count > 0 ? unitList.Nodes[0].Nodes[0] : unitList.Nodes[0];
             return node == null ? "" : node.Text.Split(' ')[0];
+        }
+
+        /// <summary>
+        /// The system selected in the unit list (systems shown), for the screens that work on a
+        /// whole system; null when none is, or when group operations are not granted.
+        /// </summary>
+        private string selectedSystem()
+        {
+            TreeNode node = unitList.SelectedNode;
+            return node != null && node.Parent == null && sappConfig.showSystemsOnUnitList && sappConfig.grant_GroupOperations ? node.Text : null;
         }
     }
 }

@@ -1,4 +1,5 @@
 using System;
+using System.Collections.Generic;
 using System.Windows.Forms;
 
 namespace WeatherReport
@@ -24,16 +25,34 @@ namespace WeatherReport
             }
         }
 
-        /// <summary>
-        /// The first weather source of the type (by name), or "" when there is none.
-        /// </summary>
-        public static string firstWeatherStation(StationType type)
+        /// <summary>The screen of each type of weather source that has one, made for a source by its name.</summary>
+        private static readonly Dictionary<StationType, Func<string, Form>> stationScreens = new Dictionary<StationType, Func<string, Form>>
         {
-            WeatherStations all = new WeatherStations();
-            foreach (WeatherStation ws in WeatherStation.getAllWeatherStations(all))
-                if (ws.stationType == type)
-                    return ws.weatherStationName;
-            return "";
+            { StationType.WeatherReach, name => new frmWeatherReach(name) },
+            { StationType.VantagePro, name => new frmVantagePro(name) },
+            { StationType.TurfWeather, name => new frmTurfWeather(name) },
+            { StationType.Campbell, name => new frmET106(name) }
+        };
+
+        /// <summary>
+        /// Lists in the menu one screen for each weather source, named by it and made by its type;
+        /// a source listed before keeps its line (and its open screen).
+        /// </summary>
+        private void listWeatherStations(ToolStripMenuItem menu)
+        {
+            ToolStripItem[] listed = new ToolStripItem[menu.DropDownItems.Count];
+            menu.DropDownItems.CopyTo(listed, 0);
+            menu.DropDownItems.Clear();
+            foreach (WeatherStation ws in WeatherStation.getAllWeatherStations(new WeatherStations()))
+            {
+                string name = ws.weatherStationName;
+                Func<string, Form> screen;
+                ToolStripItem item = Array.Find(listed, i => i.Text == name);
+                if (item != null)
+                    menu.DropDownItems.Add(item);
+                else if (stationScreens.TryGetValue(ws.stationType, out screen))
+                    addScreen(name, delegate { return screen(name); }, null, menu);
+            }
         }
 
         /// <summary>

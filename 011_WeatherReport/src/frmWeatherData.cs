@@ -251,7 +251,7 @@ namespace WeatherReport
             if (!profileSelector.Items.Contains(active))
                 profileSelector.Items.Add(active);
             profileSelector.SelectedItem = active;
-            toolStrip1.Visible = showSelector || profileSelector.Items.Count > 1;
+            toolStrip1.Visible = sappConfig.grant_Profiles && (showSelector || profileSelector.Items.Count > 1);
             populatingProfiles = false;
         }
 
@@ -425,10 +425,10 @@ namespace WeatherReport
         }
 
         /// <summary>
-        /// Adds a screen to the Screens menu. Choosing it brings its window forward, made anew as
-        /// a child of this window when it is not open.
+        /// Adds a screen to the Screens menu (or to the menu given). Choosing it brings its window
+        /// forward, made anew as a child of this window when it is not open.
         /// </summary>
-        private void addScreen(string text, Func<Form> create, Func<bool> granted)
+        private void addScreen(string text, Func<Form> create, Func<bool> granted, ToolStripMenuItem menu = null)
         {
             Screen screen = new Screen();
             screen.create = create;
@@ -436,7 +436,7 @@ namespace WeatherReport
             ToolStripMenuItem item = new ToolStripMenuItem(text);
             item.Tag = screen;
             item.Click += delegate { showScreen(screen); };
-            screensMenu.DropDownItems.Add(item);
+            (menu ?? screensMenu).DropDownItems.Add(item);
         }
 
         private void showScreen(Screen screen)
