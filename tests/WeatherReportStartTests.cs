@@ -122,24 +122,41 @@ namespace Tests
     
 
         [Fact]
-        public void DatabaseIsUpgradedAndCompactedInPlace()
+        public void AnOlderDatabaseIsBroughtUpToDateWhenTheMainWindowOpensIt()
         {
             frmWeatherData.loadConfiguration();
             string path = frmWeatherData.sappConfig.primaryDatabasePath;
-            var config = new Db_Config_Tbl();
-            config.load();
-            config.setCentralVersion(5.0f);
-            config.store();
+            var db = new DAO.DBEngineClass().Workspaces[0].OpenDatabase(path);
+            db.TableDefs["config_tbl"].Fields.Delete("ETSource");
+            db.Execute("UPDATE config_tbl SET [Central Ver] = 5");
+            db.Close();
             using (var main = new frmWeatherData())
             {
-                Assert.Equal("5", MDBUpdater.Updater.GetDataBaseVersion(path).Trim());
-                main.updateDatabaseSchema(path);
+                Assert.True(main.setSecurityContext(null, null));
                 Assert.Equal("5.2", MDBUpdater.Updater.GetDataBaseVersion(path).Trim());
+            }
+        }
 
-                main.compactDatabase(path, true);
-                Assert.False(File.Exists(path.Replace('\\', '/') + ".compacted"));
-                Assert.Equal("5.2", MDBUpdater.Updater.GetDataBaseVersion(path).Trim());
-                Assert.True(DBUtil.TestConnection());
+        [Fact]
+        public void CompactDatabaseOfTheFileMenuShrinksTheConfiguredFileInPlace()
+        {
+            frmWeatherData.loadConfiguration();
+            string file = frmWeatherData.sappConfig.primaryDatabasePath.Replace('\\', '/');
+            using (var main = new frmWeatherData())
+            {
+                var config = new Db_Config_Tbl();
+                config.load();
+                config.setSounds(new string('x', 100000));
+                config.store();
+                config.setSounds("beep");
+                config.store();
+                long before = new FileInfo(file).Length;
+
+                main.compactDatabase(frmWeatherData.sappConfig.primaryDatabasePath, true);
+                Assert.True(new FileInfo(file).Length < before);
+                Assert.False(File.Exists(file + ".compacted"));
+                config.load();
+                Assert.Equal("beep", config.getSounds());
             }
         }
     }

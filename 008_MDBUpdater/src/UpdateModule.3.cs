@@ -40,6 +40,12 @@ namespace MDBUpdater
             {
                 field = td.CreateField("ETSource", DAO.DataTypeEnum.dbText, 3);
                 td.Fields.Append(field);
+                // config_tbl's reader takes ETSource as text, never null.
+                rs = db.OpenRecordset("config_tbl");
+                rs.Edit();
+                rs.Fields["ETSource"].Value = "";
+                rs.Update();
+                rs.Close();
             }
             // See if a field exists in the table
             FieldFound = false;

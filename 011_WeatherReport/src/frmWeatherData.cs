@@ -46,6 +46,8 @@ namespace WeatherReport
             fHist.MdiParent = this;
             fGrid = new frmInfoGrid();
             fGrid.MdiParent = this;
+            if (File.Exists(sappConfig.primaryDatabasePath))
+                updateDatabaseSchema(sappConfig.primaryDatabasePath);
 
             foreach (Control c in Controls)
                 if (c is MdiClient)
@@ -148,6 +150,7 @@ namespace WeatherReport
         {
             closeChildWindows();
             updateDatabaseSchema(sappConfig.primaryDatabasePath);
+            loadSelectionListsFromCurrentDB(true, true, true);
             MessageBox.Show("Database upgraded: " + sappConfig.primaryDatabasePath, "Sentinel WMS", MessageBoxButtons.OK, MessageBoxIcon.Information);
         }
 
@@ -267,6 +270,8 @@ namespace WeatherReport
             closeChildWindows();
             ProfileName = name;
             loadConfiguration();
+            if (File.Exists(sappConfig.primaryDatabasePath))
+                updateDatabaseSchema(sappConfig.primaryDatabasePath);
             if (!setSecurityContext(null, null))
                 ShowCredentialsDialog(false);
             updateLanguage();

@@ -66,7 +66,7 @@ namespace DAO
             using (SqliteConnection conn = Database.Attach(SrcName))
             using (SqliteCommand cmd = new SqliteCommand("VACUUM INTO @p0", conn))
             {
-                cmd.Parameters.AddWithValue("@p0", DstName);
+                cmd.Parameters.AddWithValue("@p0", DstName.Replace('\\', System.IO.Path.DirectorySeparatorChar));
                 cmd.ExecuteNonQuery();
             }
         }
@@ -109,9 +109,10 @@ namespace DAO
             conn = Attach(path);
         }
 
+        // Jet takes a path written with \ as Windows does; SQLite takes the machine's separator.
         internal static SqliteConnection Attach(string path)
         {
-            SqliteConnection c = new SqliteConnection("Data Source=" + path + ";FailIfMissing=True;Journal Mode=WAL");
+            SqliteConnection c = new SqliteConnection("Data Source=" + path.Replace('\\', System.IO.Path.DirectorySeparatorChar) + ";FailIfMissing=True;Journal Mode=WAL");
             c.Open();
             return c;
         }
@@ -426,7 +427,8 @@ namespace DAO
         private string SqlDefault()
         {
             string s = Convert.ToString(DefaultValue, CultureInfo.InvariantCulture);
-            if (string.IsNullOrEmpty(s)) return null;
+            // A Jet Yes/No field holds no null: the rows there when it is added read No.
+            if (string.IsNullOrEmpty(s)) return type == 1 ? "0" : null;
             double number;
             if (s.Length >= 2 && s[0] == '"' && s[s.Length - 1] == '"') s = s.Substring(1, s.Length - 2);
             else if (double.TryParse(s, NumberStyles.Float, CultureInfo.InvariantCulture, out number)) return s;

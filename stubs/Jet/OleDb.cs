@@ -59,8 +59,16 @@ namespace System.Data.OleDb
             return new OleDbTransaction(Inner.BeginTransaction());
         }
 
+        internal readonly List<OleDbDataReader> Readers = new List<OleDbDataReader>();
+
+        /// <summary>
+        /// Closes the readers left open on it too, as Jet does: SQLite keeps a connection with an
+        /// open reader, and its write-ahead log, until the reader is collected.
+        /// </summary>
         public void Close()
         {
+            foreach (OleDbDataReader r in Readers) r.Close();
+            Readers.Clear();
             if (Inner != null) Inner.Close();
             Inner = null;
         }
@@ -119,7 +127,9 @@ namespace System.Data.OleDb
         {
             List<string> statements = JetSql.Translate(CommandText);
             SqliteCommand c = Prepare(statements[statements.Count - 1]);
-            return new OleDbDataReader(c, Run(() => c.ExecuteReader()));
+            OleDbDataReader r = new OleDbDataReader(c, Run(() => c.ExecuteReader()));
+            connection.Readers.Add(r);
+            return r;
         }
 
         public object ExecuteScalar()
