@@ -125,6 +125,24 @@ namespace Tests
         }
 
         [Fact]
+        public void ReceivingAnEt106OrTurfStationShowsItsReadingsAndAddsThemToItsHistory()
+        {
+            Station("ET106", StationType.Campbell);
+            Station("Turf", StationType.TurfWeather);
+            using (frmWeatherData main = new frmWeatherData())
+            {
+                frmET106 et106 = new frmET106("ET106");
+                et106.MdiParent = main;
+                Assert.True(et106.receive(true, false));
+                Assert.EndsWith(" %", Text(et106, "groWeatherFdiTextBox3"));
+                frmTurfWeather turf = new frmTurfWeather("Turf");
+                turf.MdiParent = main;
+                Assert.True(turf.receive(true, false));
+                Assert.Single(((Xceed.Grid.GridControl)turf.Controls.Find("gridControl1", true)[0]).DataRows);
+            }
+        }
+
+        [Fact]
         public void PollingAWeatherReachStoresItsEtForTheUnitsOfItsSystem()
         {
             Station("Reach", StationType.WeatherReach);
@@ -137,6 +155,9 @@ namespace Tests
                 string shown = Text(screen, "tbEtValue");
                 decimal etShown = decimal.Parse(shown.Substring(0, shown.IndexOf(' ')));
                 Assert.True(etShown > 0);
+                Func<string, decimal> value = box => decimal.Parse(FormUtility.Utility.stripNonNumericSuffix(Text(screen, box)));
+                Assert.True(value("groWeatherFdiTextBox60") > value("groWeatherFdiTextBox59")); // humidity: high, low
+                Assert.True(value("groWeatherFdiTextBox50") > value("groWeatherFdiTextBox49")); // wind: high, low
                 Db_HistoricalData stored = new Db_HistoricalData();
                 stored.setUnitCode("001");
                 stored.setHistType(WeatherReportDb.EtHistType);

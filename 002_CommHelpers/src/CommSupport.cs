@@ -300,9 +300,9 @@ namespace CommHelpers
 		/*========================================================================
 		 * A parameter's value from the unit's bytes: BCD as its decimal value;
 		 * decimal numbers and the named parts of a date or time (up to four bytes)
-		 * as a number, high byte first; a 4-byte float type as a float; text types
-		 * as text; other data (codes, flags, per-output lists) as its hex digits,
-		 * two a byte.
+		 * as a number, high byte first; a 4-byte float type, or 4 bytes of text in
+		 * hex big endian, as a float; text types as text; other data (codes, flags,
+		 * per-output lists) as its hex digits, two a byte.
 		 *=========================================================================*/ 
 		static object decode(FieldParameterSpecifier fps, byte[] data)
 		{
@@ -312,6 +312,8 @@ namespace CommHelpers
 			{
 				case DataTypeConstant.String:
 				case DataTypeConstant.DataTypeAsciiString:
+					if (data.Length == 4 && fps.Encoding1 == ParameterEncoding.HEX_ASCII_BIG_ENDIAN)
+						goto case DataTypeConstant.Float;
 					return Encoding.GetEncoding(28591).GetString(data);
 				case DataTypeConstant.BCD:
 					return data.Length > 0 && data.Length <= 4 ? (object)int.Parse(digits) : digits;
@@ -346,14 +348,16 @@ namespace CommHelpers
 		}
 
 		/*========================================================================
-		 * A value in a piped device's reply: a 4-byte float type as a float,
-		 * longer data as the unit's data, others as a number, high byte first
-		 * (a HexInt time stamp as a long, a Signed2 value as 16-bit signed).
+		 * A value in a piped device's reply: a 4-byte float type (or text in hex
+		 * big endian) as a float, longer data as the unit's data, others as a
+		 * number, high byte first (a HexInt time stamp as a long, a Signed2 value
+		 * as 16-bit signed).
 		 *=========================================================================*/ 
 		static object decodePiped(FieldParameterSpecifier fps, byte[] data)
 		{
 			bool floatType = fps.DataType == DataTypeConstant.Float || fps.DataType == DataTypeConstant.Single ||
-				fps.DataType == DataTypeConstant.FloatingPoint || fps.DataType == DataTypeConstant.float32;
+				fps.DataType == DataTypeConstant.FloatingPoint || fps.DataType == DataTypeConstant.float32 ||
+				(fps.DataType == DataTypeConstant.String && fps.Encoding1 == ParameterEncoding.HEX_ASCII_BIG_ENDIAN);
 			if (data.Length == 0 || data.Length > 4 || (data.Length == 4 && floatType))
 				return decode(fps, data);
 			int number = 0;

@@ -11,7 +11,8 @@ namespace WeatherReport
     /// <summary>
     /// The ET106 station screen: its readings come in one pipe reply (et106BigSwath), its site
     /// (latitude, longitude or elevation, the one chosen) and its clock are read and set on the
-    /// second tab, its history is on the third. Queries are made as frmTurfWeather makes them.
+    /// second tab, its history (a snapshot added by each reading) is on the third. Queries are
+    /// made as frmTurfWeather makes them.
     /// </summary>
     public partial class frmET106
     {
@@ -28,11 +29,19 @@ namespace WeatherReport
             this.currentWeatherStationName = currentWeatherStationName;
             lblStation.Text = currentWeatherStationName;
             setupForUnits();
+            reloadHistoryGrid();
+            rbLat.Checked = true;
+        }
+
+        /// <summary>
+        /// The station's history in the grid, without its TimeStamp column.
+        /// </summary>
+        private void reloadHistoryGrid()
+        {
             frmVantagePro.setupHistoryGrid(currentWeatherStationName, gridControl1);
             foreach (Xceed.Grid.Column c in gridControl1.Columns)
                 if (c.FieldName.Equals("TimeStamp"))
                     c.Visible = false;
-            rbLat.Checked = true;
         }
 
         protected override void Dispose(bool disposing)
@@ -206,8 +215,15 @@ namespace WeatherReport
         {
             ResourceManager rm = new ResourceManager("WeatherReport.Sentinel", System.Reflection.Assembly.GetExecutingAssembly());
             frmTurfWeather.setPipeQuery(fdiTextBox56);
-            return StationComm.doComm(this, currentWeatherStationName, rm.GetString("fsen_15"), CommSelection.COMM_SELECTION_NONE,
+            bool ok = StationComm.doComm(this, currentWeatherStationName, rm.GetString("fsen_15"), CommSelection.COMM_SELECTION_NONE,
                 errorProvider1, unattendedMode, showHistory, notif, groupBox34.Controls);
+            if (ok)
+            {
+                frmVantagePro.dumpGuiToXML_HST_File(currentWeatherStationName, groWeatherFdiTextBox76, groWeatherFdiTextBox81,
+                    groWeatherFdiTextBox78, groWeatherFdiTextBox92, groWeatherFdiTextBox100);
+                reloadHistoryGrid();
+            }
+            return ok;
         }
     }
 }

@@ -178,15 +178,24 @@ namespace WeatherReport
         }
 
         /// <summary>
-        /// Reads the current conditions and the station's clock.
+        /// Reads the current conditions and the station's clock, then adds the snapshot to the
+        /// station's history as Vantage Pro does.
         /// </summary>
         public bool receive(bool unattendedMode, bool showHistory, Notification notif)
         {
             ResourceManager rm = new ResourceManager("WeatherReport.Sentinel", System.Reflection.Assembly.GetExecutingAssembly());
             setPipeQuery(fdiTextBox4);
             setPipeQuery(fdiTextBox56);
-            return StationComm.doComm(this, currentWeatherStationName, rm.GetString("fsen_15"), CommSelection.COMM_SELECTION_NONE,
+            bool ok = StationComm.doComm(this, currentWeatherStationName, rm.GetString("fsen_15"), CommSelection.COMM_SELECTION_NONE,
                 errorProvider1, unattendedMode, showHistory, notif, groupBox34.Controls);
+            if (ok)
+            {
+                frmVantagePro.dumpGuiToXML_HST_File(currentWeatherStationName, groWeatherFdiTextBox76, groWeatherFdiTextBox81,
+                    groWeatherFdiTextBox78, groWeatherFdiTextBox92, groWeatherFdiTextBox100);
+                frmVantagePro.setupHistoryGrid(currentWeatherStationName, gridControl1);
+                hideUnusedColumns();
+            }
+            return ok;
         }
     }
 }

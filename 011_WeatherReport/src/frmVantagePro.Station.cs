@@ -37,6 +37,16 @@ namespace WeatherReport
         /// </summary>
         public void dumpGuiToXML_HST_File(string stationName)
         {
+            dumpGuiToXML_HST_File(stationName, groWeatherFdiTextBox31, groWeatherFdiTextBox28, groWeatherFdiTextBox20, tbRainValue, etDaily);
+        }
+
+        /// <summary>
+        /// Adds the readings the boxes given show to the station's history file (the Turf weather
+        /// and ET106 screens add theirs this way too).
+        /// </summary>
+        public static void dumpGuiToXML_HST_File(string stationName, Control temperature, Control windSpeed, Control humidity,
+            Control rainTotal, Control etTotal)
+        {
             DirectoryInfo dirInf = new DirectoryInfo(frmWeatherData.sappConfig.weatherPath);
             if (!dirInf.Exists)
                 dirInf.Create();
@@ -49,15 +59,15 @@ namespace WeatherReport
             row.Date = DateTime.Now.ToShortDateString();
             row.Time = DateTime.Now.ToShortTimeString();
             decimal value;
-            if (Decimal.TryParse(FormUtility.Utility.stripNonNumericSuffix(groWeatherFdiTextBox31.Text), out value))
+            if (Decimal.TryParse(FormUtility.Utility.stripNonNumericSuffix(temperature.Text), out value))
                 row.Temperature = value;
-            if (Decimal.TryParse(FormUtility.Utility.stripNonNumericSuffix(groWeatherFdiTextBox28.Text), out value))
+            if (Decimal.TryParse(FormUtility.Utility.stripNonNumericSuffix(windSpeed.Text), out value))
                 row.WindSpeed = value;
-            if (Decimal.TryParse(FormUtility.Utility.stripNonNumericSuffix(groWeatherFdiTextBox20.Text), out value))
+            if (Decimal.TryParse(FormUtility.Utility.stripNonNumericSuffix(humidity.Text), out value))
                 row.Humidity = value;
-            if (Decimal.TryParse(FormUtility.Utility.stripNonNumericSuffix(tbRainValue.Text), out value))
+            if (Decimal.TryParse(FormUtility.Utility.stripNonNumericSuffix(rainTotal.Text), out value))
                 row.RainTotal = value;
-            if (Decimal.TryParse(FormUtility.Utility.stripNonNumericSuffix(etDaily.Text), out value))
+            if (Decimal.TryParse(FormUtility.Utility.stripNonNumericSuffix(etTotal.Text), out value))
                 row.ETTotal = value;
             history.Snapshot.AddSnapshotRow(row);
             history.WriteXml(file, XmlWriteMode.IgnoreSchema);

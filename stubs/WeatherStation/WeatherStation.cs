@@ -91,7 +91,8 @@ namespace WeatherStation
         }
 
         /// <summary>A reading or setup query (setup queries start with two length bytes): the
-        /// destination and five signed 16-bit values for it, temperatures in tenths of a degree C,
+        /// destination and five signed 16-bit values for it (a reading, then the day's low and high
+        /// temperature, or high and low humidity and wind), temperatures in tenths of a degree C,
         /// wind in tenths of m/s, humidity in %, rain and ET in hundredths of a mm, times as
         /// minutes of the day.</summary>
         static byte[] weatherReach(Weather w, byte destination, DateTime now)
@@ -100,8 +101,8 @@ namespace WeatherStation
             switch (destination)
             {
                 case 0x05: v = new int[] { tenths(w.tempC), tenths(w.tempLowC), tenths(w.tempHighC), 0, 0 }; break;
-                case 0x21: v = new int[] { tenths(w.windMph * 0.447), tenths(w.windAvgMph * 0.447), w.windDirection, 0, 0 }; break;
-                case 0x24: v = new int[] { (int)Math.Round(w.humidity), (int)w.humidityLow, (int)w.humidityHigh, 0, 0 }; break;
+                case 0x21: v = new int[] { tenths(w.windMph * 0.447), tenths(w.windHighMph * 0.447), tenths(w.windLowMph * 0.447), 0, 0 }; break;
+                case 0x24: v = new int[] { (int)Math.Round(w.humidity), (int)w.humidityHigh, (int)w.humidityLow, 0, 0 }; break;
                 case 0x1C: v = new int[] { hundredths(w.rainDayIn * 25.4), 0, 0, 0, 0 }; break;
                 case 0x1D: v = new int[] { hundredths(w.rainWeekIn * 25.4), 0, 0, 0, 0 }; break;
                 case 0x27: v = new int[] { hundredths(w.etDayIn * 25.4), 0, 0, 0, 0 }; break;
@@ -118,8 +119,8 @@ namespace WeatherStation
         }
 
         /// <summary>A value table asked for by name: 4-byte floats from offset 12 (metric for
-        /// the Turf station's whMeasArray, F, inches and mph for the ET106's et106BigSwath), the
-        /// clock as seconds since 1990.</summary>
+        /// the Turf station's whMeasArray, F, inches and mph for the ET106's et106BigSwath but its
+        /// current temperature in C, as the screen reads it), the clock as seconds since 1990.</summary>
         byte[] named(Weather w, string name, int byteCount, DateTime now)
         {
             byte[] reply = new byte[byteCount];
@@ -134,7 +135,7 @@ namespace WeatherStation
                         (float)w.tempHighC, (float)w.tempLowC, (float)w.tempHighC - 1, (float)w.tempLowC + 1 };
                     break;
                 case "et106BigSwath":
-                    values = new float[] { 0, 13.2f, 0, 0, (float)w.tempF, 0, (float)w.humidity, (float)(w.solar / 1000),
+                    values = new float[] { 0, 13.2f, 0, 0, (float)w.tempC, 0, (float)w.humidity, (float)(w.solar / 1000),
                         (float)w.windMph, w.windDirection, 0, (float)w.rainRateIn, (float)(w.tempHighF - 1), (float)(w.tempLowF + 1),
                         (float)((w.tempHighF + w.tempLowF) / 2), (float)w.humidityHigh, (float)w.humidityLow, (float)(w.windMph * 1.5),
                         (float)w.tempHighF, (float)w.tempLowF, (float)w.etYesterdayIn, (float)w.etDayIn, (float)(w.etDayIn / 24), 0,
@@ -158,7 +159,7 @@ namespace WeatherStation
         class Weather
         {
             public double tempF, tempC, tempHighC, tempLowC, tempHighF, tempLowF, humidity, humidityHigh, humidityLow;
-            public double windMph, windAvgMph, barometerIn, pressureTrend, solar, rainRateIn, rainDayIn, rainWeekIn;
+            public double windMph, windAvgMph, windHighMph, windLowMph, barometerIn, pressureTrend, solar, rainRateIn, rainDayIn, rainWeekIn;
             public double rainMonthIn, rainYearIn, etDayIn, etYesterdayIn, etWeekIn, etMonthIn, etYearIn;
             public int windDirection;
 
@@ -178,6 +179,8 @@ namespace WeatherStation
                 humidityLow = 35;
                 windMph = 6 + 4 * Math.Sin(2 * Math.PI * hour / 8);
                 windAvgMph = 6;
+                windHighMph = 10;
+                windLowMph = 2;
                 windDirection = (int)(hour * 15) % 360;
                 barometerIn = 29.92 + 0.1 * Math.Sin(2 * Math.PI * day / 9);
                 pressureTrend = Math.Cos(2 * Math.PI * day / 9);
