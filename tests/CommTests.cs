@@ -37,7 +37,7 @@ namespace Tests
             unit = Stub("FieldUnit", out unitPort, 0);
             sink = Stub("SmtpSink", out smtpPort, 0, mail);
             frmWeatherData.sappConfig.smtpServerPort = smtpPort;
-            Sql("INSERT INTO [unit table] ([Unit Code], [unit des], field_version, UnitURL, num_station) VALUES ('001', 'North', '2.45', '127.0.0.1:" + unitPort + "', 12)",
+            Sql(new { unitPort }, "INSERT INTO [unit table] ([Unit Code], [unit des], field_version, UnitURL, num_station) VALUES ('001', 'North', '2.45', '127.0.0.1:' || @unitPort, 12)",
                 "INSERT INTO [System Table] ([System Name]) VALUES ('Main')",
                 "INSERT INTO [Sys unit select table] VALUES (1, 1)");
         }
@@ -66,14 +66,20 @@ namespace Tests
             return stub;
         }
 
-        void Sql(params string[] statements)
+        void Sql(params string[] statements) => Sql(null, statements);
+
+        void Sql(object values, params string[] statements)
         {
             using (SqliteConnection cn = new SqliteConnection("Data Source=" + db + ";Journal Mode=WAL"))
             {
                 cn.Open();
                 foreach (string s in statements)
                     using (SqliteCommand c = new SqliteCommand(s, cn))
+                    {
+                        foreach (PropertyInfo p in (values ?? new object()).GetType().GetProperties())
+                            c.Parameters.AddWithValue("@" + p.Name, p.GetValue(values));
                         c.ExecuteNonQuery();
+                    }
             }
         }
 

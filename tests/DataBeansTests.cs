@@ -2,6 +2,7 @@ using System;
 using System.Collections;
 using System.IO;
 using System.Linq;
+using System.Reflection;
 using System.Windows.Forms;
 using DataBeans;
 using EventsLibrary;
@@ -32,14 +33,20 @@ namespace Tests
                 File.Delete(f);
         }
 
-        private void Sql(params string[] statements)
+        private void Sql(params string[] statements) => Sql(null, statements);
+
+        private void Sql(object values, params string[] statements)
         {
             using (SqliteConnection cn = new SqliteConnection("Data Source=" + db + ";Journal Mode=WAL"))
             {
                 cn.Open();
                 foreach (string s in statements)
                     using (SqliteCommand c = new SqliteCommand(s, cn))
+                    {
+                        foreach (PropertyInfo p in (values ?? new object()).GetType().GetProperties())
+                            c.Parameters.AddWithValue("@" + p.Name, p.GetValue(values));
                         c.ExecuteNonQuery();
+                    }
             }
         }
 
@@ -195,7 +202,7 @@ namespace Tests
             Assert.Equal(new[] { "Main", "North" }, Db_FlowZones.getFlowZoneAndChildren(mainId, null).Cast<Db_FlowZones>().Select(z => z.getDesc()).ToArray());
             Assert.Equal(40, Db_FlowZones.getAllFlowZonesWithMaximums()[northId]);
 
-            Sql("INSERT INTO Stations ([Unit Code], Station, FlowZoneID) VALUES ('001', 1, " + northId + "), ('001', 2, 99), ('002', 1, 99)");
+            Sql(new { northId }, "INSERT INTO Stations ([Unit Code], Station, FlowZoneID) VALUES ('001', 1, @northId), ('001', 2, 99), ('002', 1, 99)");
             Assert.Equal(1, Db_Stations.cleanUpStationsAssignedToNonExistantFlowZones("001"));
             Assert.Equal("1:" + northId + "|2:|1:99", Scalar("SELECT group_concat(Station || ':' || ifnull(FlowZoneID, ''), '|') FROM (SELECT * FROM Stations ORDER BY [Unit Code], Station)"));
 
@@ -562,10 +569,10 @@ namespace Tests
         private const string Config = "INSERT INTO config_tbl (cust_name, retries, delay, [Unit Code], [Database Ver], [Central Ver], [Field Ver], [Graph Ver], ETSource, ScheduleStart) " +
             "VALUES ('Site', '3', '5', '001', 4, 4, 4, 4, 'ET1', '2024-01-03 10:00:00')";
 
-        private static string Unit(string code, string version, int maxStations, int lags)
+        private void Unit(string code, string version, int maxStations, int lags)
         {
-            return "INSERT INTO [unit table] ([Unit Code], field_version, MaxStns, day_chour, day_chour_Lags) VALUES ('" + code + "', '" + version + "', " +
-                maxStations + ", '1899-12-30 02:00:00', " + lags + ")";
+            Sql(new { code, version, maxStations, lags },
+                "INSERT INTO [unit table] ([Unit Code], field_version, MaxStns, day_chour, day_chour_Lags) VALUES (@code, @version, @maxStations, '1899-12-30 02:00:00', @lags)");
         }
 
         [Fact]
@@ -599,7 +606,9 @@ namespace Tests
         [Fact]
         public void SatelliteTimeWorksOutTheScheduleDay()
         {
-            Sql(Config, Unit("001", "2.45", 4, 0), Unit("002", "2.45", 4, -1));
+            Sql(Config);
+            Unit("001", "2.45", 4, 0);
+            Unit("002", "2.45", 4, -1);
             SatelliteTime st = new SatelliteTime { unitCode = "001" };
             Assert.Equal(0, st.convertDateToDayOfSchedule(new DateTime(2023, 12, 31, 12, 0, 0)));
             Assert.Equal(10, st.convertDateToDayOfSchedule(new DateTime(2024, 1, 10, 12, 0, 0)));
@@ -616,7 +625,8 @@ namespace Tests
 
         private void TwoStationProgram()
         {
-            Sql(Config, Unit("001", "2.45", 2, 0),
+            Unit("001", "2.45", 2, 0);
+            Sql(Config,
                 "INSERT INTO [Program table] ([Unit Code], Cluster, program, Repeats, PercentScale, Delay, ETmode, TotalCyclesPerRunday) VALUES ('001', 'A', 1, 1, 50, 5, 1, 0)",
                 "INSERT INTO Stations ([Unit Code], Station, ExpFlow, AppRate, PlantFactor) VALUES ('001', 1, 10, 1, 50), ('001', 2, 20, 1, 0)",
                 "INSERT INTO slots VALUES ('001', 'A', 1, 1, 1, 15), ('001', 'A', 1, 2, 2, 9)");
@@ -652,7 +662,8 @@ namespace Tests
         [Fact]
         public void ProgramEventsScheduleAndReportViolations()
         {
-            Sql(Config, Unit("001", "2.45", 1, 0),
+            Unit("001", "2.45", 1, 0);
+            Sql(Config,
                 "INSERT INTO FlowZones (FlowZoneID, [Desc], FlowLimit) VALUES (1, 'Main', 25)",
                 "INSERT INTO [Program table] ([Unit Code], Cluster, program, Repeats, PercentScale) VALUES ('001', 'A', 1, 0, 100), ('001', 'A', 2, 0, 100)",
                 "INSERT INTO Stations ([Unit Code], Station, ExpFlow, FlowZoneID) VALUES ('001', 1, 10, 1), ('001', 2, 20, 1)",
@@ -678,8 +689,9 @@ namespace Tests
         [Fact]
         public void ProgramListingMarksTooManyStationsOn()
         {
-            Sql(Config, Unit("001", "2.45", 1, 0),
-                "INSERT INTO Schedules VALUES ('001', 1, 6, 1, '" + string.Join(",", Enumerable.Range(1, 42)) + "')",
+            Unit("001", "2.45", 1, 0);
+            Sql(new { days = string.Join(",", Enumerable.Range(1, 42)) }, Config,
+                "INSERT INTO Schedules VALUES ('001', 1, 6, 1, @days)",
                 "INSERT INTO [Program table] ([Unit Code], Cluster, program, Schedule, Repeats, PercentScale) VALUES ('001', 'A', 1, 1, 0, 100), ('001', 'A', 2, 1, 0, 100)",
                 "INSERT INTO Stations ([Unit Code], Station, ExpFlow) VALUES ('001', 1, 10), ('001', 2, 20)",
                 "INSERT INTO slots VALUES ('001', 'A', 1, 1, 1, 10), ('001', 'A', 2, 1, 2, 10)",

@@ -162,7 +162,7 @@ namespace Tests
         static TreeNode Node(string tree, int nodeID) => Get<TreeView>(Open(), tree).Nodes.Find(nodeID.ToString(), true)[0];
 
         static DataRow SensorRow(int nodeID) =>
-            Broker.GetRowsForQuery("SELECT * FROM sensorinfo WHERE NodeID = " + nodeID).Rows.Cast<DataRow>().SingleOrDefault();
+            Broker.GetRowsForQuery("SELECT * FROM sensorinfo").Rows.Cast<DataRow>().SingleOrDefault(r => Convert.ToInt32(r["NodeID"]) == nodeID);
 
         [Fact]
         public void WelcomeScreenListsSavedCourses()

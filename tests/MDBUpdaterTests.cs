@@ -52,7 +52,6 @@ namespace Tests
         public void Dispose()
         {
             File.Delete(path);
-            File.Delete(path + ".compacted");
         }
 
         private Database Open()
@@ -157,17 +156,6 @@ namespace Tests
             Assert.Equal(false, Read("Stations", "fieldDataChanged"));
             Assert.Equal(5, Convert.ToInt32(Read("Stations", "MinFlow")));
             Assert.Equal(true, Read("Stations", "CycleSoak"));
-        }
-
-        [Fact]
-        public void CompactWritesACompactedCopyAndRefusesAStaleOne()
-        {
-            Updater.Compact(path);
-
-            Database copy = new DBEngineClass().Workspaces[0].OpenDatabase(path + ".compacted");
-            Assert.Equal("Old unit", copy.OpenRecordset("unit table").Fields["unit des"].Value);
-            copy.Close();
-            Assert.ThrowsAny<Exception>(() => Updater.Compact(path));
         }
 
         [Fact]

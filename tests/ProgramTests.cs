@@ -30,17 +30,18 @@ namespace Tests
             frmWeatherData.PathToConfig = null;
             frmWeatherData.loadConfiguration();
             db = frmWeatherData.sappConfig.primaryDatabasePath.Replace('\\', '/');
-            Sql("DELETE FROM config_tbl", "INSERT INTO config_tbl (cust_name, retries, delay, [Unit Code], [Database Ver], [Central Ver], [Field Ver], [Graph Ver], ETSource, ScheduleStart) " +
+            Sql(new { days = string.Join(",", Enumerable.Range(1, 42)), start = "1899-12-30 " + started.ToString("HH:mm:00") },
+                "DELETE FROM config_tbl", "INSERT INTO config_tbl (cust_name, retries, delay, [Unit Code], [Database Ver], [Central Ver], [Field Ver], [Graph Ver], ETSource, ScheduleStart) " +
                     "VALUES ('Site', '3', '5', '001', 4, 4, 4, 4, 'ET1', '2024-01-03 10:00:00')",
                 "INSERT INTO [unit table] ([Unit Code], [unit des], field_version, MaxStns, MaxET, day_chour, day_chour_Lags) VALUES ('001', 'North', '2.45', 1, 0.25, '1899-12-30 00:00:00', 0)",
                 "INSERT INTO [System Table] ([System Name]) VALUES ('Course')", "INSERT INTO [Sys unit select table] VALUES (1, 1)",
                 "INSERT INTO FlowZones (FlowZoneID, [Desc], IsSource, FlowLimit, ParentZoneList) VALUES (1, 'Main', 1, 25, ',')",
                 "INSERT INTO FlowZones (FlowZoneID, [Desc], IsSource, FlowLimit, ParentZoneID, TopMostParentZoneID, ParentZoneList) VALUES (2, 'East', 0, 15, 1, 1, ',1,')",
                 "INSERT INTO Stations ([Unit Code], Station, ExpFlow, AppRate, PlantFactor, FlowZoneID) VALUES ('001', 1, 10, 1.0, 100, 1), ('001', 2, 20, 1.5, 100, 2), ('001', 3, 15, 0.5, 80, 2)",
-                "INSERT INTO Schedules VALUES ('001', 1, 6, 1, '" + string.Join(",", Enumerable.Range(1, 42)) + "')",
+                "INSERT INTO Schedules VALUES ('001', 1, 6, 1, @days)",
                 "INSERT INTO [Program table] ([Unit Code], Cluster, program, Schedule, Repeats, PercentScale, WWStart, WWEnd) VALUES ('001', 'A', 1, 1, 0, 100, '8:00 PM', '8:00 AM'), ('001', 'A', 2, 1, 0, 100, '0', '0')",
                 "INSERT INTO slots VALUES ('001', 'A', 1, 1, 1, 10), ('001', 'A', 1, 2, 3, 5), ('001', 'A', 2, 1, 2, 10)",
-                "INSERT INTO starts VALUES ('001', 'A', 1, 1, '1899-12-30 " + started.ToString("HH:mm:00") + "'), ('001', 'A', 2, 1, '1899-12-30 " + started.ToString("HH:mm:00") + "')");
+                "INSERT INTO starts VALUES ('001', 'A', 1, 1, @start), ('001', 'A', 2, 1, @start)");
             main = new frmWeatherData();
             main.Show();
         }
@@ -55,14 +56,20 @@ namespace Tests
                     Directory.Delete(personal + dir + profile, true);
         }
 
-        void Sql(params string[] statements)
+        void Sql(params string[] statements) => Sql(null, statements);
+
+        void Sql(object values, params string[] statements)
         {
             using (SqliteConnection cn = new SqliteConnection("Data Source=" + db + ";Journal Mode=WAL"))
             {
                 cn.Open();
                 foreach (string s in statements)
                     using (SqliteCommand c = new SqliteCommand(s, cn))
+                    {
+                        foreach (PropertyInfo p in (values ?? new object()).GetType().GetProperties())
+                            c.Parameters.AddWithValue("@" + p.Name, p.GetValue(values));
                         c.ExecuteNonQuery();
+                    }
             }
         }
 

@@ -43,11 +43,14 @@ namespace Tests
             {
                 cn.Open();
                 foreach (string s in new[] {
-                    "INSERT INTO [unit table] ([Unit Code], [unit des], field_version, UnitURL, num_station) VALUES ('001', 'Greens', '2.45', '127.0.0.1:" + port + "', 12), ('002', 'Tees', '2.45', '127.0.0.1:" + port + "', 12)",
+                    "INSERT INTO [unit table] ([Unit Code], [unit des], field_version, UnitURL, num_station) VALUES ('001', 'Greens', '2.45', '127.0.0.1:' || @port, 12), ('002', 'Tees', '2.45', '127.0.0.1:' || @port, 12)",
                     "INSERT INTO [System Table] ([System Name]) VALUES ('North')",
                     "INSERT INTO [Sys unit select table] VALUES (1, 1), (1, 2)" })
                     using (SqliteCommand c = new SqliteCommand(s, cn))
+                    {
+                        c.Parameters.AddWithValue("@port", port);
                         c.ExecuteNonQuery();
+                    }
             }
             main = new frmWeatherData();
             main.Show();

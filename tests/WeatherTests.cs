@@ -38,11 +38,14 @@ namespace Tests
             {
                 cn.Open();
                 foreach (string sql in new[] {
-                    "INSERT INTO [unit table] ([Unit Code], [unit des], field_version, UnitURL, MaxStns) VALUES ('001', 'North', '2.45', '127.0.0.1:" + unitPort + "', 12)",
+                    "INSERT INTO [unit table] ([Unit Code], [unit des], field_version, UnitURL, MaxStns) VALUES ('001', 'North', '2.45', '127.0.0.1:' || @unitPort, 12)",
                     "INSERT INTO [System Table] ([System Name]) VALUES ('Main')",
                     "INSERT INTO [Sys unit select table] VALUES (1, 1)" })
                     using (SqliteCommand command = new SqliteCommand(sql, cn))
+                    {
+                        command.Parameters.AddWithValue("@unitPort", unitPort);
                         command.ExecuteNonQuery();
+                    }
             }
         }
 

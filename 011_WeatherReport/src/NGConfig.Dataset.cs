@@ -12,11 +12,6 @@ namespace WeatherReport {
             this.EndInit();
         }
 
-        protected NGConfig(global::System.Runtime.Serialization.SerializationInfo info, global::System.Runtime.Serialization.StreamingContext context) :
-                base(info, context, false) {
-            this.InitVars();
-        }
-
         [global::System.ComponentModel.DesignerSerializationVisibility(global::System.ComponentModel.DesignerSerializationVisibility.Content)]
         public ConfigDataTable Config {
             get {
@@ -74,26 +69,6 @@ namespace WeatherReport {
                 this.BeginInit();
                 this.InitClass();
                 this.EndInit();
-            }
-
-            internal ConfigDataTable(global::System.Data.DataTable table) {
-                this.TableName = table.TableName;
-                if ((table.CaseSensitive != table.DataSet.CaseSensitive)) {
-                    this.CaseSensitive = table.CaseSensitive;
-                }
-                if ((table.Locale.ToString() != table.DataSet.Locale.ToString())) {
-                    this.Locale = table.Locale;
-                }
-                if ((table.Namespace != table.DataSet.Namespace)) {
-                    this.Namespace = table.Namespace;
-                }
-                this.Prefix = table.Prefix;
-                this.MinimumCapacity = table.MinimumCapacity;
-            }
-
-            protected ConfigDataTable(global::System.Runtime.Serialization.SerializationInfo info, global::System.Runtime.Serialization.StreamingContext context) :
-                    base(info, context) {
-                this.InitVars();
             }
 
             internal global::System.Data.DataColumn primaryDataBasePathColumn {
@@ -453,12 +428,6 @@ namespace WeatherReport {
             internal global::System.Data.DataColumn useProfilesColumn {
                 get {
                     return this.columnuseProfiles;
-                }
-            }
-
-            internal global::System.Data.DataColumn activeProfileNameColumn {
-                get {
-                    return this.columnactiveProfileName;
                 }
             }
 
@@ -1473,20 +1442,6 @@ namespace WeatherReport {
                 }
             }
 
-            public string activeProfileName {
-                get {
-                    try {
-                        return ((string)(this[this.tableConfig.activeProfileNameColumn]));
-                    }
-                    catch (global::System.InvalidCastException e) {
-                        throw new global::System.Data.StrongTypingException("The value for column \'activeProfileName\' in table \'Config\' is DBNull.", e);
-                    }
-                }
-                set {
-                    this[this.tableConfig.activeProfileNameColumn] = value;
-                }
-            }
-
             public bool showSystemsOnUnitList {
                 get {
                     try {
@@ -2159,128 +2114,8 @@ namespace WeatherReport {
                 }
             }
 
-            public bool IsprimaryDataBasePathNull() {
-                return this.IsNull(this.tableConfig.primaryDataBasePathColumn);
-            }
-
-            public bool IspollingTimeSourceNull() {
-                return this.IsNull(this.tableConfig.pollingTimeSourceColumn);
-            }
-
-            public bool IsglobalPollTimeNull() {
-                return this.IsNull(this.tableConfig.globalPollTimeColumn);
-            }
-
-            public bool IssmtpServerLocationNull() {
-                return this.IsNull(this.tableConfig.smtpServerLocationColumn);
-            }
-
-            public bool IsnotificationFromAddressNull() {
-                return this.IsNull(this.tableConfig.notificationFromAddressColumn);
-            }
-
-            public bool IsnotificationDestinationSelectionNull() {
-                return this.IsNull(this.tableConfig.notificationDestinationSelectionColumn);
-            }
-
-            public bool IsglobalNotificationAddressNull() {
-                return this.IsNull(this.tableConfig.globalNotificationAddressColumn);
-            }
-
-            public bool IscommRetriesNull() {
-                return this.IsNull(this.tableConfig.commRetriesColumn);
-            }
-
-            public bool IsnotifTypeNull() {
-                return this.IsNull(this.tableConfig.notifTypeColumn);
-            }
-
-            public bool IsauthenticationTypeNull() {
-                return this.IsNull(this.tableConfig.authenticationTypeColumn);
-            }
-
-            public bool IsauthenticationUserNull() {
-                return this.IsNull(this.tableConfig.authenticationUserColumn);
-            }
-
-            public bool IsauthenticationPasswordNull() {
-                return this.IsNull(this.tableConfig.authenticationPasswordColumn);
-            }
-
-            public bool IslogoPathNull() {
-                return this.IsNull(this.tableConfig.logoPathColumn);
-            }
-
-            public bool IsschedSendChangesNull() {
-                return this.IsNull(this.tableConfig.schedSendChangesColumn);
-            }
-
-            public bool IssendChangesSystemNull() {
-                return this.IsNull(this.tableConfig.sendChangesSystemColumn);
-            }
-
-            public bool IssendChangesTimeNull() {
-                return this.IsNull(this.tableConfig.sendChangesTimeColumn);
-            }
-
-            public bool IsschedTimeSyncNull() {
-                return this.IsNull(this.tableConfig.schedTimeSyncColumn);
-            }
-
-            public bool IstimeSyncSystemNull() {
-                return this.IsNull(this.tableConfig.timeSyncSystemColumn);
-            }
-
-            public bool IstimeSyncTimeNull() {
-                return this.IsNull(this.tableConfig.timeSyncTimeColumn);
-            }
-
-            public bool IstimeSyncOptionNull() {
-                return this.IsNull(this.tableConfig.timeSyncOptionColumn);
-            }
-
-            public bool IsschedAlarmPollNull() {
-                return this.IsNull(this.tableConfig.schedAlarmPollColumn);
-            }
-
-            public bool IsalarmPollsystemNull() {
-                return this.IsNull(this.tableConfig.alarmPollsystemColumn);
-            }
-
-            public bool IsalarmPollTimeNull() {
-                return this.IsNull(this.tableConfig.alarmPollTimeColumn);
-            }
-
-            public bool IsclearAlarmsAfterReceptionNull() {
-                return this.IsNull(this.tableConfig.clearAlarmsAfterReceptionColumn);
-            }
-
-            public bool IslogFileNameNull() {
-                return this.IsNull(this.tableConfig.logFileNameColumn);
-            }
-
-            public bool IslogOptionNull() {
-                return this.IsNull(this.tableConfig.logOptionColumn);
-            }
-
-            public bool IslogResultsInitialValueNull() {
-                return this.IsNull(this.tableConfig.logResultsInitialValueColumn);
-            }
-
-            public bool IswatcherStartupOptionNull() {
-                return this.IsNull(this.tableConfig.watcherStartupOptionColumn);
-            }
-
-            public bool IsunitListFilterSystemNull() {
-                return this.IsNull(this.tableConfig.unitListFilterSystemColumn);
-            }
-
             public bool IslanguageNull() {
                 return this.IsNull(this.tableConfig.languageColumn);
-            }
-
-            public bool IsuserDefault_showInfoPanelNull() {
-                return this.IsNull(this.tableConfig.userDefault_showInfoPanelColumn);
             }
 
             public bool IsunitListSortOrderNull() {
@@ -2397,10 +2232,6 @@ namespace WeatherReport {
 
             public bool IsuseProfilesNull() {
                 return this.IsNull(this.tableConfig.useProfilesColumn);
-            }
-
-            public bool IsactiveProfileNameNull() {
-                return this.IsNull(this.tableConfig.activeProfileNameColumn);
             }
 
             public bool IsshowSystemsOnUnitListNull() {

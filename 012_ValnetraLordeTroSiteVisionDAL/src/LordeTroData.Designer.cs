@@ -675,7 +675,6 @@ namespace Valnetra.LordeTro.SiteVision.DAL {
     [global::System.Serializable()]
     [global::System.ComponentModel.DesignerCategoryAttribute("code")]
     [global::System.ComponentModel.ToolboxItem(true)]
-    [global::System.Xml.Serialization.XmlSchemaProviderAttribute("GetTypedDataSetSchema")]
     [global::System.Xml.Serialization.XmlRootAttribute("LordeTroData")]
     [global::System.ComponentModel.Design.HelpKeywordAttribute("vs.data.DataSet")]
     public partial class LordeTroData : global::System.Data.DataSet {
@@ -715,77 +714,6 @@ namespace Valnetra.LordeTro.SiteVision.DAL {
             base.Tables.CollectionChanged += schemaChangedHandler;
             base.Relations.CollectionChanged += schemaChangedHandler;
             this.EndInit();
-        }
-
-        [global::System.Diagnostics.DebuggerNonUserCodeAttribute()]
-        protected LordeTroData(global::System.Runtime.Serialization.SerializationInfo info, global::System.Runtime.Serialization.StreamingContext context) : 
-                base(info, context, false) {
-            if ((this.IsBinarySerialized(info, context) == true)) {
-                this.InitVars(false);
-                global::System.ComponentModel.CollectionChangeEventHandler schemaChangedHandler1 = new global::System.ComponentModel.CollectionChangeEventHandler(this.SchemaChanged);
-                this.Tables.CollectionChanged += schemaChangedHandler1;
-                this.Relations.CollectionChanged += schemaChangedHandler1;
-                return;
-            }
-            string strSchema = ((string)(info.GetValue("XmlSchema", typeof(string))));
-            if ((this.DetermineSchemaSerializationMode(info, context) == global::System.Data.SchemaSerializationMode.IncludeSchema)) {
-                global::System.Data.DataSet ds = new global::System.Data.DataSet();
-                ds.ReadXmlSchema(new global::System.Xml.XmlTextReader(new global::System.IO.StringReader(strSchema)));
-                if ((ds.Tables["sensorinfo"] != null)) {
-                    base.Tables.Add(new sensorinfoDataTable(ds.Tables["sensorinfo"]));
-                }
-                if ((ds.Tables["notes"] != null)) {
-                    base.Tables.Add(new notesDataTable(ds.Tables["notes"]));
-                }
-                if ((ds.Tables["groups"] != null)) {
-                    base.Tables.Add(new groupsDataTable(ds.Tables["groups"]));
-                }
-                if ((ds.Tables["LocationNames"] != null)) {
-                    base.Tables.Add(new LocationNamesDataTable(ds.Tables["LocationNames"]));
-                }
-                if ((ds.Tables["MinutelyReadings"] != null)) {
-                    base.Tables.Add(new MinutelyReadingsDataTable(ds.Tables["MinutelyReadings"]));
-                }
-                if ((ds.Tables["HourlyReadings"] != null)) {
-                    base.Tables.Add(new HourlyReadingsDataTable(ds.Tables["HourlyReadings"]));
-                }
-                if ((ds.Tables["MultiHourlyReadings"] != null)) {
-                    base.Tables.Add(new MultiHourlyReadingsDataTable(ds.Tables["MultiHourlyReadings"]));
-                }
-                if ((ds.Tables["TabularDataView"] != null)) {
-                    base.Tables.Add(new TabularDataViewDataTable(ds.Tables["TabularDataView"]));
-                }
-                if ((ds.Tables["SensorVoltages"] != null)) {
-                    base.Tables.Add(new SensorVoltagesDataTable(ds.Tables["SensorVoltages"]));
-                }
-                if ((ds.Tables["wsdata"] != null)) {
-                    base.Tables.Add(new wsdataDataTable(ds.Tables["wsdata"]));
-                }
-                if ((ds.Tables["BaseStationMap"] != null)) {
-                    base.Tables.Add(new BaseStationMapDataTable(ds.Tables["BaseStationMap"]));
-                }
-                if ((ds.Tables["NewestEntry"] != null)) {
-                    base.Tables.Add(new NewestEntryDataTable(ds.Tables["NewestEntry"]));
-                }
-                if ((ds.Tables["CommCheckView"] != null)) {
-                    base.Tables.Add(new CommCheckViewDataTable(ds.Tables["CommCheckView"]));
-                }
-                this.DataSetName = ds.DataSetName;
-                this.Prefix = ds.Prefix;
-                this.Namespace = ds.Namespace;
-                this.Locale = ds.Locale;
-                this.CaseSensitive = ds.CaseSensitive;
-                this.EnforceConstraints = ds.EnforceConstraints;
-                this.Merge(ds, false, global::System.Data.MissingSchemaAction.Add);
-                this.InitVars();
-            }
-            else {
-                this.ReadXmlSchema(new global::System.Xml.XmlTextReader(new global::System.IO.StringReader(strSchema)));
-            }
-            this.GetSerializationData(info, context);
-            global::System.ComponentModel.CollectionChangeEventHandler schemaChangedHandler = new global::System.ComponentModel.CollectionChangeEventHandler(this.SchemaChanged);
-            base.Tables.CollectionChanged += schemaChangedHandler;
-            this.Relations.CollectionChanged += schemaChangedHandler;
         }
 
         [global::System.Diagnostics.DebuggerNonUserCodeAttribute()]
@@ -890,15 +818,6 @@ namespace Valnetra.LordeTro.SiteVision.DAL {
         [global::System.Diagnostics.DebuggerNonUserCodeAttribute()]
         [global::System.ComponentModel.Browsable(false)]
         [global::System.ComponentModel.DesignerSerializationVisibility(global::System.ComponentModel.DesignerSerializationVisibility.Content)]
-        public NewestEntryDataTable NewestEntry {
-            get {
-                return this.tableNewestEntry;
-            }
-        }
-
-        [global::System.Diagnostics.DebuggerNonUserCodeAttribute()]
-        [global::System.ComponentModel.Browsable(false)]
-        [global::System.ComponentModel.DesignerSerializationVisibility(global::System.ComponentModel.DesignerSerializationVisibility.Content)]
         public CommCheckViewDataTable CommCheckView {
             get {
                 return this.tableCommCheckView;
@@ -926,96 +845,11 @@ namespace Valnetra.LordeTro.SiteVision.DAL {
         }
 
         [global::System.Diagnostics.DebuggerNonUserCodeAttribute()]
-        [global::System.ComponentModel.DesignerSerializationVisibilityAttribute(global::System.ComponentModel.DesignerSerializationVisibility.Hidden)]
-        public new global::System.Data.DataRelationCollection Relations {
-            get {
-                return base.Relations;
-            }
-        }
-
-        [global::System.Diagnostics.DebuggerNonUserCodeAttribute()]
-        protected override void InitializeDerivedDataSet() {
-            this.BeginInit();
-            this.InitClass();
-            this.EndInit();
-        }
-
-        [global::System.Diagnostics.DebuggerNonUserCodeAttribute()]
         public override global::System.Data.DataSet Clone() {
             LordeTroData cln = ((LordeTroData)(base.Clone()));
             cln.InitVars();
             cln.SchemaSerializationMode = this.SchemaSerializationMode;
             return cln;
-        }
-
-        [global::System.Diagnostics.DebuggerNonUserCodeAttribute()]
-        protected override bool ShouldSerializeTables() {
-            return false;
-        }
-
-        [global::System.Diagnostics.DebuggerNonUserCodeAttribute()]
-        protected override bool ShouldSerializeRelations() {
-            return false;
-        }
-
-        [global::System.Diagnostics.DebuggerNonUserCodeAttribute()]
-        protected override void ReadXmlSerializable(global::System.Xml.XmlReader reader) {
-            if ((this.DetermineSchemaSerializationMode(reader) == global::System.Data.SchemaSerializationMode.IncludeSchema)) {
-                this.Reset();
-                global::System.Data.DataSet ds = new global::System.Data.DataSet();
-                ds.ReadXml(reader);
-                if ((ds.Tables["sensorinfo"] != null)) {
-                    base.Tables.Add(new sensorinfoDataTable(ds.Tables["sensorinfo"]));
-                }
-                if ((ds.Tables["notes"] != null)) {
-                    base.Tables.Add(new notesDataTable(ds.Tables["notes"]));
-                }
-                if ((ds.Tables["groups"] != null)) {
-                    base.Tables.Add(new groupsDataTable(ds.Tables["groups"]));
-                }
-                if ((ds.Tables["LocationNames"] != null)) {
-                    base.Tables.Add(new LocationNamesDataTable(ds.Tables["LocationNames"]));
-                }
-                if ((ds.Tables["MinutelyReadings"] != null)) {
-                    base.Tables.Add(new MinutelyReadingsDataTable(ds.Tables["MinutelyReadings"]));
-                }
-                if ((ds.Tables["HourlyReadings"] != null)) {
-                    base.Tables.Add(new HourlyReadingsDataTable(ds.Tables["HourlyReadings"]));
-                }
-                if ((ds.Tables["MultiHourlyReadings"] != null)) {
-                    base.Tables.Add(new MultiHourlyReadingsDataTable(ds.Tables["MultiHourlyReadings"]));
-                }
-                if ((ds.Tables["TabularDataView"] != null)) {
-                    base.Tables.Add(new TabularDataViewDataTable(ds.Tables["TabularDataView"]));
-                }
-                if ((ds.Tables["SensorVoltages"] != null)) {
-                    base.Tables.Add(new SensorVoltagesDataTable(ds.Tables["SensorVoltages"]));
-                }
-                if ((ds.Tables["wsdata"] != null)) {
-                    base.Tables.Add(new wsdataDataTable(ds.Tables["wsdata"]));
-                }
-                if ((ds.Tables["BaseStationMap"] != null)) {
-                    base.Tables.Add(new BaseStationMapDataTable(ds.Tables["BaseStationMap"]));
-                }
-                if ((ds.Tables["NewestEntry"] != null)) {
-                    base.Tables.Add(new NewestEntryDataTable(ds.Tables["NewestEntry"]));
-                }
-                if ((ds.Tables["CommCheckView"] != null)) {
-                    base.Tables.Add(new CommCheckViewDataTable(ds.Tables["CommCheckView"]));
-                }
-                this.DataSetName = ds.DataSetName;
-                this.Prefix = ds.Prefix;
-                this.Namespace = ds.Namespace;
-                this.Locale = ds.Locale;
-                this.CaseSensitive = ds.CaseSensitive;
-                this.EnforceConstraints = ds.EnforceConstraints;
-                this.Merge(ds, false, global::System.Data.MissingSchemaAction.Add);
-                this.InitVars();
-            }
-            else {
-                this.ReadXml(reader);
-                this.InitVars();
-            }
         }
 
         [global::System.Diagnostics.DebuggerNonUserCodeAttribute()]
@@ -1149,146 +983,13 @@ namespace Valnetra.LordeTro.SiteVision.DAL {
         }
 
         [global::System.Diagnostics.DebuggerNonUserCodeAttribute()]
-        private bool ShouldSerializesensorinfo() {
-            return false;
-        }
-
-        [global::System.Diagnostics.DebuggerNonUserCodeAttribute()]
-        private bool ShouldSerializenotes() {
-            return false;
-        }
-
-        [global::System.Diagnostics.DebuggerNonUserCodeAttribute()]
-        private bool ShouldSerializegroups() {
-            return false;
-        }
-
-        [global::System.Diagnostics.DebuggerNonUserCodeAttribute()]
-        private bool ShouldSerializeLocationNames() {
-            return false;
-        }
-
-        [global::System.Diagnostics.DebuggerNonUserCodeAttribute()]
-        private bool ShouldSerializeMinutelyReadings() {
-            return false;
-        }
-
-        [global::System.Diagnostics.DebuggerNonUserCodeAttribute()]
-        private bool ShouldSerializeHourlyReadings() {
-            return false;
-        }
-
-        [global::System.Diagnostics.DebuggerNonUserCodeAttribute()]
-        private bool ShouldSerializeMultiHourlyReadings() {
-            return false;
-        }
-
-        [global::System.Diagnostics.DebuggerNonUserCodeAttribute()]
-        private bool ShouldSerializeTabularDataView() {
-            return false;
-        }
-
-        [global::System.Diagnostics.DebuggerNonUserCodeAttribute()]
-        private bool ShouldSerializeSensorVoltages() {
-            return false;
-        }
-
-        [global::System.Diagnostics.DebuggerNonUserCodeAttribute()]
-        private bool ShouldSerializewsdata() {
-            return false;
-        }
-
-        [global::System.Diagnostics.DebuggerNonUserCodeAttribute()]
-        private bool ShouldSerializeBaseStationMap() {
-            return false;
-        }
-
-        [global::System.Diagnostics.DebuggerNonUserCodeAttribute()]
-        private bool ShouldSerializeNewestEntry() {
-            return false;
-        }
-
-        [global::System.Diagnostics.DebuggerNonUserCodeAttribute()]
-        private bool ShouldSerializeCommCheckView() {
-            return false;
-        }
-
-        [global::System.Diagnostics.DebuggerNonUserCodeAttribute()]
         private void SchemaChanged(object sender, global::System.ComponentModel.CollectionChangeEventArgs e) {
             if ((e.Action == global::System.ComponentModel.CollectionChangeAction.Remove)) {
                 this.InitVars();
             }
         }
 
-        [global::System.Diagnostics.DebuggerNonUserCodeAttribute()]
-        public static global::System.Xml.Schema.XmlSchemaComplexType GetTypedDataSetSchema(global::System.Xml.Schema.XmlSchemaSet xs) {
-            LordeTroData ds = new LordeTroData();
-            global::System.Xml.Schema.XmlSchemaComplexType type = new global::System.Xml.Schema.XmlSchemaComplexType();
-            global::System.Xml.Schema.XmlSchemaSequence sequence = new global::System.Xml.Schema.XmlSchemaSequence();
-            global::System.Xml.Schema.XmlSchemaAny any = new global::System.Xml.Schema.XmlSchemaAny();
-            any.Namespace = ds.Namespace;
-            sequence.Items.Add(any);
-            type.Particle = sequence;
-            global::System.Xml.Schema.XmlSchema dsSchema = ds.GetSchemaSerializable();
-            if (xs.Contains(dsSchema.TargetNamespace)) {
-                global::System.IO.MemoryStream s1 = new global::System.IO.MemoryStream();
-                global::System.IO.MemoryStream s2 = new global::System.IO.MemoryStream();
-                try {
-                    global::System.Xml.Schema.XmlSchema schema = null;
-                    dsSchema.Write(s1);
-                    for (global::System.Collections.IEnumerator schemas = xs.Schemas(dsSchema.TargetNamespace).GetEnumerator(); schemas.MoveNext(); ) {
-                        schema = ((global::System.Xml.Schema.XmlSchema)(schemas.Current));
-                        s2.SetLength(0);
-                        schema.Write(s2);
-                        if ((s1.Length == s2.Length)) {
-                            s1.Position = 0;
-                            s2.Position = 0;
-                            for (; ((s1.Position != s1.Length) 
-                                        && (s1.ReadByte() == s2.ReadByte())); ) {
-                                ;
-                            }
-                            if ((s1.Position == s1.Length)) {
-                                return type;
-                            }
-                        }
-                    }
-                }
-                finally {
-                    if ((s1 != null)) {
-                        s1.Close();
-                    }
-                    if ((s2 != null)) {
-                        s2.Close();
-                    }
-                }
-            }
-            xs.Add(dsSchema);
-            return type;
-        }
-
         public delegate void sensorinfoRowChangeEventHandler(object sender, sensorinfoRowChangeEvent e);
-
-        public delegate void notesRowChangeEventHandler(object sender, notesRowChangeEvent e);
-
-        public delegate void groupsRowChangeEventHandler(object sender, groupsRowChangeEvent e);
-
-        public delegate void LocationNamesRowChangeEventHandler(object sender, LocationNamesRowChangeEvent e);
-
-        public delegate void MinutelyReadingsRowChangeEventHandler(object sender, MinutelyReadingsRowChangeEvent e);
-
-        public delegate void HourlyReadingsRowChangeEventHandler(object sender, HourlyReadingsRowChangeEvent e);
-
-        public delegate void MultiHourlyReadingsRowChangeEventHandler(object sender, MultiHourlyReadingsRowChangeEvent e);
-
-        public delegate void TabularDataViewRowChangeEventHandler(object sender, TabularDataViewRowChangeEvent e);
-
-        public delegate void SensorVoltagesRowChangeEventHandler(object sender, SensorVoltagesRowChangeEvent e);
-
-        public delegate void wsdataRowChangeEventHandler(object sender, wsdataRowChangeEvent e);
-
-        public delegate void BaseStationMapRowChangeEventHandler(object sender, BaseStationMapRowChangeEvent e);
-
-        public delegate void NewestEntryRowChangeEventHandler(object sender, NewestEntryRowChangeEvent e);
 
         public delegate void CommCheckViewRowChangeEventHandler(object sender, CommCheckViewRowChangeEvent e);
 
@@ -1367,28 +1068,6 @@ namespace Valnetra.LordeTro.SiteVision.DAL {
                 this.BeginInit();
                 this.InitClass();
                 this.EndInit();
-            }
-
-            [global::System.Diagnostics.DebuggerNonUserCodeAttribute()]
-            internal sensorinfoDataTable(global::System.Data.DataTable table) {
-                this.TableName = table.TableName;
-                if ((table.CaseSensitive != table.DataSet.CaseSensitive)) {
-                    this.CaseSensitive = table.CaseSensitive;
-                }
-                if ((table.Locale.ToString() != table.DataSet.Locale.ToString())) {
-                    this.Locale = table.Locale;
-                }
-                if ((table.Namespace != table.DataSet.Namespace)) {
-                    this.Namespace = table.Namespace;
-                }
-                this.Prefix = table.Prefix;
-                this.MinimumCapacity = table.MinimumCapacity;
-            }
-
-            [global::System.Diagnostics.DebuggerNonUserCodeAttribute()]
-            protected sensorinfoDataTable(global::System.Runtime.Serialization.SerializationInfo info, global::System.Runtime.Serialization.StreamingContext context) : 
-                    base(info, context) {
-                this.InitVars();
             }
 
             [global::System.Diagnostics.DebuggerNonUserCodeAttribute()]
@@ -1502,7 +1181,6 @@ namespace Valnetra.LordeTro.SiteVision.DAL {
         ///</summary>
         [global::System.CodeDom.Compiler.GeneratedCodeAttribute("System.Data.Design.TypedDataSetGenerator", "2.0.0.0")]
         [global::System.Serializable()]
-        [global::System.Xml.Serialization.XmlSchemaProviderAttribute("GetTypedTableSchema")]
         public partial class notesDataTable : global::System.Data.TypedTableBase<notesRow> {
             private global::System.Data.DataColumn columnNID;
 
@@ -1520,28 +1198,6 @@ namespace Valnetra.LordeTro.SiteVision.DAL {
                 this.BeginInit();
                 this.InitClass();
                 this.EndInit();
-            }
-
-            [global::System.Diagnostics.DebuggerNonUserCodeAttribute()]
-            internal notesDataTable(global::System.Data.DataTable table) {
-                this.TableName = table.TableName;
-                if ((table.CaseSensitive != table.DataSet.CaseSensitive)) {
-                    this.CaseSensitive = table.CaseSensitive;
-                }
-                if ((table.Locale.ToString() != table.DataSet.Locale.ToString())) {
-                    this.Locale = table.Locale;
-                }
-                if ((table.Namespace != table.DataSet.Namespace)) {
-                    this.Namespace = table.Namespace;
-                }
-                this.Prefix = table.Prefix;
-                this.MinimumCapacity = table.MinimumCapacity;
-            }
-
-            [global::System.Diagnostics.DebuggerNonUserCodeAttribute()]
-            protected notesDataTable(global::System.Runtime.Serialization.SerializationInfo info, global::System.Runtime.Serialization.StreamingContext context) : 
-                    base(info, context) {
-                this.InitVars();
             }
 
             [global::System.Diagnostics.DebuggerNonUserCodeAttribute()]
@@ -1592,33 +1248,6 @@ namespace Valnetra.LordeTro.SiteVision.DAL {
                 get {
                     return ((notesRow)(this.Rows[index]));
                 }
-            }
-
-            public event notesRowChangeEventHandler notesRowChanging;
-
-            public event notesRowChangeEventHandler notesRowChanged;
-
-            public event notesRowChangeEventHandler notesRowDeleting;
-
-            public event notesRowChangeEventHandler notesRowDeleted;
-
-            [global::System.Diagnostics.DebuggerNonUserCodeAttribute()]
-            public void AddnotesRow(notesRow row) {
-                this.Rows.Add(row);
-            }
-
-            [global::System.Diagnostics.DebuggerNonUserCodeAttribute()]
-            public notesRow AddnotesRow(System.DateTime Time, sbyte HoleNumber, sbyte LocationType, string Note) {
-                notesRow rownotesRow = ((notesRow)(this.NewRow()));
-                object[] columnValuesArray = new object[] {
-                        null,
-                        Time,
-                        HoleNumber,
-                        LocationType,
-                        Note};
-                rownotesRow.ItemArray = columnValuesArray;
-                this.Rows.Add(rownotesRow);
-                return rownotesRow;
             }
 
             [global::System.Diagnostics.DebuggerNonUserCodeAttribute()]
@@ -1675,11 +1304,6 @@ namespace Valnetra.LordeTro.SiteVision.DAL {
             }
 
             [global::System.Diagnostics.DebuggerNonUserCodeAttribute()]
-            public notesRow NewnotesRow() {
-                return ((notesRow)(this.NewRow()));
-            }
-
-            [global::System.Diagnostics.DebuggerNonUserCodeAttribute()]
             protected override global::System.Data.DataRow NewRowFromBuilder(global::System.Data.DataRowBuilder builder) {
                 return new notesRow(builder);
             }
@@ -1688,105 +1312,6 @@ namespace Valnetra.LordeTro.SiteVision.DAL {
             protected override global::System.Type GetRowType() {
                 return typeof(notesRow);
             }
-
-            [global::System.Diagnostics.DebuggerNonUserCodeAttribute()]
-            protected override void OnRowChanged(global::System.Data.DataRowChangeEventArgs e) {
-                base.OnRowChanged(e);
-                if ((this.notesRowChanged != null)) {
-                    this.notesRowChanged(this, new notesRowChangeEvent(((notesRow)(e.Row)), e.Action));
-                }
-            }
-
-            [global::System.Diagnostics.DebuggerNonUserCodeAttribute()]
-            protected override void OnRowChanging(global::System.Data.DataRowChangeEventArgs e) {
-                base.OnRowChanging(e);
-                if ((this.notesRowChanging != null)) {
-                    this.notesRowChanging(this, new notesRowChangeEvent(((notesRow)(e.Row)), e.Action));
-                }
-            }
-
-            [global::System.Diagnostics.DebuggerNonUserCodeAttribute()]
-            protected override void OnRowDeleted(global::System.Data.DataRowChangeEventArgs e) {
-                base.OnRowDeleted(e);
-                if ((this.notesRowDeleted != null)) {
-                    this.notesRowDeleted(this, new notesRowChangeEvent(((notesRow)(e.Row)), e.Action));
-                }
-            }
-
-            [global::System.Diagnostics.DebuggerNonUserCodeAttribute()]
-            protected override void OnRowDeleting(global::System.Data.DataRowChangeEventArgs e) {
-                base.OnRowDeleting(e);
-                if ((this.notesRowDeleting != null)) {
-                    this.notesRowDeleting(this, new notesRowChangeEvent(((notesRow)(e.Row)), e.Action));
-                }
-            }
-
-            [global::System.Diagnostics.DebuggerNonUserCodeAttribute()]
-            public void RemovenotesRow(notesRow row) {
-                this.Rows.Remove(row);
-            }
-
-            [global::System.Diagnostics.DebuggerNonUserCodeAttribute()]
-            public static global::System.Xml.Schema.XmlSchemaComplexType GetTypedTableSchema(global::System.Xml.Schema.XmlSchemaSet xs) {
-                global::System.Xml.Schema.XmlSchemaComplexType type = new global::System.Xml.Schema.XmlSchemaComplexType();
-                global::System.Xml.Schema.XmlSchemaSequence sequence = new global::System.Xml.Schema.XmlSchemaSequence();
-                LordeTroData ds = new LordeTroData();
-                global::System.Xml.Schema.XmlSchemaAny any1 = new global::System.Xml.Schema.XmlSchemaAny();
-                any1.Namespace = "http://www.w3.org/2001/XMLSchema";
-                any1.MinOccurs = new decimal(0);
-                any1.MaxOccurs = decimal.MaxValue;
-                any1.ProcessContents = global::System.Xml.Schema.XmlSchemaContentProcessing.Lax;
-                sequence.Items.Add(any1);
-                global::System.Xml.Schema.XmlSchemaAny any2 = new global::System.Xml.Schema.XmlSchemaAny();
-                any2.Namespace = "urn:schemas-microsoft-com:xml-diffgram-v1";
-                any2.MinOccurs = new decimal(1);
-                any2.ProcessContents = global::System.Xml.Schema.XmlSchemaContentProcessing.Lax;
-                sequence.Items.Add(any2);
-                global::System.Xml.Schema.XmlSchemaAttribute attribute1 = new global::System.Xml.Schema.XmlSchemaAttribute();
-                attribute1.Name = "namespace";
-                attribute1.FixedValue = ds.Namespace;
-                type.Attributes.Add(attribute1);
-                global::System.Xml.Schema.XmlSchemaAttribute attribute2 = new global::System.Xml.Schema.XmlSchemaAttribute();
-                attribute2.Name = "tableTypeName";
-                attribute2.FixedValue = "notesDataTable";
-                type.Attributes.Add(attribute2);
-                type.Particle = sequence;
-                global::System.Xml.Schema.XmlSchema dsSchema = ds.GetSchemaSerializable();
-                if (xs.Contains(dsSchema.TargetNamespace)) {
-                    global::System.IO.MemoryStream s1 = new global::System.IO.MemoryStream();
-                    global::System.IO.MemoryStream s2 = new global::System.IO.MemoryStream();
-                    try {
-                        global::System.Xml.Schema.XmlSchema schema = null;
-                        dsSchema.Write(s1);
-                        for (global::System.Collections.IEnumerator schemas = xs.Schemas(dsSchema.TargetNamespace).GetEnumerator(); schemas.MoveNext(); ) {
-                            schema = ((global::System.Xml.Schema.XmlSchema)(schemas.Current));
-                            s2.SetLength(0);
-                            schema.Write(s2);
-                            if ((s1.Length == s2.Length)) {
-                                s1.Position = 0;
-                                s2.Position = 0;
-                                for (; ((s1.Position != s1.Length) 
-                                            && (s1.ReadByte() == s2.ReadByte())); ) {
-                                    ;
-                                }
-                                if ((s1.Position == s1.Length)) {
-                                    return type;
-                                }
-                            }
-                        }
-                    }
-                    finally {
-                        if ((s1 != null)) {
-                            s1.Close();
-                        }
-                        if ((s2 != null)) {
-                            s2.Close();
-                        }
-                    }
-                }
-                xs.Add(dsSchema);
-                return type;
-            }
         }
 
         ///<summary>
@@ -1794,7 +1319,6 @@ namespace Valnetra.LordeTro.SiteVision.DAL {
         ///</summary>
         [global::System.CodeDom.Compiler.GeneratedCodeAttribute("System.Data.Design.TypedDataSetGenerator", "2.0.0.0")]
         [global::System.Serializable()]
-        [global::System.Xml.Serialization.XmlSchemaProviderAttribute("GetTypedTableSchema")]
         public partial class groupsDataTable : global::System.Data.TypedTableBase<groupsRow> {
             private global::System.Data.DataColumn columnID;
 
@@ -1806,28 +1330,6 @@ namespace Valnetra.LordeTro.SiteVision.DAL {
                 this.BeginInit();
                 this.InitClass();
                 this.EndInit();
-            }
-
-            [global::System.Diagnostics.DebuggerNonUserCodeAttribute()]
-            internal groupsDataTable(global::System.Data.DataTable table) {
-                this.TableName = table.TableName;
-                if ((table.CaseSensitive != table.DataSet.CaseSensitive)) {
-                    this.CaseSensitive = table.CaseSensitive;
-                }
-                if ((table.Locale.ToString() != table.DataSet.Locale.ToString())) {
-                    this.Locale = table.Locale;
-                }
-                if ((table.Namespace != table.DataSet.Namespace)) {
-                    this.Namespace = table.Namespace;
-                }
-                this.Prefix = table.Prefix;
-                this.MinimumCapacity = table.MinimumCapacity;
-            }
-
-            [global::System.Diagnostics.DebuggerNonUserCodeAttribute()]
-            protected groupsDataTable(global::System.Runtime.Serialization.SerializationInfo info, global::System.Runtime.Serialization.StreamingContext context) : 
-                    base(info, context) {
-                this.InitVars();
             }
 
             [global::System.Diagnostics.DebuggerNonUserCodeAttribute()]
@@ -1858,14 +1360,6 @@ namespace Valnetra.LordeTro.SiteVision.DAL {
                     return ((groupsRow)(this.Rows[index]));
                 }
             }
-
-            public event groupsRowChangeEventHandler groupsRowChanging;
-
-            public event groupsRowChangeEventHandler groupsRowChanged;
-
-            public event groupsRowChangeEventHandler groupsRowDeleting;
-
-            public event groupsRowChangeEventHandler groupsRowDeleted;
 
             [global::System.Diagnostics.DebuggerNonUserCodeAttribute()]
             public void AddgroupsRow(groupsRow row) {
@@ -1934,105 +1428,6 @@ namespace Valnetra.LordeTro.SiteVision.DAL {
             protected override global::System.Type GetRowType() {
                 return typeof(groupsRow);
             }
-
-            [global::System.Diagnostics.DebuggerNonUserCodeAttribute()]
-            protected override void OnRowChanged(global::System.Data.DataRowChangeEventArgs e) {
-                base.OnRowChanged(e);
-                if ((this.groupsRowChanged != null)) {
-                    this.groupsRowChanged(this, new groupsRowChangeEvent(((groupsRow)(e.Row)), e.Action));
-                }
-            }
-
-            [global::System.Diagnostics.DebuggerNonUserCodeAttribute()]
-            protected override void OnRowChanging(global::System.Data.DataRowChangeEventArgs e) {
-                base.OnRowChanging(e);
-                if ((this.groupsRowChanging != null)) {
-                    this.groupsRowChanging(this, new groupsRowChangeEvent(((groupsRow)(e.Row)), e.Action));
-                }
-            }
-
-            [global::System.Diagnostics.DebuggerNonUserCodeAttribute()]
-            protected override void OnRowDeleted(global::System.Data.DataRowChangeEventArgs e) {
-                base.OnRowDeleted(e);
-                if ((this.groupsRowDeleted != null)) {
-                    this.groupsRowDeleted(this, new groupsRowChangeEvent(((groupsRow)(e.Row)), e.Action));
-                }
-            }
-
-            [global::System.Diagnostics.DebuggerNonUserCodeAttribute()]
-            protected override void OnRowDeleting(global::System.Data.DataRowChangeEventArgs e) {
-                base.OnRowDeleting(e);
-                if ((this.groupsRowDeleting != null)) {
-                    this.groupsRowDeleting(this, new groupsRowChangeEvent(((groupsRow)(e.Row)), e.Action));
-                }
-            }
-
-            [global::System.Diagnostics.DebuggerNonUserCodeAttribute()]
-            public void RemovegroupsRow(groupsRow row) {
-                this.Rows.Remove(row);
-            }
-
-            [global::System.Diagnostics.DebuggerNonUserCodeAttribute()]
-            public static global::System.Xml.Schema.XmlSchemaComplexType GetTypedTableSchema(global::System.Xml.Schema.XmlSchemaSet xs) {
-                global::System.Xml.Schema.XmlSchemaComplexType type = new global::System.Xml.Schema.XmlSchemaComplexType();
-                global::System.Xml.Schema.XmlSchemaSequence sequence = new global::System.Xml.Schema.XmlSchemaSequence();
-                LordeTroData ds = new LordeTroData();
-                global::System.Xml.Schema.XmlSchemaAny any1 = new global::System.Xml.Schema.XmlSchemaAny();
-                any1.Namespace = "http://www.w3.org/2001/XMLSchema";
-                any1.MinOccurs = new decimal(0);
-                any1.MaxOccurs = decimal.MaxValue;
-                any1.ProcessContents = global::System.Xml.Schema.XmlSchemaContentProcessing.Lax;
-                sequence.Items.Add(any1);
-                global::System.Xml.Schema.XmlSchemaAny any2 = new global::System.Xml.Schema.XmlSchemaAny();
-                any2.Namespace = "urn:schemas-microsoft-com:xml-diffgram-v1";
-                any2.MinOccurs = new decimal(1);
-                any2.ProcessContents = global::System.Xml.Schema.XmlSchemaContentProcessing.Lax;
-                sequence.Items.Add(any2);
-                global::System.Xml.Schema.XmlSchemaAttribute attribute1 = new global::System.Xml.Schema.XmlSchemaAttribute();
-                attribute1.Name = "namespace";
-                attribute1.FixedValue = ds.Namespace;
-                type.Attributes.Add(attribute1);
-                global::System.Xml.Schema.XmlSchemaAttribute attribute2 = new global::System.Xml.Schema.XmlSchemaAttribute();
-                attribute2.Name = "tableTypeName";
-                attribute2.FixedValue = "groupsDataTable";
-                type.Attributes.Add(attribute2);
-                type.Particle = sequence;
-                global::System.Xml.Schema.XmlSchema dsSchema = ds.GetSchemaSerializable();
-                if (xs.Contains(dsSchema.TargetNamespace)) {
-                    global::System.IO.MemoryStream s1 = new global::System.IO.MemoryStream();
-                    global::System.IO.MemoryStream s2 = new global::System.IO.MemoryStream();
-                    try {
-                        global::System.Xml.Schema.XmlSchema schema = null;
-                        dsSchema.Write(s1);
-                        for (global::System.Collections.IEnumerator schemas = xs.Schemas(dsSchema.TargetNamespace).GetEnumerator(); schemas.MoveNext(); ) {
-                            schema = ((global::System.Xml.Schema.XmlSchema)(schemas.Current));
-                            s2.SetLength(0);
-                            schema.Write(s2);
-                            if ((s1.Length == s2.Length)) {
-                                s1.Position = 0;
-                                s2.Position = 0;
-                                for (; ((s1.Position != s1.Length) 
-                                            && (s1.ReadByte() == s2.ReadByte())); ) {
-                                    ;
-                                }
-                                if ((s1.Position == s1.Length)) {
-                                    return type;
-                                }
-                            }
-                        }
-                    }
-                    finally {
-                        if ((s1 != null)) {
-                            s1.Close();
-                        }
-                        if ((s2 != null)) {
-                            s2.Close();
-                        }
-                    }
-                }
-                xs.Add(dsSchema);
-                return type;
-            }
         }
 
         ///<summary>
@@ -2040,7 +1435,6 @@ namespace Valnetra.LordeTro.SiteVision.DAL {
         ///</summary>
         [global::System.CodeDom.Compiler.GeneratedCodeAttribute("System.Data.Design.TypedDataSetGenerator", "2.0.0.0")]
         [global::System.Serializable()]
-        [global::System.Xml.Serialization.XmlSchemaProviderAttribute("GetTypedTableSchema")]
         public partial class LocationNamesDataTable : global::System.Data.TypedTableBase<LocationNamesRow> {
             private global::System.Data.DataColumn columnID;
 
@@ -2054,28 +1448,6 @@ namespace Valnetra.LordeTro.SiteVision.DAL {
                 this.BeginInit();
                 this.InitClass();
                 this.EndInit();
-            }
-
-            [global::System.Diagnostics.DebuggerNonUserCodeAttribute()]
-            internal LocationNamesDataTable(global::System.Data.DataTable table) {
-                this.TableName = table.TableName;
-                if ((table.CaseSensitive != table.DataSet.CaseSensitive)) {
-                    this.CaseSensitive = table.CaseSensitive;
-                }
-                if ((table.Locale.ToString() != table.DataSet.Locale.ToString())) {
-                    this.Locale = table.Locale;
-                }
-                if ((table.Namespace != table.DataSet.Namespace)) {
-                    this.Namespace = table.Namespace;
-                }
-                this.Prefix = table.Prefix;
-                this.MinimumCapacity = table.MinimumCapacity;
-            }
-
-            [global::System.Diagnostics.DebuggerNonUserCodeAttribute()]
-            protected LocationNamesDataTable(global::System.Runtime.Serialization.SerializationInfo info, global::System.Runtime.Serialization.StreamingContext context) : 
-                    base(info, context) {
-                this.InitVars();
             }
 
             [global::System.Diagnostics.DebuggerNonUserCodeAttribute()]
@@ -2112,31 +1484,6 @@ namespace Valnetra.LordeTro.SiteVision.DAL {
                 get {
                     return ((LocationNamesRow)(this.Rows[index]));
                 }
-            }
-
-            public event LocationNamesRowChangeEventHandler LocationNamesRowChanging;
-
-            public event LocationNamesRowChangeEventHandler LocationNamesRowChanged;
-
-            public event LocationNamesRowChangeEventHandler LocationNamesRowDeleting;
-
-            public event LocationNamesRowChangeEventHandler LocationNamesRowDeleted;
-
-            [global::System.Diagnostics.DebuggerNonUserCodeAttribute()]
-            public void AddLocationNamesRow(LocationNamesRow row) {
-                this.Rows.Add(row);
-            }
-
-            [global::System.Diagnostics.DebuggerNonUserCodeAttribute()]
-            public LocationNamesRow AddLocationNamesRow(short ID, string Name, string Abbrev) {
-                LocationNamesRow rowLocationNamesRow = ((LocationNamesRow)(this.NewRow()));
-                object[] columnValuesArray = new object[] {
-                        ID,
-                        Name,
-                        Abbrev};
-                rowLocationNamesRow.ItemArray = columnValuesArray;
-                this.Rows.Add(rowLocationNamesRow);
-                return rowLocationNamesRow;
             }
 
             [global::System.Diagnostics.DebuggerNonUserCodeAttribute()]
@@ -2181,11 +1528,6 @@ namespace Valnetra.LordeTro.SiteVision.DAL {
             }
 
             [global::System.Diagnostics.DebuggerNonUserCodeAttribute()]
-            public LocationNamesRow NewLocationNamesRow() {
-                return ((LocationNamesRow)(this.NewRow()));
-            }
-
-            [global::System.Diagnostics.DebuggerNonUserCodeAttribute()]
             protected override global::System.Data.DataRow NewRowFromBuilder(global::System.Data.DataRowBuilder builder) {
                 return new LocationNamesRow(builder);
             }
@@ -2194,105 +1536,6 @@ namespace Valnetra.LordeTro.SiteVision.DAL {
             protected override global::System.Type GetRowType() {
                 return typeof(LocationNamesRow);
             }
-
-            [global::System.Diagnostics.DebuggerNonUserCodeAttribute()]
-            protected override void OnRowChanged(global::System.Data.DataRowChangeEventArgs e) {
-                base.OnRowChanged(e);
-                if ((this.LocationNamesRowChanged != null)) {
-                    this.LocationNamesRowChanged(this, new LocationNamesRowChangeEvent(((LocationNamesRow)(e.Row)), e.Action));
-                }
-            }
-
-            [global::System.Diagnostics.DebuggerNonUserCodeAttribute()]
-            protected override void OnRowChanging(global::System.Data.DataRowChangeEventArgs e) {
-                base.OnRowChanging(e);
-                if ((this.LocationNamesRowChanging != null)) {
-                    this.LocationNamesRowChanging(this, new LocationNamesRowChangeEvent(((LocationNamesRow)(e.Row)), e.Action));
-                }
-            }
-
-            [global::System.Diagnostics.DebuggerNonUserCodeAttribute()]
-            protected override void OnRowDeleted(global::System.Data.DataRowChangeEventArgs e) {
-                base.OnRowDeleted(e);
-                if ((this.LocationNamesRowDeleted != null)) {
-                    this.LocationNamesRowDeleted(this, new LocationNamesRowChangeEvent(((LocationNamesRow)(e.Row)), e.Action));
-                }
-            }
-
-            [global::System.Diagnostics.DebuggerNonUserCodeAttribute()]
-            protected override void OnRowDeleting(global::System.Data.DataRowChangeEventArgs e) {
-                base.OnRowDeleting(e);
-                if ((this.LocationNamesRowDeleting != null)) {
-                    this.LocationNamesRowDeleting(this, new LocationNamesRowChangeEvent(((LocationNamesRow)(e.Row)), e.Action));
-                }
-            }
-
-            [global::System.Diagnostics.DebuggerNonUserCodeAttribute()]
-            public void RemoveLocationNamesRow(LocationNamesRow row) {
-                this.Rows.Remove(row);
-            }
-
-            [global::System.Diagnostics.DebuggerNonUserCodeAttribute()]
-            public static global::System.Xml.Schema.XmlSchemaComplexType GetTypedTableSchema(global::System.Xml.Schema.XmlSchemaSet xs) {
-                global::System.Xml.Schema.XmlSchemaComplexType type = new global::System.Xml.Schema.XmlSchemaComplexType();
-                global::System.Xml.Schema.XmlSchemaSequence sequence = new global::System.Xml.Schema.XmlSchemaSequence();
-                LordeTroData ds = new LordeTroData();
-                global::System.Xml.Schema.XmlSchemaAny any1 = new global::System.Xml.Schema.XmlSchemaAny();
-                any1.Namespace = "http://www.w3.org/2001/XMLSchema";
-                any1.MinOccurs = new decimal(0);
-                any1.MaxOccurs = decimal.MaxValue;
-                any1.ProcessContents = global::System.Xml.Schema.XmlSchemaContentProcessing.Lax;
-                sequence.Items.Add(any1);
-                global::System.Xml.Schema.XmlSchemaAny any2 = new global::System.Xml.Schema.XmlSchemaAny();
-                any2.Namespace = "urn:schemas-microsoft-com:xml-diffgram-v1";
-                any2.MinOccurs = new decimal(1);
-                any2.ProcessContents = global::System.Xml.Schema.XmlSchemaContentProcessing.Lax;
-                sequence.Items.Add(any2);
-                global::System.Xml.Schema.XmlSchemaAttribute attribute1 = new global::System.Xml.Schema.XmlSchemaAttribute();
-                attribute1.Name = "namespace";
-                attribute1.FixedValue = ds.Namespace;
-                type.Attributes.Add(attribute1);
-                global::System.Xml.Schema.XmlSchemaAttribute attribute2 = new global::System.Xml.Schema.XmlSchemaAttribute();
-                attribute2.Name = "tableTypeName";
-                attribute2.FixedValue = "LocationNamesDataTable";
-                type.Attributes.Add(attribute2);
-                type.Particle = sequence;
-                global::System.Xml.Schema.XmlSchema dsSchema = ds.GetSchemaSerializable();
-                if (xs.Contains(dsSchema.TargetNamespace)) {
-                    global::System.IO.MemoryStream s1 = new global::System.IO.MemoryStream();
-                    global::System.IO.MemoryStream s2 = new global::System.IO.MemoryStream();
-                    try {
-                        global::System.Xml.Schema.XmlSchema schema = null;
-                        dsSchema.Write(s1);
-                        for (global::System.Collections.IEnumerator schemas = xs.Schemas(dsSchema.TargetNamespace).GetEnumerator(); schemas.MoveNext(); ) {
-                            schema = ((global::System.Xml.Schema.XmlSchema)(schemas.Current));
-                            s2.SetLength(0);
-                            schema.Write(s2);
-                            if ((s1.Length == s2.Length)) {
-                                s1.Position = 0;
-                                s2.Position = 0;
-                                for (; ((s1.Position != s1.Length) 
-                                            && (s1.ReadByte() == s2.ReadByte())); ) {
-                                    ;
-                                }
-                                if ((s1.Position == s1.Length)) {
-                                    return type;
-                                }
-                            }
-                        }
-                    }
-                    finally {
-                        if ((s1 != null)) {
-                            s1.Close();
-                        }
-                        if ((s2 != null)) {
-                            s2.Close();
-                        }
-                    }
-                }
-                xs.Add(dsSchema);
-                return type;
-            }
         }
 
         ///<summary>
@@ -2300,7 +1543,6 @@ namespace Valnetra.LordeTro.SiteVision.DAL {
         ///</summary>
         [global::System.CodeDom.Compiler.GeneratedCodeAttribute("System.Data.Design.TypedDataSetGenerator", "2.0.0.0")]
         [global::System.Serializable()]
-        [global::System.Xml.Serialization.XmlSchemaProviderAttribute("GetTypedTableSchema")]
         public partial class MinutelyReadingsDataTable : global::System.Data.TypedTableBase<MinutelyReadingsRow> {
             private global::System.Data.DataColumn columnRecordID;
 
@@ -2322,28 +1564,6 @@ namespace Valnetra.LordeTro.SiteVision.DAL {
                 this.BeginInit();
                 this.InitClass();
                 this.EndInit();
-            }
-
-            [global::System.Diagnostics.DebuggerNonUserCodeAttribute()]
-            internal MinutelyReadingsDataTable(global::System.Data.DataTable table) {
-                this.TableName = table.TableName;
-                if ((table.CaseSensitive != table.DataSet.CaseSensitive)) {
-                    this.CaseSensitive = table.CaseSensitive;
-                }
-                if ((table.Locale.ToString() != table.DataSet.Locale.ToString())) {
-                    this.Locale = table.Locale;
-                }
-                if ((table.Namespace != table.DataSet.Namespace)) {
-                    this.Namespace = table.Namespace;
-                }
-                this.Prefix = table.Prefix;
-                this.MinimumCapacity = table.MinimumCapacity;
-            }
-
-            [global::System.Diagnostics.DebuggerNonUserCodeAttribute()]
-            protected MinutelyReadingsDataTable(global::System.Runtime.Serialization.SerializationInfo info, global::System.Runtime.Serialization.StreamingContext context) : 
-                    base(info, context) {
-                this.InitVars();
             }
 
             [global::System.Diagnostics.DebuggerNonUserCodeAttribute()]
@@ -2410,41 +1630,6 @@ namespace Valnetra.LordeTro.SiteVision.DAL {
                 }
             }
 
-            public event MinutelyReadingsRowChangeEventHandler MinutelyReadingsRowChanging;
-
-            public event MinutelyReadingsRowChangeEventHandler MinutelyReadingsRowChanged;
-
-            public event MinutelyReadingsRowChangeEventHandler MinutelyReadingsRowDeleting;
-
-            public event MinutelyReadingsRowChangeEventHandler MinutelyReadingsRowDeleted;
-
-            [global::System.Diagnostics.DebuggerNonUserCodeAttribute()]
-            public void AddMinutelyReadingsRow(MinutelyReadingsRow row) {
-                this.Rows.Add(row);
-            }
-
-            [global::System.Diagnostics.DebuggerNonUserCodeAttribute()]
-            public MinutelyReadingsRow AddMinutelyReadingsRow(int RecordID, int NodeID, System.DateTime Time, double Percentage, double Temp, double Salt, sbyte type) {
-                MinutelyReadingsRow rowMinutelyReadingsRow = ((MinutelyReadingsRow)(this.NewRow()));
-                object[] columnValuesArray = new object[] {
-                        RecordID,
-                        NodeID,
-                        Time,
-                        Percentage,
-                        Temp,
-                        Salt,
-                        type};
-                rowMinutelyReadingsRow.ItemArray = columnValuesArray;
-                this.Rows.Add(rowMinutelyReadingsRow);
-                return rowMinutelyReadingsRow;
-            }
-
-            [global::System.Diagnostics.DebuggerNonUserCodeAttribute()]
-            public MinutelyReadingsRow FindByRecordID(int RecordID) {
-                return ((MinutelyReadingsRow)(this.Rows.Find(new object[] {
-                            RecordID})));
-            }
-
             [global::System.Diagnostics.DebuggerNonUserCodeAttribute()]
             public override global::System.Data.DataTable Clone() {
                 MinutelyReadingsDataTable cln = ((MinutelyReadingsDataTable)(base.Clone()));
@@ -2495,11 +1680,6 @@ namespace Valnetra.LordeTro.SiteVision.DAL {
             }
 
             [global::System.Diagnostics.DebuggerNonUserCodeAttribute()]
-            public MinutelyReadingsRow NewMinutelyReadingsRow() {
-                return ((MinutelyReadingsRow)(this.NewRow()));
-            }
-
-            [global::System.Diagnostics.DebuggerNonUserCodeAttribute()]
             protected override global::System.Data.DataRow NewRowFromBuilder(global::System.Data.DataRowBuilder builder) {
                 return new MinutelyReadingsRow(builder);
             }
@@ -2508,105 +1688,6 @@ namespace Valnetra.LordeTro.SiteVision.DAL {
             protected override global::System.Type GetRowType() {
                 return typeof(MinutelyReadingsRow);
             }
-
-            [global::System.Diagnostics.DebuggerNonUserCodeAttribute()]
-            protected override void OnRowChanged(global::System.Data.DataRowChangeEventArgs e) {
-                base.OnRowChanged(e);
-                if ((this.MinutelyReadingsRowChanged != null)) {
-                    this.MinutelyReadingsRowChanged(this, new MinutelyReadingsRowChangeEvent(((MinutelyReadingsRow)(e.Row)), e.Action));
-                }
-            }
-
-            [global::System.Diagnostics.DebuggerNonUserCodeAttribute()]
-            protected override void OnRowChanging(global::System.Data.DataRowChangeEventArgs e) {
-                base.OnRowChanging(e);
-                if ((this.MinutelyReadingsRowChanging != null)) {
-                    this.MinutelyReadingsRowChanging(this, new MinutelyReadingsRowChangeEvent(((MinutelyReadingsRow)(e.Row)), e.Action));
-                }
-            }
-
-            [global::System.Diagnostics.DebuggerNonUserCodeAttribute()]
-            protected override void OnRowDeleted(global::System.Data.DataRowChangeEventArgs e) {
-                base.OnRowDeleted(e);
-                if ((this.MinutelyReadingsRowDeleted != null)) {
-                    this.MinutelyReadingsRowDeleted(this, new MinutelyReadingsRowChangeEvent(((MinutelyReadingsRow)(e.Row)), e.Action));
-                }
-            }
-
-            [global::System.Diagnostics.DebuggerNonUserCodeAttribute()]
-            protected override void OnRowDeleting(global::System.Data.DataRowChangeEventArgs e) {
-                base.OnRowDeleting(e);
-                if ((this.MinutelyReadingsRowDeleting != null)) {
-                    this.MinutelyReadingsRowDeleting(this, new MinutelyReadingsRowChangeEvent(((MinutelyReadingsRow)(e.Row)), e.Action));
-                }
-            }
-
-            [global::System.Diagnostics.DebuggerNonUserCodeAttribute()]
-            public void RemoveMinutelyReadingsRow(MinutelyReadingsRow row) {
-                this.Rows.Remove(row);
-            }
-
-            [global::System.Diagnostics.DebuggerNonUserCodeAttribute()]
-            public static global::System.Xml.Schema.XmlSchemaComplexType GetTypedTableSchema(global::System.Xml.Schema.XmlSchemaSet xs) {
-                global::System.Xml.Schema.XmlSchemaComplexType type = new global::System.Xml.Schema.XmlSchemaComplexType();
-                global::System.Xml.Schema.XmlSchemaSequence sequence = new global::System.Xml.Schema.XmlSchemaSequence();
-                LordeTroData ds = new LordeTroData();
-                global::System.Xml.Schema.XmlSchemaAny any1 = new global::System.Xml.Schema.XmlSchemaAny();
-                any1.Namespace = "http://www.w3.org/2001/XMLSchema";
-                any1.MinOccurs = new decimal(0);
-                any1.MaxOccurs = decimal.MaxValue;
-                any1.ProcessContents = global::System.Xml.Schema.XmlSchemaContentProcessing.Lax;
-                sequence.Items.Add(any1);
-                global::System.Xml.Schema.XmlSchemaAny any2 = new global::System.Xml.Schema.XmlSchemaAny();
-                any2.Namespace = "urn:schemas-microsoft-com:xml-diffgram-v1";
-                any2.MinOccurs = new decimal(1);
-                any2.ProcessContents = global::System.Xml.Schema.XmlSchemaContentProcessing.Lax;
-                sequence.Items.Add(any2);
-                global::System.Xml.Schema.XmlSchemaAttribute attribute1 = new global::System.Xml.Schema.XmlSchemaAttribute();
-                attribute1.Name = "namespace";
-                attribute1.FixedValue = ds.Namespace;
-                type.Attributes.Add(attribute1);
-                global::System.Xml.Schema.XmlSchemaAttribute attribute2 = new global::System.Xml.Schema.XmlSchemaAttribute();
-                attribute2.Name = "tableTypeName";
-                attribute2.FixedValue = "MinutelyReadingsDataTable";
-                type.Attributes.Add(attribute2);
-                type.Particle = sequence;
-                global::System.Xml.Schema.XmlSchema dsSchema = ds.GetSchemaSerializable();
-                if (xs.Contains(dsSchema.TargetNamespace)) {
-                    global::System.IO.MemoryStream s1 = new global::System.IO.MemoryStream();
-                    global::System.IO.MemoryStream s2 = new global::System.IO.MemoryStream();
-                    try {
-                        global::System.Xml.Schema.XmlSchema schema = null;
-                        dsSchema.Write(s1);
-                        for (global::System.Collections.IEnumerator schemas = xs.Schemas(dsSchema.TargetNamespace).GetEnumerator(); schemas.MoveNext(); ) {
-                            schema = ((global::System.Xml.Schema.XmlSchema)(schemas.Current));
-                            s2.SetLength(0);
-                            schema.Write(s2);
-                            if ((s1.Length == s2.Length)) {
-                                s1.Position = 0;
-                                s2.Position = 0;
-                                for (; ((s1.Position != s1.Length) 
-                                            && (s1.ReadByte() == s2.ReadByte())); ) {
-                                    ;
-                                }
-                                if ((s1.Position == s1.Length)) {
-                                    return type;
-                                }
-                            }
-                        }
-                    }
-                    finally {
-                        if ((s1 != null)) {
-                            s1.Close();
-                        }
-                        if ((s2 != null)) {
-                            s2.Close();
-                        }
-                    }
-                }
-                xs.Add(dsSchema);
-                return type;
-            }
         }
 
         ///<summary>
@@ -2614,7 +1695,6 @@ namespace Valnetra.LordeTro.SiteVision.DAL {
         ///</summary>
         [global::System.CodeDom.Compiler.GeneratedCodeAttribute("System.Data.Design.TypedDataSetGenerator", "2.0.0.0")]
         [global::System.Serializable()]
-        [global::System.Xml.Serialization.XmlSchemaProviderAttribute("GetTypedTableSchema")]
         public partial class HourlyReadingsDataTable : global::System.Data.TypedTableBase<HourlyReadingsRow> {
             private global::System.Data.DataColumn columnRecordID;
 
@@ -2636,28 +1716,6 @@ namespace Valnetra.LordeTro.SiteVision.DAL {
                 this.BeginInit();
                 this.InitClass();
                 this.EndInit();
-            }
-
-            [global::System.Diagnostics.DebuggerNonUserCodeAttribute()]
-            internal HourlyReadingsDataTable(global::System.Data.DataTable table) {
-                this.TableName = table.TableName;
-                if ((table.CaseSensitive != table.DataSet.CaseSensitive)) {
-                    this.CaseSensitive = table.CaseSensitive;
-                }
-                if ((table.Locale.ToString() != table.DataSet.Locale.ToString())) {
-                    this.Locale = table.Locale;
-                }
-                if ((table.Namespace != table.DataSet.Namespace)) {
-                    this.Namespace = table.Namespace;
-                }
-                this.Prefix = table.Prefix;
-                this.MinimumCapacity = table.MinimumCapacity;
-            }
-
-            [global::System.Diagnostics.DebuggerNonUserCodeAttribute()]
-            protected HourlyReadingsDataTable(global::System.Runtime.Serialization.SerializationInfo info, global::System.Runtime.Serialization.StreamingContext context) : 
-                    base(info, context) {
-                this.InitVars();
             }
 
             [global::System.Diagnostics.DebuggerNonUserCodeAttribute()]
@@ -2724,41 +1782,6 @@ namespace Valnetra.LordeTro.SiteVision.DAL {
                 }
             }
 
-            public event HourlyReadingsRowChangeEventHandler HourlyReadingsRowChanging;
-
-            public event HourlyReadingsRowChangeEventHandler HourlyReadingsRowChanged;
-
-            public event HourlyReadingsRowChangeEventHandler HourlyReadingsRowDeleting;
-
-            public event HourlyReadingsRowChangeEventHandler HourlyReadingsRowDeleted;
-
-            [global::System.Diagnostics.DebuggerNonUserCodeAttribute()]
-            public void AddHourlyReadingsRow(HourlyReadingsRow row) {
-                this.Rows.Add(row);
-            }
-
-            [global::System.Diagnostics.DebuggerNonUserCodeAttribute()]
-            public HourlyReadingsRow AddHourlyReadingsRow(int RecordID, int NodeID, System.DateTime Time, double Percentage, double Temp, double Salt, sbyte type) {
-                HourlyReadingsRow rowHourlyReadingsRow = ((HourlyReadingsRow)(this.NewRow()));
-                object[] columnValuesArray = new object[] {
-                        RecordID,
-                        NodeID,
-                        Time,
-                        Percentage,
-                        Temp,
-                        Salt,
-                        type};
-                rowHourlyReadingsRow.ItemArray = columnValuesArray;
-                this.Rows.Add(rowHourlyReadingsRow);
-                return rowHourlyReadingsRow;
-            }
-
-            [global::System.Diagnostics.DebuggerNonUserCodeAttribute()]
-            public HourlyReadingsRow FindByRecordID(int RecordID) {
-                return ((HourlyReadingsRow)(this.Rows.Find(new object[] {
-                            RecordID})));
-            }
-
             [global::System.Diagnostics.DebuggerNonUserCodeAttribute()]
             public override global::System.Data.DataTable Clone() {
                 HourlyReadingsDataTable cln = ((HourlyReadingsDataTable)(base.Clone()));
@@ -2809,11 +1832,6 @@ namespace Valnetra.LordeTro.SiteVision.DAL {
             }
 
             [global::System.Diagnostics.DebuggerNonUserCodeAttribute()]
-            public HourlyReadingsRow NewHourlyReadingsRow() {
-                return ((HourlyReadingsRow)(this.NewRow()));
-            }
-
-            [global::System.Diagnostics.DebuggerNonUserCodeAttribute()]
             protected override global::System.Data.DataRow NewRowFromBuilder(global::System.Data.DataRowBuilder builder) {
                 return new HourlyReadingsRow(builder);
             }
@@ -2822,105 +1840,6 @@ namespace Valnetra.LordeTro.SiteVision.DAL {
             protected override global::System.Type GetRowType() {
                 return typeof(HourlyReadingsRow);
             }
-
-            [global::System.Diagnostics.DebuggerNonUserCodeAttribute()]
-            protected override void OnRowChanged(global::System.Data.DataRowChangeEventArgs e) {
-                base.OnRowChanged(e);
-                if ((this.HourlyReadingsRowChanged != null)) {
-                    this.HourlyReadingsRowChanged(this, new HourlyReadingsRowChangeEvent(((HourlyReadingsRow)(e.Row)), e.Action));
-                }
-            }
-
-            [global::System.Diagnostics.DebuggerNonUserCodeAttribute()]
-            protected override void OnRowChanging(global::System.Data.DataRowChangeEventArgs e) {
-                base.OnRowChanging(e);
-                if ((this.HourlyReadingsRowChanging != null)) {
-                    this.HourlyReadingsRowChanging(this, new HourlyReadingsRowChangeEvent(((HourlyReadingsRow)(e.Row)), e.Action));
-                }
-            }
-
-            [global::System.Diagnostics.DebuggerNonUserCodeAttribute()]
-            protected override void OnRowDeleted(global::System.Data.DataRowChangeEventArgs e) {
-                base.OnRowDeleted(e);
-                if ((this.HourlyReadingsRowDeleted != null)) {
-                    this.HourlyReadingsRowDeleted(this, new HourlyReadingsRowChangeEvent(((HourlyReadingsRow)(e.Row)), e.Action));
-                }
-            }
-
-            [global::System.Diagnostics.DebuggerNonUserCodeAttribute()]
-            protected override void OnRowDeleting(global::System.Data.DataRowChangeEventArgs e) {
-                base.OnRowDeleting(e);
-                if ((this.HourlyReadingsRowDeleting != null)) {
-                    this.HourlyReadingsRowDeleting(this, new HourlyReadingsRowChangeEvent(((HourlyReadingsRow)(e.Row)), e.Action));
-                }
-            }
-
-            [global::System.Diagnostics.DebuggerNonUserCodeAttribute()]
-            public void RemoveHourlyReadingsRow(HourlyReadingsRow row) {
-                this.Rows.Remove(row);
-            }
-
-            [global::System.Diagnostics.DebuggerNonUserCodeAttribute()]
-            public static global::System.Xml.Schema.XmlSchemaComplexType GetTypedTableSchema(global::System.Xml.Schema.XmlSchemaSet xs) {
-                global::System.Xml.Schema.XmlSchemaComplexType type = new global::System.Xml.Schema.XmlSchemaComplexType();
-                global::System.Xml.Schema.XmlSchemaSequence sequence = new global::System.Xml.Schema.XmlSchemaSequence();
-                LordeTroData ds = new LordeTroData();
-                global::System.Xml.Schema.XmlSchemaAny any1 = new global::System.Xml.Schema.XmlSchemaAny();
-                any1.Namespace = "http://www.w3.org/2001/XMLSchema";
-                any1.MinOccurs = new decimal(0);
-                any1.MaxOccurs = decimal.MaxValue;
-                any1.ProcessContents = global::System.Xml.Schema.XmlSchemaContentProcessing.Lax;
-                sequence.Items.Add(any1);
-                global::System.Xml.Schema.XmlSchemaAny any2 = new global::System.Xml.Schema.XmlSchemaAny();
-                any2.Namespace = "urn:schemas-microsoft-com:xml-diffgram-v1";
-                any2.MinOccurs = new decimal(1);
-                any2.ProcessContents = global::System.Xml.Schema.XmlSchemaContentProcessing.Lax;
-                sequence.Items.Add(any2);
-                global::System.Xml.Schema.XmlSchemaAttribute attribute1 = new global::System.Xml.Schema.XmlSchemaAttribute();
-                attribute1.Name = "namespace";
-                attribute1.FixedValue = ds.Namespace;
-                type.Attributes.Add(attribute1);
-                global::System.Xml.Schema.XmlSchemaAttribute attribute2 = new global::System.Xml.Schema.XmlSchemaAttribute();
-                attribute2.Name = "tableTypeName";
-                attribute2.FixedValue = "HourlyReadingsDataTable";
-                type.Attributes.Add(attribute2);
-                type.Particle = sequence;
-                global::System.Xml.Schema.XmlSchema dsSchema = ds.GetSchemaSerializable();
-                if (xs.Contains(dsSchema.TargetNamespace)) {
-                    global::System.IO.MemoryStream s1 = new global::System.IO.MemoryStream();
-                    global::System.IO.MemoryStream s2 = new global::System.IO.MemoryStream();
-                    try {
-                        global::System.Xml.Schema.XmlSchema schema = null;
-                        dsSchema.Write(s1);
-                        for (global::System.Collections.IEnumerator schemas = xs.Schemas(dsSchema.TargetNamespace).GetEnumerator(); schemas.MoveNext(); ) {
-                            schema = ((global::System.Xml.Schema.XmlSchema)(schemas.Current));
-                            s2.SetLength(0);
-                            schema.Write(s2);
-                            if ((s1.Length == s2.Length)) {
-                                s1.Position = 0;
-                                s2.Position = 0;
-                                for (; ((s1.Position != s1.Length) 
-                                            && (s1.ReadByte() == s2.ReadByte())); ) {
-                                    ;
-                                }
-                                if ((s1.Position == s1.Length)) {
-                                    return type;
-                                }
-                            }
-                        }
-                    }
-                    finally {
-                        if ((s1 != null)) {
-                            s1.Close();
-                        }
-                        if ((s2 != null)) {
-                            s2.Close();
-                        }
-                    }
-                }
-                xs.Add(dsSchema);
-                return type;
-            }
         }
 
         ///<summary>
@@ -2928,7 +1847,6 @@ namespace Valnetra.LordeTro.SiteVision.DAL {
         ///</summary>
         [global::System.CodeDom.Compiler.GeneratedCodeAttribute("System.Data.Design.TypedDataSetGenerator", "2.0.0.0")]
         [global::System.Serializable()]
-        [global::System.Xml.Serialization.XmlSchemaProviderAttribute("GetTypedTableSchema")]
         public partial class MultiHourlyReadingsDataTable : global::System.Data.TypedTableBase<MultiHourlyReadingsRow> {
             private global::System.Data.DataColumn columnRecordID;
 
@@ -2950,28 +1868,6 @@ namespace Valnetra.LordeTro.SiteVision.DAL {
                 this.BeginInit();
                 this.InitClass();
                 this.EndInit();
-            }
-
-            [global::System.Diagnostics.DebuggerNonUserCodeAttribute()]
-            internal MultiHourlyReadingsDataTable(global::System.Data.DataTable table) {
-                this.TableName = table.TableName;
-                if ((table.CaseSensitive != table.DataSet.CaseSensitive)) {
-                    this.CaseSensitive = table.CaseSensitive;
-                }
-                if ((table.Locale.ToString() != table.DataSet.Locale.ToString())) {
-                    this.Locale = table.Locale;
-                }
-                if ((table.Namespace != table.DataSet.Namespace)) {
-                    this.Namespace = table.Namespace;
-                }
-                this.Prefix = table.Prefix;
-                this.MinimumCapacity = table.MinimumCapacity;
-            }
-
-            [global::System.Diagnostics.DebuggerNonUserCodeAttribute()]
-            protected MultiHourlyReadingsDataTable(global::System.Runtime.Serialization.SerializationInfo info, global::System.Runtime.Serialization.StreamingContext context) : 
-                    base(info, context) {
-                this.InitVars();
             }
 
             [global::System.Diagnostics.DebuggerNonUserCodeAttribute()]
@@ -3038,41 +1934,6 @@ namespace Valnetra.LordeTro.SiteVision.DAL {
                 }
             }
 
-            public event MultiHourlyReadingsRowChangeEventHandler MultiHourlyReadingsRowChanging;
-
-            public event MultiHourlyReadingsRowChangeEventHandler MultiHourlyReadingsRowChanged;
-
-            public event MultiHourlyReadingsRowChangeEventHandler MultiHourlyReadingsRowDeleting;
-
-            public event MultiHourlyReadingsRowChangeEventHandler MultiHourlyReadingsRowDeleted;
-
-            [global::System.Diagnostics.DebuggerNonUserCodeAttribute()]
-            public void AddMultiHourlyReadingsRow(MultiHourlyReadingsRow row) {
-                this.Rows.Add(row);
-            }
-
-            [global::System.Diagnostics.DebuggerNonUserCodeAttribute()]
-            public MultiHourlyReadingsRow AddMultiHourlyReadingsRow(int RecordID, int NodeID, System.DateTime Time, double Percentage, double Temp, double Salt, sbyte type) {
-                MultiHourlyReadingsRow rowMultiHourlyReadingsRow = ((MultiHourlyReadingsRow)(this.NewRow()));
-                object[] columnValuesArray = new object[] {
-                        RecordID,
-                        NodeID,
-                        Time,
-                        Percentage,
-                        Temp,
-                        Salt,
-                        type};
-                rowMultiHourlyReadingsRow.ItemArray = columnValuesArray;
-                this.Rows.Add(rowMultiHourlyReadingsRow);
-                return rowMultiHourlyReadingsRow;
-            }
-
-            [global::System.Diagnostics.DebuggerNonUserCodeAttribute()]
-            public MultiHourlyReadingsRow FindByRecordID(int RecordID) {
-                return ((MultiHourlyReadingsRow)(this.Rows.Find(new object[] {
-                            RecordID})));
-            }
-
             [global::System.Diagnostics.DebuggerNonUserCodeAttribute()]
             public override global::System.Data.DataTable Clone() {
                 MultiHourlyReadingsDataTable cln = ((MultiHourlyReadingsDataTable)(base.Clone()));
@@ -3123,11 +1984,6 @@ namespace Valnetra.LordeTro.SiteVision.DAL {
             }
 
             [global::System.Diagnostics.DebuggerNonUserCodeAttribute()]
-            public MultiHourlyReadingsRow NewMultiHourlyReadingsRow() {
-                return ((MultiHourlyReadingsRow)(this.NewRow()));
-            }
-
-            [global::System.Diagnostics.DebuggerNonUserCodeAttribute()]
             protected override global::System.Data.DataRow NewRowFromBuilder(global::System.Data.DataRowBuilder builder) {
                 return new MultiHourlyReadingsRow(builder);
             }
@@ -3136,105 +1992,6 @@ namespace Valnetra.LordeTro.SiteVision.DAL {
             protected override global::System.Type GetRowType() {
                 return typeof(MultiHourlyReadingsRow);
             }
-
-            [global::System.Diagnostics.DebuggerNonUserCodeAttribute()]
-            protected override void OnRowChanged(global::System.Data.DataRowChangeEventArgs e) {
-                base.OnRowChanged(e);
-                if ((this.MultiHourlyReadingsRowChanged != null)) {
-                    this.MultiHourlyReadingsRowChanged(this, new MultiHourlyReadingsRowChangeEvent(((MultiHourlyReadingsRow)(e.Row)), e.Action));
-                }
-            }
-
-            [global::System.Diagnostics.DebuggerNonUserCodeAttribute()]
-            protected override void OnRowChanging(global::System.Data.DataRowChangeEventArgs e) {
-                base.OnRowChanging(e);
-                if ((this.MultiHourlyReadingsRowChanging != null)) {
-                    this.MultiHourlyReadingsRowChanging(this, new MultiHourlyReadingsRowChangeEvent(((MultiHourlyReadingsRow)(e.Row)), e.Action));
-                }
-            }
-
-            [global::System.Diagnostics.DebuggerNonUserCodeAttribute()]
-            protected override void OnRowDeleted(global::System.Data.DataRowChangeEventArgs e) {
-                base.OnRowDeleted(e);
-                if ((this.MultiHourlyReadingsRowDeleted != null)) {
-                    this.MultiHourlyReadingsRowDeleted(this, new MultiHourlyReadingsRowChangeEvent(((MultiHourlyReadingsRow)(e.Row)), e.Action));
-                }
-            }
-
-            [global::System.Diagnostics.DebuggerNonUserCodeAttribute()]
-            protected override void OnRowDeleting(global::System.Data.DataRowChangeEventArgs e) {
-                base.OnRowDeleting(e);
-                if ((this.MultiHourlyReadingsRowDeleting != null)) {
-                    this.MultiHourlyReadingsRowDeleting(this, new MultiHourlyReadingsRowChangeEvent(((MultiHourlyReadingsRow)(e.Row)), e.Action));
-                }
-            }
-
-            [global::System.Diagnostics.DebuggerNonUserCodeAttribute()]
-            public void RemoveMultiHourlyReadingsRow(MultiHourlyReadingsRow row) {
-                this.Rows.Remove(row);
-            }
-
-            [global::System.Diagnostics.DebuggerNonUserCodeAttribute()]
-            public static global::System.Xml.Schema.XmlSchemaComplexType GetTypedTableSchema(global::System.Xml.Schema.XmlSchemaSet xs) {
-                global::System.Xml.Schema.XmlSchemaComplexType type = new global::System.Xml.Schema.XmlSchemaComplexType();
-                global::System.Xml.Schema.XmlSchemaSequence sequence = new global::System.Xml.Schema.XmlSchemaSequence();
-                LordeTroData ds = new LordeTroData();
-                global::System.Xml.Schema.XmlSchemaAny any1 = new global::System.Xml.Schema.XmlSchemaAny();
-                any1.Namespace = "http://www.w3.org/2001/XMLSchema";
-                any1.MinOccurs = new decimal(0);
-                any1.MaxOccurs = decimal.MaxValue;
-                any1.ProcessContents = global::System.Xml.Schema.XmlSchemaContentProcessing.Lax;
-                sequence.Items.Add(any1);
-                global::System.Xml.Schema.XmlSchemaAny any2 = new global::System.Xml.Schema.XmlSchemaAny();
-                any2.Namespace = "urn:schemas-microsoft-com:xml-diffgram-v1";
-                any2.MinOccurs = new decimal(1);
-                any2.ProcessContents = global::System.Xml.Schema.XmlSchemaContentProcessing.Lax;
-                sequence.Items.Add(any2);
-                global::System.Xml.Schema.XmlSchemaAttribute attribute1 = new global::System.Xml.Schema.XmlSchemaAttribute();
-                attribute1.Name = "namespace";
-                attribute1.FixedValue = ds.Namespace;
-                type.Attributes.Add(attribute1);
-                global::System.Xml.Schema.XmlSchemaAttribute attribute2 = new global::System.Xml.Schema.XmlSchemaAttribute();
-                attribute2.Name = "tableTypeName";
-                attribute2.FixedValue = "MultiHourlyReadingsDataTable";
-                type.Attributes.Add(attribute2);
-                type.Particle = sequence;
-                global::System.Xml.Schema.XmlSchema dsSchema = ds.GetSchemaSerializable();
-                if (xs.Contains(dsSchema.TargetNamespace)) {
-                    global::System.IO.MemoryStream s1 = new global::System.IO.MemoryStream();
-                    global::System.IO.MemoryStream s2 = new global::System.IO.MemoryStream();
-                    try {
-                        global::System.Xml.Schema.XmlSchema schema = null;
-                        dsSchema.Write(s1);
-                        for (global::System.Collections.IEnumerator schemas = xs.Schemas(dsSchema.TargetNamespace).GetEnumerator(); schemas.MoveNext(); ) {
-                            schema = ((global::System.Xml.Schema.XmlSchema)(schemas.Current));
-                            s2.SetLength(0);
-                            schema.Write(s2);
-                            if ((s1.Length == s2.Length)) {
-                                s1.Position = 0;
-                                s2.Position = 0;
-                                for (; ((s1.Position != s1.Length) 
-                                            && (s1.ReadByte() == s2.ReadByte())); ) {
-                                    ;
-                                }
-                                if ((s1.Position == s1.Length)) {
-                                    return type;
-                                }
-                            }
-                        }
-                    }
-                    finally {
-                        if ((s1 != null)) {
-                            s1.Close();
-                        }
-                        if ((s2 != null)) {
-                            s2.Close();
-                        }
-                    }
-                }
-                xs.Add(dsSchema);
-                return type;
-            }
         }
 
         ///<summary>
@@ -3242,7 +1999,6 @@ namespace Valnetra.LordeTro.SiteVision.DAL {
         ///</summary>
         [global::System.CodeDom.Compiler.GeneratedCodeAttribute("System.Data.Design.TypedDataSetGenerator", "2.0.0.0")]
         [global::System.Serializable()]
-        [global::System.Xml.Serialization.XmlSchemaProviderAttribute("GetTypedTableSchema")]
         public partial class TabularDataViewDataTable : global::System.Data.TypedTableBase<TabularDataViewRow> {
             private global::System.Data.DataColumn columnLocationName;
 
@@ -3266,28 +2022,6 @@ namespace Valnetra.LordeTro.SiteVision.DAL {
                 this.BeginInit();
                 this.InitClass();
                 this.EndInit();
-            }
-
-            [global::System.Diagnostics.DebuggerNonUserCodeAttribute()]
-            internal TabularDataViewDataTable(global::System.Data.DataTable table) {
-                this.TableName = table.TableName;
-                if ((table.CaseSensitive != table.DataSet.CaseSensitive)) {
-                    this.CaseSensitive = table.CaseSensitive;
-                }
-                if ((table.Locale.ToString() != table.DataSet.Locale.ToString())) {
-                    this.Locale = table.Locale;
-                }
-                if ((table.Namespace != table.DataSet.Namespace)) {
-                    this.Namespace = table.Namespace;
-                }
-                this.Prefix = table.Prefix;
-                this.MinimumCapacity = table.MinimumCapacity;
-            }
-
-            [global::System.Diagnostics.DebuggerNonUserCodeAttribute()]
-            protected TabularDataViewDataTable(global::System.Runtime.Serialization.SerializationInfo info, global::System.Runtime.Serialization.StreamingContext context) : 
-                    base(info, context) {
-                this.InitVars();
             }
 
             [global::System.Diagnostics.DebuggerNonUserCodeAttribute()]
@@ -3361,36 +2095,6 @@ namespace Valnetra.LordeTro.SiteVision.DAL {
                 }
             }
 
-            public event TabularDataViewRowChangeEventHandler TabularDataViewRowChanging;
-
-            public event TabularDataViewRowChangeEventHandler TabularDataViewRowChanged;
-
-            public event TabularDataViewRowChangeEventHandler TabularDataViewRowDeleting;
-
-            public event TabularDataViewRowChangeEventHandler TabularDataViewRowDeleted;
-
-            [global::System.Diagnostics.DebuggerNonUserCodeAttribute()]
-            public void AddTabularDataViewRow(TabularDataViewRow row) {
-                this.Rows.Add(row);
-            }
-
-            [global::System.Diagnostics.DebuggerNonUserCodeAttribute()]
-            public TabularDataViewRow AddTabularDataViewRow(string LocationName, string Description, int NodeID, double Moisture, double Temperature, double Salinity, System.DateTime Time, short Depth) {
-                TabularDataViewRow rowTabularDataViewRow = ((TabularDataViewRow)(this.NewRow()));
-                object[] columnValuesArray = new object[] {
-                        LocationName,
-                        Description,
-                        NodeID,
-                        Moisture,
-                        Temperature,
-                        Salinity,
-                        Time,
-                        Depth};
-                rowTabularDataViewRow.ItemArray = columnValuesArray;
-                this.Rows.Add(rowTabularDataViewRow);
-                return rowTabularDataViewRow;
-            }
-
             [global::System.Diagnostics.DebuggerNonUserCodeAttribute()]
             public override global::System.Data.DataTable Clone() {
                 TabularDataViewDataTable cln = ((TabularDataViewDataTable)(base.Clone()));
@@ -3437,11 +2141,6 @@ namespace Valnetra.LordeTro.SiteVision.DAL {
             }
 
             [global::System.Diagnostics.DebuggerNonUserCodeAttribute()]
-            public TabularDataViewRow NewTabularDataViewRow() {
-                return ((TabularDataViewRow)(this.NewRow()));
-            }
-
-            [global::System.Diagnostics.DebuggerNonUserCodeAttribute()]
             protected override global::System.Data.DataRow NewRowFromBuilder(global::System.Data.DataRowBuilder builder) {
                 return new TabularDataViewRow(builder);
             }
@@ -3450,105 +2149,6 @@ namespace Valnetra.LordeTro.SiteVision.DAL {
             protected override global::System.Type GetRowType() {
                 return typeof(TabularDataViewRow);
             }
-
-            [global::System.Diagnostics.DebuggerNonUserCodeAttribute()]
-            protected override void OnRowChanged(global::System.Data.DataRowChangeEventArgs e) {
-                base.OnRowChanged(e);
-                if ((this.TabularDataViewRowChanged != null)) {
-                    this.TabularDataViewRowChanged(this, new TabularDataViewRowChangeEvent(((TabularDataViewRow)(e.Row)), e.Action));
-                }
-            }
-
-            [global::System.Diagnostics.DebuggerNonUserCodeAttribute()]
-            protected override void OnRowChanging(global::System.Data.DataRowChangeEventArgs e) {
-                base.OnRowChanging(e);
-                if ((this.TabularDataViewRowChanging != null)) {
-                    this.TabularDataViewRowChanging(this, new TabularDataViewRowChangeEvent(((TabularDataViewRow)(e.Row)), e.Action));
-                }
-            }
-
-            [global::System.Diagnostics.DebuggerNonUserCodeAttribute()]
-            protected override void OnRowDeleted(global::System.Data.DataRowChangeEventArgs e) {
-                base.OnRowDeleted(e);
-                if ((this.TabularDataViewRowDeleted != null)) {
-                    this.TabularDataViewRowDeleted(this, new TabularDataViewRowChangeEvent(((TabularDataViewRow)(e.Row)), e.Action));
-                }
-            }
-
-            [global::System.Diagnostics.DebuggerNonUserCodeAttribute()]
-            protected override void OnRowDeleting(global::System.Data.DataRowChangeEventArgs e) {
-                base.OnRowDeleting(e);
-                if ((this.TabularDataViewRowDeleting != null)) {
-                    this.TabularDataViewRowDeleting(this, new TabularDataViewRowChangeEvent(((TabularDataViewRow)(e.Row)), e.Action));
-                }
-            }
-
-            [global::System.Diagnostics.DebuggerNonUserCodeAttribute()]
-            public void RemoveTabularDataViewRow(TabularDataViewRow row) {
-                this.Rows.Remove(row);
-            }
-
-            [global::System.Diagnostics.DebuggerNonUserCodeAttribute()]
-            public static global::System.Xml.Schema.XmlSchemaComplexType GetTypedTableSchema(global::System.Xml.Schema.XmlSchemaSet xs) {
-                global::System.Xml.Schema.XmlSchemaComplexType type = new global::System.Xml.Schema.XmlSchemaComplexType();
-                global::System.Xml.Schema.XmlSchemaSequence sequence = new global::System.Xml.Schema.XmlSchemaSequence();
-                LordeTroData ds = new LordeTroData();
-                global::System.Xml.Schema.XmlSchemaAny any1 = new global::System.Xml.Schema.XmlSchemaAny();
-                any1.Namespace = "http://www.w3.org/2001/XMLSchema";
-                any1.MinOccurs = new decimal(0);
-                any1.MaxOccurs = decimal.MaxValue;
-                any1.ProcessContents = global::System.Xml.Schema.XmlSchemaContentProcessing.Lax;
-                sequence.Items.Add(any1);
-                global::System.Xml.Schema.XmlSchemaAny any2 = new global::System.Xml.Schema.XmlSchemaAny();
-                any2.Namespace = "urn:schemas-microsoft-com:xml-diffgram-v1";
-                any2.MinOccurs = new decimal(1);
-                any2.ProcessContents = global::System.Xml.Schema.XmlSchemaContentProcessing.Lax;
-                sequence.Items.Add(any2);
-                global::System.Xml.Schema.XmlSchemaAttribute attribute1 = new global::System.Xml.Schema.XmlSchemaAttribute();
-                attribute1.Name = "namespace";
-                attribute1.FixedValue = ds.Namespace;
-                type.Attributes.Add(attribute1);
-                global::System.Xml.Schema.XmlSchemaAttribute attribute2 = new global::System.Xml.Schema.XmlSchemaAttribute();
-                attribute2.Name = "tableTypeName";
-                attribute2.FixedValue = "TabularDataViewDataTable";
-                type.Attributes.Add(attribute2);
-                type.Particle = sequence;
-                global::System.Xml.Schema.XmlSchema dsSchema = ds.GetSchemaSerializable();
-                if (xs.Contains(dsSchema.TargetNamespace)) {
-                    global::System.IO.MemoryStream s1 = new global::System.IO.MemoryStream();
-                    global::System.IO.MemoryStream s2 = new global::System.IO.MemoryStream();
-                    try {
-                        global::System.Xml.Schema.XmlSchema schema = null;
-                        dsSchema.Write(s1);
-                        for (global::System.Collections.IEnumerator schemas = xs.Schemas(dsSchema.TargetNamespace).GetEnumerator(); schemas.MoveNext(); ) {
-                            schema = ((global::System.Xml.Schema.XmlSchema)(schemas.Current));
-                            s2.SetLength(0);
-                            schema.Write(s2);
-                            if ((s1.Length == s2.Length)) {
-                                s1.Position = 0;
-                                s2.Position = 0;
-                                for (; ((s1.Position != s1.Length) 
-                                            && (s1.ReadByte() == s2.ReadByte())); ) {
-                                    ;
-                                }
-                                if ((s1.Position == s1.Length)) {
-                                    return type;
-                                }
-                            }
-                        }
-                    }
-                    finally {
-                        if ((s1 != null)) {
-                            s1.Close();
-                        }
-                        if ((s2 != null)) {
-                            s2.Close();
-                        }
-                    }
-                }
-                xs.Add(dsSchema);
-                return type;
-            }
         }
 
         ///<summary>
@@ -3556,7 +2156,6 @@ namespace Valnetra.LordeTro.SiteVision.DAL {
         ///</summary>
         [global::System.CodeDom.Compiler.GeneratedCodeAttribute("System.Data.Design.TypedDataSetGenerator", "2.0.0.0")]
         [global::System.Serializable()]
-        [global::System.Xml.Serialization.XmlSchemaProviderAttribute("GetTypedTableSchema")]
         public partial class SensorVoltagesDataTable : global::System.Data.TypedTableBase<SensorVoltagesRow> {
             private global::System.Data.DataColumn columnNodeID;
 
@@ -3572,28 +2171,6 @@ namespace Valnetra.LordeTro.SiteVision.DAL {
                 this.BeginInit();
                 this.InitClass();
                 this.EndInit();
-            }
-
-            [global::System.Diagnostics.DebuggerNonUserCodeAttribute()]
-            internal SensorVoltagesDataTable(global::System.Data.DataTable table) {
-                this.TableName = table.TableName;
-                if ((table.CaseSensitive != table.DataSet.CaseSensitive)) {
-                    this.CaseSensitive = table.CaseSensitive;
-                }
-                if ((table.Locale.ToString() != table.DataSet.Locale.ToString())) {
-                    this.Locale = table.Locale;
-                }
-                if ((table.Namespace != table.DataSet.Namespace)) {
-                    this.Namespace = table.Namespace;
-                }
-                this.Prefix = table.Prefix;
-                this.MinimumCapacity = table.MinimumCapacity;
-            }
-
-            [global::System.Diagnostics.DebuggerNonUserCodeAttribute()]
-            protected SensorVoltagesDataTable(global::System.Runtime.Serialization.SerializationInfo info, global::System.Runtime.Serialization.StreamingContext context) : 
-                    base(info, context) {
-                this.InitVars();
             }
 
             [global::System.Diagnostics.DebuggerNonUserCodeAttribute()]
@@ -3639,32 +2216,6 @@ namespace Valnetra.LordeTro.SiteVision.DAL {
                 }
             }
 
-            public event SensorVoltagesRowChangeEventHandler SensorVoltagesRowChanging;
-
-            public event SensorVoltagesRowChangeEventHandler SensorVoltagesRowChanged;
-
-            public event SensorVoltagesRowChangeEventHandler SensorVoltagesRowDeleting;
-
-            public event SensorVoltagesRowChangeEventHandler SensorVoltagesRowDeleted;
-
-            [global::System.Diagnostics.DebuggerNonUserCodeAttribute()]
-            public void AddSensorVoltagesRow(SensorVoltagesRow row) {
-                this.Rows.Add(row);
-            }
-
-            [global::System.Diagnostics.DebuggerNonUserCodeAttribute()]
-            public SensorVoltagesRow AddSensorVoltagesRow(int NodeID, int HoleNumber, string Description, double Voltage) {
-                SensorVoltagesRow rowSensorVoltagesRow = ((SensorVoltagesRow)(this.NewRow()));
-                object[] columnValuesArray = new object[] {
-                        NodeID,
-                        HoleNumber,
-                        Description,
-                        Voltage};
-                rowSensorVoltagesRow.ItemArray = columnValuesArray;
-                this.Rows.Add(rowSensorVoltagesRow);
-                return rowSensorVoltagesRow;
-            }
-
             [global::System.Diagnostics.DebuggerNonUserCodeAttribute()]
             public override global::System.Data.DataTable Clone() {
                 SensorVoltagesDataTable cln = ((SensorVoltagesDataTable)(base.Clone()));
@@ -3698,11 +2249,6 @@ namespace Valnetra.LordeTro.SiteVision.DAL {
             }
 
             [global::System.Diagnostics.DebuggerNonUserCodeAttribute()]
-            public SensorVoltagesRow NewSensorVoltagesRow() {
-                return ((SensorVoltagesRow)(this.NewRow()));
-            }
-
-            [global::System.Diagnostics.DebuggerNonUserCodeAttribute()]
             protected override global::System.Data.DataRow NewRowFromBuilder(global::System.Data.DataRowBuilder builder) {
                 return new SensorVoltagesRow(builder);
             }
@@ -3711,105 +2257,6 @@ namespace Valnetra.LordeTro.SiteVision.DAL {
             protected override global::System.Type GetRowType() {
                 return typeof(SensorVoltagesRow);
             }
-
-            [global::System.Diagnostics.DebuggerNonUserCodeAttribute()]
-            protected override void OnRowChanged(global::System.Data.DataRowChangeEventArgs e) {
-                base.OnRowChanged(e);
-                if ((this.SensorVoltagesRowChanged != null)) {
-                    this.SensorVoltagesRowChanged(this, new SensorVoltagesRowChangeEvent(((SensorVoltagesRow)(e.Row)), e.Action));
-                }
-            }
-
-            [global::System.Diagnostics.DebuggerNonUserCodeAttribute()]
-            protected override void OnRowChanging(global::System.Data.DataRowChangeEventArgs e) {
-                base.OnRowChanging(e);
-                if ((this.SensorVoltagesRowChanging != null)) {
-                    this.SensorVoltagesRowChanging(this, new SensorVoltagesRowChangeEvent(((SensorVoltagesRow)(e.Row)), e.Action));
-                }
-            }
-
-            [global::System.Diagnostics.DebuggerNonUserCodeAttribute()]
-            protected override void OnRowDeleted(global::System.Data.DataRowChangeEventArgs e) {
-                base.OnRowDeleted(e);
-                if ((this.SensorVoltagesRowDeleted != null)) {
-                    this.SensorVoltagesRowDeleted(this, new SensorVoltagesRowChangeEvent(((SensorVoltagesRow)(e.Row)), e.Action));
-                }
-            }
-
-            [global::System.Diagnostics.DebuggerNonUserCodeAttribute()]
-            protected override void OnRowDeleting(global::System.Data.DataRowChangeEventArgs e) {
-                base.OnRowDeleting(e);
-                if ((this.SensorVoltagesRowDeleting != null)) {
-                    this.SensorVoltagesRowDeleting(this, new SensorVoltagesRowChangeEvent(((SensorVoltagesRow)(e.Row)), e.Action));
-                }
-            }
-
-            [global::System.Diagnostics.DebuggerNonUserCodeAttribute()]
-            public void RemoveSensorVoltagesRow(SensorVoltagesRow row) {
-                this.Rows.Remove(row);
-            }
-
-            [global::System.Diagnostics.DebuggerNonUserCodeAttribute()]
-            public static global::System.Xml.Schema.XmlSchemaComplexType GetTypedTableSchema(global::System.Xml.Schema.XmlSchemaSet xs) {
-                global::System.Xml.Schema.XmlSchemaComplexType type = new global::System.Xml.Schema.XmlSchemaComplexType();
-                global::System.Xml.Schema.XmlSchemaSequence sequence = new global::System.Xml.Schema.XmlSchemaSequence();
-                LordeTroData ds = new LordeTroData();
-                global::System.Xml.Schema.XmlSchemaAny any1 = new global::System.Xml.Schema.XmlSchemaAny();
-                any1.Namespace = "http://www.w3.org/2001/XMLSchema";
-                any1.MinOccurs = new decimal(0);
-                any1.MaxOccurs = decimal.MaxValue;
-                any1.ProcessContents = global::System.Xml.Schema.XmlSchemaContentProcessing.Lax;
-                sequence.Items.Add(any1);
-                global::System.Xml.Schema.XmlSchemaAny any2 = new global::System.Xml.Schema.XmlSchemaAny();
-                any2.Namespace = "urn:schemas-microsoft-com:xml-diffgram-v1";
-                any2.MinOccurs = new decimal(1);
-                any2.ProcessContents = global::System.Xml.Schema.XmlSchemaContentProcessing.Lax;
-                sequence.Items.Add(any2);
-                global::System.Xml.Schema.XmlSchemaAttribute attribute1 = new global::System.Xml.Schema.XmlSchemaAttribute();
-                attribute1.Name = "namespace";
-                attribute1.FixedValue = ds.Namespace;
-                type.Attributes.Add(attribute1);
-                global::System.Xml.Schema.XmlSchemaAttribute attribute2 = new global::System.Xml.Schema.XmlSchemaAttribute();
-                attribute2.Name = "tableTypeName";
-                attribute2.FixedValue = "SensorVoltagesDataTable";
-                type.Attributes.Add(attribute2);
-                type.Particle = sequence;
-                global::System.Xml.Schema.XmlSchema dsSchema = ds.GetSchemaSerializable();
-                if (xs.Contains(dsSchema.TargetNamespace)) {
-                    global::System.IO.MemoryStream s1 = new global::System.IO.MemoryStream();
-                    global::System.IO.MemoryStream s2 = new global::System.IO.MemoryStream();
-                    try {
-                        global::System.Xml.Schema.XmlSchema schema = null;
-                        dsSchema.Write(s1);
-                        for (global::System.Collections.IEnumerator schemas = xs.Schemas(dsSchema.TargetNamespace).GetEnumerator(); schemas.MoveNext(); ) {
-                            schema = ((global::System.Xml.Schema.XmlSchema)(schemas.Current));
-                            s2.SetLength(0);
-                            schema.Write(s2);
-                            if ((s1.Length == s2.Length)) {
-                                s1.Position = 0;
-                                s2.Position = 0;
-                                for (; ((s1.Position != s1.Length) 
-                                            && (s1.ReadByte() == s2.ReadByte())); ) {
-                                    ;
-                                }
-                                if ((s1.Position == s1.Length)) {
-                                    return type;
-                                }
-                            }
-                        }
-                    }
-                    finally {
-                        if ((s1 != null)) {
-                            s1.Close();
-                        }
-                        if ((s2 != null)) {
-                            s2.Close();
-                        }
-                    }
-                }
-                xs.Add(dsSchema);
-                return type;
-            }
         }
 
         ///<summary>
@@ -3817,7 +2264,6 @@ namespace Valnetra.LordeTro.SiteVision.DAL {
         ///</summary>
         [global::System.CodeDom.Compiler.GeneratedCodeAttribute("System.Data.Design.TypedDataSetGenerator", "2.0.0.0")]
         [global::System.Serializable()]
-        [global::System.Xml.Serialization.XmlSchemaProviderAttribute("GetTypedTableSchema")]
         public partial class wsdataDataTable : global::System.Data.TypedTableBase<wsdataRow> {
             private global::System.Data.DataColumn columnRecordID;
 
@@ -3865,28 +2311,6 @@ namespace Valnetra.LordeTro.SiteVision.DAL {
                 this.BeginInit();
                 this.InitClass();
                 this.EndInit();
-            }
-
-            [global::System.Diagnostics.DebuggerNonUserCodeAttribute()]
-            internal wsdataDataTable(global::System.Data.DataTable table) {
-                this.TableName = table.TableName;
-                if ((table.CaseSensitive != table.DataSet.CaseSensitive)) {
-                    this.CaseSensitive = table.CaseSensitive;
-                }
-                if ((table.Locale.ToString() != table.DataSet.Locale.ToString())) {
-                    this.Locale = table.Locale;
-                }
-                if ((table.Namespace != table.DataSet.Namespace)) {
-                    this.Namespace = table.Namespace;
-                }
-                this.Prefix = table.Prefix;
-                this.MinimumCapacity = table.MinimumCapacity;
-            }
-
-            [global::System.Diagnostics.DebuggerNonUserCodeAttribute()]
-            protected wsdataDataTable(global::System.Runtime.Serialization.SerializationInfo info, global::System.Runtime.Serialization.StreamingContext context) : 
-                    base(info, context) {
-                this.InitVars();
             }
 
             [global::System.Diagnostics.DebuggerNonUserCodeAttribute()]
@@ -4044,54 +2468,6 @@ namespace Valnetra.LordeTro.SiteVision.DAL {
                 }
             }
 
-            public event wsdataRowChangeEventHandler wsdataRowChanging;
-
-            public event wsdataRowChangeEventHandler wsdataRowChanged;
-
-            public event wsdataRowChangeEventHandler wsdataRowDeleting;
-
-            public event wsdataRowChangeEventHandler wsdataRowDeleted;
-
-            [global::System.Diagnostics.DebuggerNonUserCodeAttribute()]
-            public void AddwsdataRow(wsdataRow row) {
-                this.Rows.Add(row);
-            }
-
-            [global::System.Diagnostics.DebuggerNonUserCodeAttribute()]
-            public wsdataRow AddwsdataRow(string Name, System.DateTime DATETIME, float AVETEMP, string MINTEMP, string MAXTEMP, float AVERHUM, float MINRHUM, float MAXRHUM, float AVESRAD, float MINSRAD, float MAXSRAD, float AVEWSPD, float MINWSPD, float MAXWSPD, float AVEDEWPT, float MINDEWPT, float MAXDEWPT, float RAIN, float ET) {
-                wsdataRow rowwsdataRow = ((wsdataRow)(this.NewRow()));
-                object[] columnValuesArray = new object[] {
-                        null,
-                        Name,
-                        DATETIME,
-                        AVETEMP,
-                        MINTEMP,
-                        MAXTEMP,
-                        AVERHUM,
-                        MINRHUM,
-                        MAXRHUM,
-                        AVESRAD,
-                        MINSRAD,
-                        MAXSRAD,
-                        AVEWSPD,
-                        MINWSPD,
-                        MAXWSPD,
-                        AVEDEWPT,
-                        MINDEWPT,
-                        MAXDEWPT,
-                        RAIN,
-                        ET};
-                rowwsdataRow.ItemArray = columnValuesArray;
-                this.Rows.Add(rowwsdataRow);
-                return rowwsdataRow;
-            }
-
-            [global::System.Diagnostics.DebuggerNonUserCodeAttribute()]
-            public wsdataRow FindByRecordID(int RecordID) {
-                return ((wsdataRow)(this.Rows.Find(new object[] {
-                            RecordID})));
-            }
-
             [global::System.Diagnostics.DebuggerNonUserCodeAttribute()]
             public override global::System.Data.DataTable Clone() {
                 wsdataDataTable cln = ((wsdataDataTable)(base.Clone()));
@@ -4203,11 +2579,6 @@ namespace Valnetra.LordeTro.SiteVision.DAL {
             }
 
             [global::System.Diagnostics.DebuggerNonUserCodeAttribute()]
-            public wsdataRow NewwsdataRow() {
-                return ((wsdataRow)(this.NewRow()));
-            }
-
-            [global::System.Diagnostics.DebuggerNonUserCodeAttribute()]
             protected override global::System.Data.DataRow NewRowFromBuilder(global::System.Data.DataRowBuilder builder) {
                 return new wsdataRow(builder);
             }
@@ -4216,105 +2587,6 @@ namespace Valnetra.LordeTro.SiteVision.DAL {
             protected override global::System.Type GetRowType() {
                 return typeof(wsdataRow);
             }
-
-            [global::System.Diagnostics.DebuggerNonUserCodeAttribute()]
-            protected override void OnRowChanged(global::System.Data.DataRowChangeEventArgs e) {
-                base.OnRowChanged(e);
-                if ((this.wsdataRowChanged != null)) {
-                    this.wsdataRowChanged(this, new wsdataRowChangeEvent(((wsdataRow)(e.Row)), e.Action));
-                }
-            }
-
-            [global::System.Diagnostics.DebuggerNonUserCodeAttribute()]
-            protected override void OnRowChanging(global::System.Data.DataRowChangeEventArgs e) {
-                base.OnRowChanging(e);
-                if ((this.wsdataRowChanging != null)) {
-                    this.wsdataRowChanging(this, new wsdataRowChangeEvent(((wsdataRow)(e.Row)), e.Action));
-                }
-            }
-
-            [global::System.Diagnostics.DebuggerNonUserCodeAttribute()]
-            protected override void OnRowDeleted(global::System.Data.DataRowChangeEventArgs e) {
-                base.OnRowDeleted(e);
-                if ((this.wsdataRowDeleted != null)) {
-                    this.wsdataRowDeleted(this, new wsdataRowChangeEvent(((wsdataRow)(e.Row)), e.Action));
-                }
-            }
-
-            [global::System.Diagnostics.DebuggerNonUserCodeAttribute()]
-            protected override void OnRowDeleting(global::System.Data.DataRowChangeEventArgs e) {
-                base.OnRowDeleting(e);
-                if ((this.wsdataRowDeleting != null)) {
-                    this.wsdataRowDeleting(this, new wsdataRowChangeEvent(((wsdataRow)(e.Row)), e.Action));
-                }
-            }
-
-            [global::System.Diagnostics.DebuggerNonUserCodeAttribute()]
-            public void RemovewsdataRow(wsdataRow row) {
-                this.Rows.Remove(row);
-            }
-
-            [global::System.Diagnostics.DebuggerNonUserCodeAttribute()]
-            public static global::System.Xml.Schema.XmlSchemaComplexType GetTypedTableSchema(global::System.Xml.Schema.XmlSchemaSet xs) {
-                global::System.Xml.Schema.XmlSchemaComplexType type = new global::System.Xml.Schema.XmlSchemaComplexType();
-                global::System.Xml.Schema.XmlSchemaSequence sequence = new global::System.Xml.Schema.XmlSchemaSequence();
-                LordeTroData ds = new LordeTroData();
-                global::System.Xml.Schema.XmlSchemaAny any1 = new global::System.Xml.Schema.XmlSchemaAny();
-                any1.Namespace = "http://www.w3.org/2001/XMLSchema";
-                any1.MinOccurs = new decimal(0);
-                any1.MaxOccurs = decimal.MaxValue;
-                any1.ProcessContents = global::System.Xml.Schema.XmlSchemaContentProcessing.Lax;
-                sequence.Items.Add(any1);
-                global::System.Xml.Schema.XmlSchemaAny any2 = new global::System.Xml.Schema.XmlSchemaAny();
-                any2.Namespace = "urn:schemas-microsoft-com:xml-diffgram-v1";
-                any2.MinOccurs = new decimal(1);
-                any2.ProcessContents = global::System.Xml.Schema.XmlSchemaContentProcessing.Lax;
-                sequence.Items.Add(any2);
-                global::System.Xml.Schema.XmlSchemaAttribute attribute1 = new global::System.Xml.Schema.XmlSchemaAttribute();
-                attribute1.Name = "namespace";
-                attribute1.FixedValue = ds.Namespace;
-                type.Attributes.Add(attribute1);
-                global::System.Xml.Schema.XmlSchemaAttribute attribute2 = new global::System.Xml.Schema.XmlSchemaAttribute();
-                attribute2.Name = "tableTypeName";
-                attribute2.FixedValue = "wsdataDataTable";
-                type.Attributes.Add(attribute2);
-                type.Particle = sequence;
-                global::System.Xml.Schema.XmlSchema dsSchema = ds.GetSchemaSerializable();
-                if (xs.Contains(dsSchema.TargetNamespace)) {
-                    global::System.IO.MemoryStream s1 = new global::System.IO.MemoryStream();
-                    global::System.IO.MemoryStream s2 = new global::System.IO.MemoryStream();
-                    try {
-                        global::System.Xml.Schema.XmlSchema schema = null;
-                        dsSchema.Write(s1);
-                        for (global::System.Collections.IEnumerator schemas = xs.Schemas(dsSchema.TargetNamespace).GetEnumerator(); schemas.MoveNext(); ) {
-                            schema = ((global::System.Xml.Schema.XmlSchema)(schemas.Current));
-                            s2.SetLength(0);
-                            schema.Write(s2);
-                            if ((s1.Length == s2.Length)) {
-                                s1.Position = 0;
-                                s2.Position = 0;
-                                for (; ((s1.Position != s1.Length) 
-                                            && (s1.ReadByte() == s2.ReadByte())); ) {
-                                    ;
-                                }
-                                if ((s1.Position == s1.Length)) {
-                                    return type;
-                                }
-                            }
-                        }
-                    }
-                    finally {
-                        if ((s1 != null)) {
-                            s1.Close();
-                        }
-                        if ((s2 != null)) {
-                            s2.Close();
-                        }
-                    }
-                }
-                xs.Add(dsSchema);
-                return type;
-            }
         }
 
         ///<summary>
@@ -4322,7 +2594,6 @@ namespace Valnetra.LordeTro.SiteVision.DAL {
         ///</summary>
         [global::System.CodeDom.Compiler.GeneratedCodeAttribute("System.Data.Design.TypedDataSetGenerator", "2.0.0.0")]
         [global::System.Serializable()]
-        [global::System.Xml.Serialization.XmlSchemaProviderAttribute("GetTypedTableSchema")]
         public partial class BaseStationMapDataTable : global::System.Data.TypedTableBase<BaseStationMapRow> {
             private global::System.Data.DataColumn columnBaseID;
 
@@ -4338,28 +2609,6 @@ namespace Valnetra.LordeTro.SiteVision.DAL {
                 this.BeginInit();
                 this.InitClass();
                 this.EndInit();
-            }
-
-            [global::System.Diagnostics.DebuggerNonUserCodeAttribute()]
-            internal BaseStationMapDataTable(global::System.Data.DataTable table) {
-                this.TableName = table.TableName;
-                if ((table.CaseSensitive != table.DataSet.CaseSensitive)) {
-                    this.CaseSensitive = table.CaseSensitive;
-                }
-                if ((table.Locale.ToString() != table.DataSet.Locale.ToString())) {
-                    this.Locale = table.Locale;
-                }
-                if ((table.Namespace != table.DataSet.Namespace)) {
-                    this.Namespace = table.Namespace;
-                }
-                this.Prefix = table.Prefix;
-                this.MinimumCapacity = table.MinimumCapacity;
-            }
-
-            [global::System.Diagnostics.DebuggerNonUserCodeAttribute()]
-            protected BaseStationMapDataTable(global::System.Runtime.Serialization.SerializationInfo info, global::System.Runtime.Serialization.StreamingContext context) : 
-                    base(info, context) {
-                this.InitVars();
             }
 
             [global::System.Diagnostics.DebuggerNonUserCodeAttribute()]
@@ -4404,14 +2653,6 @@ namespace Valnetra.LordeTro.SiteVision.DAL {
                     return ((BaseStationMapRow)(this.Rows[index]));
                 }
             }
-
-            public event BaseStationMapRowChangeEventHandler BaseStationMapRowChanging;
-
-            public event BaseStationMapRowChangeEventHandler BaseStationMapRowChanged;
-
-            public event BaseStationMapRowChangeEventHandler BaseStationMapRowDeleting;
-
-            public event BaseStationMapRowChangeEventHandler BaseStationMapRowDeleted;
 
             [global::System.Diagnostics.DebuggerNonUserCodeAttribute()]
             public void AddBaseStationMapRow(BaseStationMapRow row) {
@@ -4465,11 +2706,6 @@ namespace Valnetra.LordeTro.SiteVision.DAL {
             }
 
             [global::System.Diagnostics.DebuggerNonUserCodeAttribute()]
-            public BaseStationMapRow NewBaseStationMapRow() {
-                return ((BaseStationMapRow)(this.NewRow()));
-            }
-
-            [global::System.Diagnostics.DebuggerNonUserCodeAttribute()]
             protected override global::System.Data.DataRow NewRowFromBuilder(global::System.Data.DataRowBuilder builder) {
                 return new BaseStationMapRow(builder);
             }
@@ -4478,105 +2714,6 @@ namespace Valnetra.LordeTro.SiteVision.DAL {
             protected override global::System.Type GetRowType() {
                 return typeof(BaseStationMapRow);
             }
-
-            [global::System.Diagnostics.DebuggerNonUserCodeAttribute()]
-            protected override void OnRowChanged(global::System.Data.DataRowChangeEventArgs e) {
-                base.OnRowChanged(e);
-                if ((this.BaseStationMapRowChanged != null)) {
-                    this.BaseStationMapRowChanged(this, new BaseStationMapRowChangeEvent(((BaseStationMapRow)(e.Row)), e.Action));
-                }
-            }
-
-            [global::System.Diagnostics.DebuggerNonUserCodeAttribute()]
-            protected override void OnRowChanging(global::System.Data.DataRowChangeEventArgs e) {
-                base.OnRowChanging(e);
-                if ((this.BaseStationMapRowChanging != null)) {
-                    this.BaseStationMapRowChanging(this, new BaseStationMapRowChangeEvent(((BaseStationMapRow)(e.Row)), e.Action));
-                }
-            }
-
-            [global::System.Diagnostics.DebuggerNonUserCodeAttribute()]
-            protected override void OnRowDeleted(global::System.Data.DataRowChangeEventArgs e) {
-                base.OnRowDeleted(e);
-                if ((this.BaseStationMapRowDeleted != null)) {
-                    this.BaseStationMapRowDeleted(this, new BaseStationMapRowChangeEvent(((BaseStationMapRow)(e.Row)), e.Action));
-                }
-            }
-
-            [global::System.Diagnostics.DebuggerNonUserCodeAttribute()]
-            protected override void OnRowDeleting(global::System.Data.DataRowChangeEventArgs e) {
-                base.OnRowDeleting(e);
-                if ((this.BaseStationMapRowDeleting != null)) {
-                    this.BaseStationMapRowDeleting(this, new BaseStationMapRowChangeEvent(((BaseStationMapRow)(e.Row)), e.Action));
-                }
-            }
-
-            [global::System.Diagnostics.DebuggerNonUserCodeAttribute()]
-            public void RemoveBaseStationMapRow(BaseStationMapRow row) {
-                this.Rows.Remove(row);
-            }
-
-            [global::System.Diagnostics.DebuggerNonUserCodeAttribute()]
-            public static global::System.Xml.Schema.XmlSchemaComplexType GetTypedTableSchema(global::System.Xml.Schema.XmlSchemaSet xs) {
-                global::System.Xml.Schema.XmlSchemaComplexType type = new global::System.Xml.Schema.XmlSchemaComplexType();
-                global::System.Xml.Schema.XmlSchemaSequence sequence = new global::System.Xml.Schema.XmlSchemaSequence();
-                LordeTroData ds = new LordeTroData();
-                global::System.Xml.Schema.XmlSchemaAny any1 = new global::System.Xml.Schema.XmlSchemaAny();
-                any1.Namespace = "http://www.w3.org/2001/XMLSchema";
-                any1.MinOccurs = new decimal(0);
-                any1.MaxOccurs = decimal.MaxValue;
-                any1.ProcessContents = global::System.Xml.Schema.XmlSchemaContentProcessing.Lax;
-                sequence.Items.Add(any1);
-                global::System.Xml.Schema.XmlSchemaAny any2 = new global::System.Xml.Schema.XmlSchemaAny();
-                any2.Namespace = "urn:schemas-microsoft-com:xml-diffgram-v1";
-                any2.MinOccurs = new decimal(1);
-                any2.ProcessContents = global::System.Xml.Schema.XmlSchemaContentProcessing.Lax;
-                sequence.Items.Add(any2);
-                global::System.Xml.Schema.XmlSchemaAttribute attribute1 = new global::System.Xml.Schema.XmlSchemaAttribute();
-                attribute1.Name = "namespace";
-                attribute1.FixedValue = ds.Namespace;
-                type.Attributes.Add(attribute1);
-                global::System.Xml.Schema.XmlSchemaAttribute attribute2 = new global::System.Xml.Schema.XmlSchemaAttribute();
-                attribute2.Name = "tableTypeName";
-                attribute2.FixedValue = "BaseStationMapDataTable";
-                type.Attributes.Add(attribute2);
-                type.Particle = sequence;
-                global::System.Xml.Schema.XmlSchema dsSchema = ds.GetSchemaSerializable();
-                if (xs.Contains(dsSchema.TargetNamespace)) {
-                    global::System.IO.MemoryStream s1 = new global::System.IO.MemoryStream();
-                    global::System.IO.MemoryStream s2 = new global::System.IO.MemoryStream();
-                    try {
-                        global::System.Xml.Schema.XmlSchema schema = null;
-                        dsSchema.Write(s1);
-                        for (global::System.Collections.IEnumerator schemas = xs.Schemas(dsSchema.TargetNamespace).GetEnumerator(); schemas.MoveNext(); ) {
-                            schema = ((global::System.Xml.Schema.XmlSchema)(schemas.Current));
-                            s2.SetLength(0);
-                            schema.Write(s2);
-                            if ((s1.Length == s2.Length)) {
-                                s1.Position = 0;
-                                s2.Position = 0;
-                                for (; ((s1.Position != s1.Length) 
-                                            && (s1.ReadByte() == s2.ReadByte())); ) {
-                                    ;
-                                }
-                                if ((s1.Position == s1.Length)) {
-                                    return type;
-                                }
-                            }
-                        }
-                    }
-                    finally {
-                        if ((s1 != null)) {
-                            s1.Close();
-                        }
-                        if ((s2 != null)) {
-                            s2.Close();
-                        }
-                    }
-                }
-                xs.Add(dsSchema);
-                return type;
-            }
         }
 
         ///<summary>
@@ -4584,7 +2721,6 @@ namespace Valnetra.LordeTro.SiteVision.DAL {
         ///</summary>
         [global::System.CodeDom.Compiler.GeneratedCodeAttribute("System.Data.Design.TypedDataSetGenerator", "2.0.0.0")]
         [global::System.Serializable()]
-        [global::System.Xml.Serialization.XmlSchemaProviderAttribute("GetTypedTableSchema")]
         public partial class NewestEntryDataTable : global::System.Data.TypedTableBase<NewestEntryRow> {
             private global::System.Data.DataColumn columnTime;
 
@@ -4594,28 +2730,6 @@ namespace Valnetra.LordeTro.SiteVision.DAL {
                 this.BeginInit();
                 this.InitClass();
                 this.EndInit();
-            }
-
-            [global::System.Diagnostics.DebuggerNonUserCodeAttribute()]
-            internal NewestEntryDataTable(global::System.Data.DataTable table) {
-                this.TableName = table.TableName;
-                if ((table.CaseSensitive != table.DataSet.CaseSensitive)) {
-                    this.CaseSensitive = table.CaseSensitive;
-                }
-                if ((table.Locale.ToString() != table.DataSet.Locale.ToString())) {
-                    this.Locale = table.Locale;
-                }
-                if ((table.Namespace != table.DataSet.Namespace)) {
-                    this.Namespace = table.Namespace;
-                }
-                this.Prefix = table.Prefix;
-                this.MinimumCapacity = table.MinimumCapacity;
-            }
-
-            [global::System.Diagnostics.DebuggerNonUserCodeAttribute()]
-            protected NewestEntryDataTable(global::System.Runtime.Serialization.SerializationInfo info, global::System.Runtime.Serialization.StreamingContext context) : 
-                    base(info, context) {
-                this.InitVars();
             }
 
             [global::System.Diagnostics.DebuggerNonUserCodeAttribute()]
@@ -4638,29 +2752,6 @@ namespace Valnetra.LordeTro.SiteVision.DAL {
                 get {
                     return ((NewestEntryRow)(this.Rows[index]));
                 }
-            }
-
-            public event NewestEntryRowChangeEventHandler NewestEntryRowChanging;
-
-            public event NewestEntryRowChangeEventHandler NewestEntryRowChanged;
-
-            public event NewestEntryRowChangeEventHandler NewestEntryRowDeleting;
-
-            public event NewestEntryRowChangeEventHandler NewestEntryRowDeleted;
-
-            [global::System.Diagnostics.DebuggerNonUserCodeAttribute()]
-            public void AddNewestEntryRow(NewestEntryRow row) {
-                this.Rows.Add(row);
-            }
-
-            [global::System.Diagnostics.DebuggerNonUserCodeAttribute()]
-            public NewestEntryRow AddNewestEntryRow(string Time) {
-                NewestEntryRow rowNewestEntryRow = ((NewestEntryRow)(this.NewRow()));
-                object[] columnValuesArray = new object[] {
-                        Time};
-                rowNewestEntryRow.ItemArray = columnValuesArray;
-                this.Rows.Add(rowNewestEntryRow);
-                return rowNewestEntryRow;
             }
 
             [global::System.Diagnostics.DebuggerNonUserCodeAttribute()]
@@ -4687,11 +2778,6 @@ namespace Valnetra.LordeTro.SiteVision.DAL {
             }
 
             [global::System.Diagnostics.DebuggerNonUserCodeAttribute()]
-            public NewestEntryRow NewNewestEntryRow() {
-                return ((NewestEntryRow)(this.NewRow()));
-            }
-
-            [global::System.Diagnostics.DebuggerNonUserCodeAttribute()]
             protected override global::System.Data.DataRow NewRowFromBuilder(global::System.Data.DataRowBuilder builder) {
                 return new NewestEntryRow(builder);
             }
@@ -4699,105 +2785,6 @@ namespace Valnetra.LordeTro.SiteVision.DAL {
             [global::System.Diagnostics.DebuggerNonUserCodeAttribute()]
             protected override global::System.Type GetRowType() {
                 return typeof(NewestEntryRow);
-            }
-
-            [global::System.Diagnostics.DebuggerNonUserCodeAttribute()]
-            protected override void OnRowChanged(global::System.Data.DataRowChangeEventArgs e) {
-                base.OnRowChanged(e);
-                if ((this.NewestEntryRowChanged != null)) {
-                    this.NewestEntryRowChanged(this, new NewestEntryRowChangeEvent(((NewestEntryRow)(e.Row)), e.Action));
-                }
-            }
-
-            [global::System.Diagnostics.DebuggerNonUserCodeAttribute()]
-            protected override void OnRowChanging(global::System.Data.DataRowChangeEventArgs e) {
-                base.OnRowChanging(e);
-                if ((this.NewestEntryRowChanging != null)) {
-                    this.NewestEntryRowChanging(this, new NewestEntryRowChangeEvent(((NewestEntryRow)(e.Row)), e.Action));
-                }
-            }
-
-            [global::System.Diagnostics.DebuggerNonUserCodeAttribute()]
-            protected override void OnRowDeleted(global::System.Data.DataRowChangeEventArgs e) {
-                base.OnRowDeleted(e);
-                if ((this.NewestEntryRowDeleted != null)) {
-                    this.NewestEntryRowDeleted(this, new NewestEntryRowChangeEvent(((NewestEntryRow)(e.Row)), e.Action));
-                }
-            }
-
-            [global::System.Diagnostics.DebuggerNonUserCodeAttribute()]
-            protected override void OnRowDeleting(global::System.Data.DataRowChangeEventArgs e) {
-                base.OnRowDeleting(e);
-                if ((this.NewestEntryRowDeleting != null)) {
-                    this.NewestEntryRowDeleting(this, new NewestEntryRowChangeEvent(((NewestEntryRow)(e.Row)), e.Action));
-                }
-            }
-
-            [global::System.Diagnostics.DebuggerNonUserCodeAttribute()]
-            public void RemoveNewestEntryRow(NewestEntryRow row) {
-                this.Rows.Remove(row);
-            }
-
-            [global::System.Diagnostics.DebuggerNonUserCodeAttribute()]
-            public static global::System.Xml.Schema.XmlSchemaComplexType GetTypedTableSchema(global::System.Xml.Schema.XmlSchemaSet xs) {
-                global::System.Xml.Schema.XmlSchemaComplexType type = new global::System.Xml.Schema.XmlSchemaComplexType();
-                global::System.Xml.Schema.XmlSchemaSequence sequence = new global::System.Xml.Schema.XmlSchemaSequence();
-                LordeTroData ds = new LordeTroData();
-                global::System.Xml.Schema.XmlSchemaAny any1 = new global::System.Xml.Schema.XmlSchemaAny();
-                any1.Namespace = "http://www.w3.org/2001/XMLSchema";
-                any1.MinOccurs = new decimal(0);
-                any1.MaxOccurs = decimal.MaxValue;
-                any1.ProcessContents = global::System.Xml.Schema.XmlSchemaContentProcessing.Lax;
-                sequence.Items.Add(any1);
-                global::System.Xml.Schema.XmlSchemaAny any2 = new global::System.Xml.Schema.XmlSchemaAny();
-                any2.Namespace = "urn:schemas-microsoft-com:xml-diffgram-v1";
-                any2.MinOccurs = new decimal(1);
-                any2.ProcessContents = global::System.Xml.Schema.XmlSchemaContentProcessing.Lax;
-                sequence.Items.Add(any2);
-                global::System.Xml.Schema.XmlSchemaAttribute attribute1 = new global::System.Xml.Schema.XmlSchemaAttribute();
-                attribute1.Name = "namespace";
-                attribute1.FixedValue = ds.Namespace;
-                type.Attributes.Add(attribute1);
-                global::System.Xml.Schema.XmlSchemaAttribute attribute2 = new global::System.Xml.Schema.XmlSchemaAttribute();
-                attribute2.Name = "tableTypeName";
-                attribute2.FixedValue = "NewestEntryDataTable";
-                type.Attributes.Add(attribute2);
-                type.Particle = sequence;
-                global::System.Xml.Schema.XmlSchema dsSchema = ds.GetSchemaSerializable();
-                if (xs.Contains(dsSchema.TargetNamespace)) {
-                    global::System.IO.MemoryStream s1 = new global::System.IO.MemoryStream();
-                    global::System.IO.MemoryStream s2 = new global::System.IO.MemoryStream();
-                    try {
-                        global::System.Xml.Schema.XmlSchema schema = null;
-                        dsSchema.Write(s1);
-                        for (global::System.Collections.IEnumerator schemas = xs.Schemas(dsSchema.TargetNamespace).GetEnumerator(); schemas.MoveNext(); ) {
-                            schema = ((global::System.Xml.Schema.XmlSchema)(schemas.Current));
-                            s2.SetLength(0);
-                            schema.Write(s2);
-                            if ((s1.Length == s2.Length)) {
-                                s1.Position = 0;
-                                s2.Position = 0;
-                                for (; ((s1.Position != s1.Length) 
-                                            && (s1.ReadByte() == s2.ReadByte())); ) {
-                                    ;
-                                }
-                                if ((s1.Position == s1.Length)) {
-                                    return type;
-                                }
-                            }
-                        }
-                    }
-                    finally {
-                        if ((s1 != null)) {
-                            s1.Close();
-                        }
-                        if ((s2 != null)) {
-                            s2.Close();
-                        }
-                    }
-                }
-                xs.Add(dsSchema);
-                return type;
             }
         }
 
@@ -5193,146 +3180,6 @@ namespace Valnetra.LordeTro.SiteVision.DAL {
                     this[this.tablesensorinfo.LastReportColumn] = value;
                 }
             }
-
-            [global::System.Diagnostics.DebuggerNonUserCodeAttribute()]
-            public bool IsSerialNumberNull() {
-                return this.IsNull(this.tablesensorinfo.SerialNumberColumn);
-            }
-
-            [global::System.Diagnostics.DebuggerNonUserCodeAttribute()]
-            public void SetSerialNumberNull() {
-                this[this.tablesensorinfo.SerialNumberColumn] = global::System.Convert.DBNull;
-            }
-
-            [global::System.Diagnostics.DebuggerNonUserCodeAttribute()]
-            public bool IsXNull() {
-                return this.IsNull(this.tablesensorinfo.XColumn);
-            }
-
-            [global::System.Diagnostics.DebuggerNonUserCodeAttribute()]
-            public void SetXNull() {
-                this[this.tablesensorinfo.XColumn] = global::System.Convert.DBNull;
-            }
-
-            [global::System.Diagnostics.DebuggerNonUserCodeAttribute()]
-            public bool IsYNull() {
-                return this.IsNull(this.tablesensorinfo.YColumn);
-            }
-
-            [global::System.Diagnostics.DebuggerNonUserCodeAttribute()]
-            public void SetYNull() {
-                this[this.tablesensorinfo.YColumn] = global::System.Convert.DBNull;
-            }
-
-            [global::System.Diagnostics.DebuggerNonUserCodeAttribute()]
-            public bool IsDescriptionNull() {
-                return this.IsNull(this.tablesensorinfo.DescriptionColumn);
-            }
-
-            [global::System.Diagnostics.DebuggerNonUserCodeAttribute()]
-            public void SetDescriptionNull() {
-                this[this.tablesensorinfo.DescriptionColumn] = global::System.Convert.DBNull;
-            }
-
-            [global::System.Diagnostics.DebuggerNonUserCodeAttribute()]
-            public bool IslatNull() {
-                return this.IsNull(this.tablesensorinfo.latColumn);
-            }
-
-            [global::System.Diagnostics.DebuggerNonUserCodeAttribute()]
-            public void SetlatNull() {
-                this[this.tablesensorinfo.latColumn] = global::System.Convert.DBNull;
-            }
-
-            [global::System.Diagnostics.DebuggerNonUserCodeAttribute()]
-            public bool IslonNull() {
-                return this.IsNull(this.tablesensorinfo.lonColumn);
-            }
-
-            [global::System.Diagnostics.DebuggerNonUserCodeAttribute()]
-            public void SetlonNull() {
-                this[this.tablesensorinfo.lonColumn] = global::System.Convert.DBNull;
-            }
-
-            [global::System.Diagnostics.DebuggerNonUserCodeAttribute()]
-            public bool IsSprinklerNull() {
-                return this.IsNull(this.tablesensorinfo.SprinklerColumn);
-            }
-
-            [global::System.Diagnostics.DebuggerNonUserCodeAttribute()]
-            public void SetSprinklerNull() {
-                this[this.tablesensorinfo.SprinklerColumn] = global::System.Convert.DBNull;
-            }
-
-            [global::System.Diagnostics.DebuggerNonUserCodeAttribute()]
-            public bool IsWaterMinNull() {
-                return this.IsNull(this.tablesensorinfo.WaterMinColumn);
-            }
-
-            [global::System.Diagnostics.DebuggerNonUserCodeAttribute()]
-            public void SetWaterMinNull() {
-                this[this.tablesensorinfo.WaterMinColumn] = global::System.Convert.DBNull;
-            }
-
-            [global::System.Diagnostics.DebuggerNonUserCodeAttribute()]
-            public bool IsWaterMaxNull() {
-                return this.IsNull(this.tablesensorinfo.WaterMaxColumn);
-            }
-
-            [global::System.Diagnostics.DebuggerNonUserCodeAttribute()]
-            public void SetWaterMaxNull() {
-                this[this.tablesensorinfo.WaterMaxColumn] = global::System.Convert.DBNull;
-            }
-
-            [global::System.Diagnostics.DebuggerNonUserCodeAttribute()]
-            public bool IsTempMinNull() {
-                return this.IsNull(this.tablesensorinfo.TempMinColumn);
-            }
-
-            [global::System.Diagnostics.DebuggerNonUserCodeAttribute()]
-            public void SetTempMinNull() {
-                this[this.tablesensorinfo.TempMinColumn] = global::System.Convert.DBNull;
-            }
-
-            [global::System.Diagnostics.DebuggerNonUserCodeAttribute()]
-            public bool IsTempMaxNull() {
-                return this.IsNull(this.tablesensorinfo.TempMaxColumn);
-            }
-
-            [global::System.Diagnostics.DebuggerNonUserCodeAttribute()]
-            public void SetTempMaxNull() {
-                this[this.tablesensorinfo.TempMaxColumn] = global::System.Convert.DBNull;
-            }
-
-            [global::System.Diagnostics.DebuggerNonUserCodeAttribute()]
-            public bool IsSaltMinNull() {
-                return this.IsNull(this.tablesensorinfo.SaltMinColumn);
-            }
-
-            [global::System.Diagnostics.DebuggerNonUserCodeAttribute()]
-            public void SetSaltMinNull() {
-                this[this.tablesensorinfo.SaltMinColumn] = global::System.Convert.DBNull;
-            }
-
-            [global::System.Diagnostics.DebuggerNonUserCodeAttribute()]
-            public bool IsSaltMaxNull() {
-                return this.IsNull(this.tablesensorinfo.SaltMaxColumn);
-            }
-
-            [global::System.Diagnostics.DebuggerNonUserCodeAttribute()]
-            public void SetSaltMaxNull() {
-                this[this.tablesensorinfo.SaltMaxColumn] = global::System.Convert.DBNull;
-            }
-
-            [global::System.Diagnostics.DebuggerNonUserCodeAttribute()]
-            public bool IsLastReportNull() {
-                return this.IsNull(this.tablesensorinfo.LastReportColumn);
-            }
-
-            [global::System.Diagnostics.DebuggerNonUserCodeAttribute()]
-            public void SetLastReportNull() {
-                this[this.tablesensorinfo.LastReportColumn] = global::System.Convert.DBNull;
-            }
         }
 
         ///<summary>
@@ -5402,16 +3249,6 @@ namespace Valnetra.LordeTro.SiteVision.DAL {
                     this[this.tablenotes.NoteColumn] = value;
                 }
             }
-
-            [global::System.Diagnostics.DebuggerNonUserCodeAttribute()]
-            public bool IsNoteNull() {
-                return this.IsNull(this.tablenotes.NoteColumn);
-            }
-
-            [global::System.Diagnostics.DebuggerNonUserCodeAttribute()]
-            public void SetNoteNull() {
-                this[this.tablenotes.NoteColumn] = global::System.Convert.DBNull;
-            }
         }
 
         ///<summary>
@@ -5455,11 +3292,6 @@ namespace Valnetra.LordeTro.SiteVision.DAL {
             [global::System.Diagnostics.DebuggerNonUserCodeAttribute()]
             public bool IsNameNull() {
                 return this.IsNull(this.tablegroups.NameColumn);
-            }
-
-            [global::System.Diagnostics.DebuggerNonUserCodeAttribute()]
-            public void SetNameNull() {
-                this[this.tablegroups.NameColumn] = global::System.Convert.DBNull;
             }
         }
 
@@ -5519,21 +3351,6 @@ namespace Valnetra.LordeTro.SiteVision.DAL {
             [global::System.Diagnostics.DebuggerNonUserCodeAttribute()]
             public bool IsNameNull() {
                 return this.IsNull(this.tableLocationNames.NameColumn);
-            }
-
-            [global::System.Diagnostics.DebuggerNonUserCodeAttribute()]
-            public void SetNameNull() {
-                this[this.tableLocationNames.NameColumn] = global::System.Convert.DBNull;
-            }
-
-            [global::System.Diagnostics.DebuggerNonUserCodeAttribute()]
-            public bool IsAbbrevNull() {
-                return this.IsNull(this.tableLocationNames.AbbrevColumn);
-            }
-
-            [global::System.Diagnostics.DebuggerNonUserCodeAttribute()]
-            public void SetAbbrevNull() {
-                this[this.tableLocationNames.AbbrevColumn] = global::System.Convert.DBNull;
             }
         }
 
@@ -5634,36 +3451,6 @@ namespace Valnetra.LordeTro.SiteVision.DAL {
                     this[this.tableMinutelyReadings.typeColumn] = value;
                 }
             }
-
-            [global::System.Diagnostics.DebuggerNonUserCodeAttribute()]
-            public bool IsPercentageNull() {
-                return this.IsNull(this.tableMinutelyReadings.PercentageColumn);
-            }
-
-            [global::System.Diagnostics.DebuggerNonUserCodeAttribute()]
-            public void SetPercentageNull() {
-                this[this.tableMinutelyReadings.PercentageColumn] = global::System.Convert.DBNull;
-            }
-
-            [global::System.Diagnostics.DebuggerNonUserCodeAttribute()]
-            public bool IsTempNull() {
-                return this.IsNull(this.tableMinutelyReadings.TempColumn);
-            }
-
-            [global::System.Diagnostics.DebuggerNonUserCodeAttribute()]
-            public void SetTempNull() {
-                this[this.tableMinutelyReadings.TempColumn] = global::System.Convert.DBNull;
-            }
-
-            [global::System.Diagnostics.DebuggerNonUserCodeAttribute()]
-            public bool IsSaltNull() {
-                return this.IsNull(this.tableMinutelyReadings.SaltColumn);
-            }
-
-            [global::System.Diagnostics.DebuggerNonUserCodeAttribute()]
-            public void SetSaltNull() {
-                this[this.tableMinutelyReadings.SaltColumn] = global::System.Convert.DBNull;
-            }
         }
 
         ///<summary>
@@ -5763,36 +3550,6 @@ namespace Valnetra.LordeTro.SiteVision.DAL {
                     this[this.tableHourlyReadings.typeColumn] = value;
                 }
             }
-
-            [global::System.Diagnostics.DebuggerNonUserCodeAttribute()]
-            public bool IsPercentageNull() {
-                return this.IsNull(this.tableHourlyReadings.PercentageColumn);
-            }
-
-            [global::System.Diagnostics.DebuggerNonUserCodeAttribute()]
-            public void SetPercentageNull() {
-                this[this.tableHourlyReadings.PercentageColumn] = global::System.Convert.DBNull;
-            }
-
-            [global::System.Diagnostics.DebuggerNonUserCodeAttribute()]
-            public bool IsTempNull() {
-                return this.IsNull(this.tableHourlyReadings.TempColumn);
-            }
-
-            [global::System.Diagnostics.DebuggerNonUserCodeAttribute()]
-            public void SetTempNull() {
-                this[this.tableHourlyReadings.TempColumn] = global::System.Convert.DBNull;
-            }
-
-            [global::System.Diagnostics.DebuggerNonUserCodeAttribute()]
-            public bool IsSaltNull() {
-                return this.IsNull(this.tableHourlyReadings.SaltColumn);
-            }
-
-            [global::System.Diagnostics.DebuggerNonUserCodeAttribute()]
-            public void SetSaltNull() {
-                this[this.tableHourlyReadings.SaltColumn] = global::System.Convert.DBNull;
-            }
         }
 
         ///<summary>
@@ -5891,36 +3648,6 @@ namespace Valnetra.LordeTro.SiteVision.DAL {
                 set {
                     this[this.tableMultiHourlyReadings.typeColumn] = value;
                 }
-            }
-
-            [global::System.Diagnostics.DebuggerNonUserCodeAttribute()]
-            public bool IsPercentageNull() {
-                return this.IsNull(this.tableMultiHourlyReadings.PercentageColumn);
-            }
-
-            [global::System.Diagnostics.DebuggerNonUserCodeAttribute()]
-            public void SetPercentageNull() {
-                this[this.tableMultiHourlyReadings.PercentageColumn] = global::System.Convert.DBNull;
-            }
-
-            [global::System.Diagnostics.DebuggerNonUserCodeAttribute()]
-            public bool IsTempNull() {
-                return this.IsNull(this.tableMultiHourlyReadings.TempColumn);
-            }
-
-            [global::System.Diagnostics.DebuggerNonUserCodeAttribute()]
-            public void SetTempNull() {
-                this[this.tableMultiHourlyReadings.TempColumn] = global::System.Convert.DBNull;
-            }
-
-            [global::System.Diagnostics.DebuggerNonUserCodeAttribute()]
-            public bool IsSaltNull() {
-                return this.IsNull(this.tableMultiHourlyReadings.SaltColumn);
-            }
-
-            [global::System.Diagnostics.DebuggerNonUserCodeAttribute()]
-            public void SetSaltNull() {
-                this[this.tableMultiHourlyReadings.SaltColumn] = global::System.Convert.DBNull;
             }
         }
 
@@ -6056,86 +3783,6 @@ namespace Valnetra.LordeTro.SiteVision.DAL {
                     this[this.tableTabularDataView.DepthColumn] = value;
                 }
             }
-
-            [global::System.Diagnostics.DebuggerNonUserCodeAttribute()]
-            public bool IsLocationNameNull() {
-                return this.IsNull(this.tableTabularDataView.LocationNameColumn);
-            }
-
-            [global::System.Diagnostics.DebuggerNonUserCodeAttribute()]
-            public void SetLocationNameNull() {
-                this[this.tableTabularDataView.LocationNameColumn] = global::System.Convert.DBNull;
-            }
-
-            [global::System.Diagnostics.DebuggerNonUserCodeAttribute()]
-            public bool IsDescriptionNull() {
-                return this.IsNull(this.tableTabularDataView.DescriptionColumn);
-            }
-
-            [global::System.Diagnostics.DebuggerNonUserCodeAttribute()]
-            public void SetDescriptionNull() {
-                this[this.tableTabularDataView.DescriptionColumn] = global::System.Convert.DBNull;
-            }
-
-            [global::System.Diagnostics.DebuggerNonUserCodeAttribute()]
-            public bool IsNodeIDNull() {
-                return this.IsNull(this.tableTabularDataView.NodeIDColumn);
-            }
-
-            [global::System.Diagnostics.DebuggerNonUserCodeAttribute()]
-            public void SetNodeIDNull() {
-                this[this.tableTabularDataView.NodeIDColumn] = global::System.Convert.DBNull;
-            }
-
-            [global::System.Diagnostics.DebuggerNonUserCodeAttribute()]
-            public bool IsMoistureNull() {
-                return this.IsNull(this.tableTabularDataView.MoistureColumn);
-            }
-
-            [global::System.Diagnostics.DebuggerNonUserCodeAttribute()]
-            public void SetMoistureNull() {
-                this[this.tableTabularDataView.MoistureColumn] = global::System.Convert.DBNull;
-            }
-
-            [global::System.Diagnostics.DebuggerNonUserCodeAttribute()]
-            public bool IsTemperatureNull() {
-                return this.IsNull(this.tableTabularDataView.TemperatureColumn);
-            }
-
-            [global::System.Diagnostics.DebuggerNonUserCodeAttribute()]
-            public void SetTemperatureNull() {
-                this[this.tableTabularDataView.TemperatureColumn] = global::System.Convert.DBNull;
-            }
-
-            [global::System.Diagnostics.DebuggerNonUserCodeAttribute()]
-            public bool IsSalinityNull() {
-                return this.IsNull(this.tableTabularDataView.SalinityColumn);
-            }
-
-            [global::System.Diagnostics.DebuggerNonUserCodeAttribute()]
-            public void SetSalinityNull() {
-                this[this.tableTabularDataView.SalinityColumn] = global::System.Convert.DBNull;
-            }
-
-            [global::System.Diagnostics.DebuggerNonUserCodeAttribute()]
-            public bool IsTimeNull() {
-                return this.IsNull(this.tableTabularDataView.TimeColumn);
-            }
-
-            [global::System.Diagnostics.DebuggerNonUserCodeAttribute()]
-            public void SetTimeNull() {
-                this[this.tableTabularDataView.TimeColumn] = global::System.Convert.DBNull;
-            }
-
-            [global::System.Diagnostics.DebuggerNonUserCodeAttribute()]
-            public bool IsDepthNull() {
-                return this.IsNull(this.tableTabularDataView.DepthColumn);
-            }
-
-            [global::System.Diagnostics.DebuggerNonUserCodeAttribute()]
-            public void SetDepthNull() {
-                this[this.tableTabularDataView.DepthColumn] = global::System.Convert.DBNull;
-            }
         }
 
         ///<summary>
@@ -6209,46 +3856,6 @@ namespace Valnetra.LordeTro.SiteVision.DAL {
                 set {
                     this[this.tableSensorVoltages.VoltageColumn] = value;
                 }
-            }
-
-            [global::System.Diagnostics.DebuggerNonUserCodeAttribute()]
-            public bool IsNodeIDNull() {
-                return this.IsNull(this.tableSensorVoltages.NodeIDColumn);
-            }
-
-            [global::System.Diagnostics.DebuggerNonUserCodeAttribute()]
-            public void SetNodeIDNull() {
-                this[this.tableSensorVoltages.NodeIDColumn] = global::System.Convert.DBNull;
-            }
-
-            [global::System.Diagnostics.DebuggerNonUserCodeAttribute()]
-            public bool IsHoleNumberNull() {
-                return this.IsNull(this.tableSensorVoltages.HoleNumberColumn);
-            }
-
-            [global::System.Diagnostics.DebuggerNonUserCodeAttribute()]
-            public void SetHoleNumberNull() {
-                this[this.tableSensorVoltages.HoleNumberColumn] = global::System.Convert.DBNull;
-            }
-
-            [global::System.Diagnostics.DebuggerNonUserCodeAttribute()]
-            public bool IsDescriptionNull() {
-                return this.IsNull(this.tableSensorVoltages.DescriptionColumn);
-            }
-
-            [global::System.Diagnostics.DebuggerNonUserCodeAttribute()]
-            public void SetDescriptionNull() {
-                this[this.tableSensorVoltages.DescriptionColumn] = global::System.Convert.DBNull;
-            }
-
-            [global::System.Diagnostics.DebuggerNonUserCodeAttribute()]
-            public bool IsVoltageNull() {
-                return this.IsNull(this.tableSensorVoltages.VoltageColumn);
-            }
-
-            [global::System.Diagnostics.DebuggerNonUserCodeAttribute()]
-            public void SetVoltageNull() {
-                this[this.tableSensorVoltages.VoltageColumn] = global::System.Convert.DBNull;
             }
         }
 
@@ -6538,46 +4145,6 @@ namespace Valnetra.LordeTro.SiteVision.DAL {
                     this[this.tableBaseStationMap.backup_hostColumn] = value;
                 }
             }
-
-            [global::System.Diagnostics.DebuggerNonUserCodeAttribute()]
-            public bool IsBaseIDNull() {
-                return this.IsNull(this.tableBaseStationMap.BaseIDColumn);
-            }
-
-            [global::System.Diagnostics.DebuggerNonUserCodeAttribute()]
-            public void SetBaseIDNull() {
-                this[this.tableBaseStationMap.BaseIDColumn] = global::System.Convert.DBNull;
-            }
-
-            [global::System.Diagnostics.DebuggerNonUserCodeAttribute()]
-            public bool IsdatabaseNull() {
-                return this.IsNull(this.tableBaseStationMap.databaseColumn);
-            }
-
-            [global::System.Diagnostics.DebuggerNonUserCodeAttribute()]
-            public void SetdatabaseNull() {
-                this[this.tableBaseStationMap.databaseColumn] = global::System.Convert.DBNull;
-            }
-
-            [global::System.Diagnostics.DebuggerNonUserCodeAttribute()]
-            public bool IshostNull() {
-                return this.IsNull(this.tableBaseStationMap.hostColumn);
-            }
-
-            [global::System.Diagnostics.DebuggerNonUserCodeAttribute()]
-            public void SethostNull() {
-                this[this.tableBaseStationMap.hostColumn] = global::System.Convert.DBNull;
-            }
-
-            [global::System.Diagnostics.DebuggerNonUserCodeAttribute()]
-            public bool Isbackup_hostNull() {
-                return this.IsNull(this.tableBaseStationMap.backup_hostColumn);
-            }
-
-            [global::System.Diagnostics.DebuggerNonUserCodeAttribute()]
-            public void Setbackup_hostNull() {
-                this[this.tableBaseStationMap.backup_hostColumn] = global::System.Convert.DBNull;
-            }
         }
 
         ///<summary>
@@ -6606,16 +4173,6 @@ namespace Valnetra.LordeTro.SiteVision.DAL {
                 set {
                     this[this.tableNewestEntry.TimeColumn] = value;
                 }
-            }
-
-            [global::System.Diagnostics.DebuggerNonUserCodeAttribute()]
-            public bool IsTimeNull() {
-                return this.IsNull(this.tableNewestEntry.TimeColumn);
-            }
-
-            [global::System.Diagnostics.DebuggerNonUserCodeAttribute()]
-            public void SetTimeNull() {
-                this[this.tableNewestEntry.TimeColumn] = global::System.Convert.DBNull;
             }
         }
 
@@ -6706,56 +4263,6 @@ namespace Valnetra.LordeTro.SiteVision.DAL {
                     this[this.tableCommCheckView.TimeColumn] = value;
                 }
             }
-
-            [global::System.Diagnostics.DebuggerNonUserCodeAttribute()]
-            public bool IsNodeIDNull() {
-                return this.IsNull(this.tableCommCheckView.NodeIDColumn);
-            }
-
-            [global::System.Diagnostics.DebuggerNonUserCodeAttribute()]
-            public void SetNodeIDNull() {
-                this[this.tableCommCheckView.NodeIDColumn] = global::System.Convert.DBNull;
-            }
-
-            [global::System.Diagnostics.DebuggerNonUserCodeAttribute()]
-            public bool IsAgeNull() {
-                return this.IsNull(this.tableCommCheckView.AgeColumn);
-            }
-
-            [global::System.Diagnostics.DebuggerNonUserCodeAttribute()]
-            public void SetAgeNull() {
-                this[this.tableCommCheckView.AgeColumn] = global::System.Convert.DBNull;
-            }
-
-            [global::System.Diagnostics.DebuggerNonUserCodeAttribute()]
-            public bool IsRSSINull() {
-                return this.IsNull(this.tableCommCheckView.RSSIColumn);
-            }
-
-            [global::System.Diagnostics.DebuggerNonUserCodeAttribute()]
-            public void SetRSSINull() {
-                this[this.tableCommCheckView.RSSIColumn] = global::System.Convert.DBNull;
-            }
-
-            [global::System.Diagnostics.DebuggerNonUserCodeAttribute()]
-            public bool IsCountNull() {
-                return this.IsNull(this.tableCommCheckView.CountColumn);
-            }
-
-            [global::System.Diagnostics.DebuggerNonUserCodeAttribute()]
-            public void SetCountNull() {
-                this[this.tableCommCheckView.CountColumn] = global::System.Convert.DBNull;
-            }
-
-            [global::System.Diagnostics.DebuggerNonUserCodeAttribute()]
-            public bool IsTimeNull() {
-                return this.IsNull(this.tableCommCheckView.TimeColumn);
-            }
-
-            [global::System.Diagnostics.DebuggerNonUserCodeAttribute()]
-            public void SetTimeNull() {
-                this[this.tableCommCheckView.TimeColumn] = global::System.Convert.DBNull;
-            }
         }
 
         ///<summary>
@@ -6775,336 +4282,6 @@ namespace Valnetra.LordeTro.SiteVision.DAL {
 
             [global::System.Diagnostics.DebuggerNonUserCodeAttribute()]
             public sensorinfoRow Row {
-                get {
-                    return this.eventRow;
-                }
-            }
-
-            [global::System.Diagnostics.DebuggerNonUserCodeAttribute()]
-            public global::System.Data.DataRowAction Action {
-                get {
-                    return this.eventAction;
-                }
-            }
-        }
-
-        ///<summary>
-        ///Row event argument class
-        ///</summary>
-        [global::System.CodeDom.Compiler.GeneratedCodeAttribute("System.Data.Design.TypedDataSetGenerator", "2.0.0.0")]
-        public partial class notesRowChangeEvent : global::System.EventArgs {
-            private notesRow eventRow;
-
-            private global::System.Data.DataRowAction eventAction;
-
-            [global::System.Diagnostics.DebuggerNonUserCodeAttribute()]
-            public notesRowChangeEvent(notesRow row, global::System.Data.DataRowAction action) {
-                this.eventRow = row;
-                this.eventAction = action;
-            }
-
-            [global::System.Diagnostics.DebuggerNonUserCodeAttribute()]
-            public notesRow Row {
-                get {
-                    return this.eventRow;
-                }
-            }
-
-            [global::System.Diagnostics.DebuggerNonUserCodeAttribute()]
-            public global::System.Data.DataRowAction Action {
-                get {
-                    return this.eventAction;
-                }
-            }
-        }
-
-        ///<summary>
-        ///Row event argument class
-        ///</summary>
-        [global::System.CodeDom.Compiler.GeneratedCodeAttribute("System.Data.Design.TypedDataSetGenerator", "2.0.0.0")]
-        public partial class groupsRowChangeEvent : global::System.EventArgs {
-            private groupsRow eventRow;
-
-            private global::System.Data.DataRowAction eventAction;
-
-            [global::System.Diagnostics.DebuggerNonUserCodeAttribute()]
-            public groupsRowChangeEvent(groupsRow row, global::System.Data.DataRowAction action) {
-                this.eventRow = row;
-                this.eventAction = action;
-            }
-
-            [global::System.Diagnostics.DebuggerNonUserCodeAttribute()]
-            public groupsRow Row {
-                get {
-                    return this.eventRow;
-                }
-            }
-
-            [global::System.Diagnostics.DebuggerNonUserCodeAttribute()]
-            public global::System.Data.DataRowAction Action {
-                get {
-                    return this.eventAction;
-                }
-            }
-        }
-
-        ///<summary>
-        ///Row event argument class
-        ///</summary>
-        [global::System.CodeDom.Compiler.GeneratedCodeAttribute("System.Data.Design.TypedDataSetGenerator", "2.0.0.0")]
-        public partial class LocationNamesRowChangeEvent : global::System.EventArgs {
-            private LocationNamesRow eventRow;
-
-            private global::System.Data.DataRowAction eventAction;
-
-            [global::System.Diagnostics.DebuggerNonUserCodeAttribute()]
-            public LocationNamesRowChangeEvent(LocationNamesRow row, global::System.Data.DataRowAction action) {
-                this.eventRow = row;
-                this.eventAction = action;
-            }
-
-            [global::System.Diagnostics.DebuggerNonUserCodeAttribute()]
-            public LocationNamesRow Row {
-                get {
-                    return this.eventRow;
-                }
-            }
-
-            [global::System.Diagnostics.DebuggerNonUserCodeAttribute()]
-            public global::System.Data.DataRowAction Action {
-                get {
-                    return this.eventAction;
-                }
-            }
-        }
-
-        ///<summary>
-        ///Row event argument class
-        ///</summary>
-        [global::System.CodeDom.Compiler.GeneratedCodeAttribute("System.Data.Design.TypedDataSetGenerator", "2.0.0.0")]
-        public partial class MinutelyReadingsRowChangeEvent : global::System.EventArgs {
-            private MinutelyReadingsRow eventRow;
-
-            private global::System.Data.DataRowAction eventAction;
-
-            [global::System.Diagnostics.DebuggerNonUserCodeAttribute()]
-            public MinutelyReadingsRowChangeEvent(MinutelyReadingsRow row, global::System.Data.DataRowAction action) {
-                this.eventRow = row;
-                this.eventAction = action;
-            }
-
-            [global::System.Diagnostics.DebuggerNonUserCodeAttribute()]
-            public MinutelyReadingsRow Row {
-                get {
-                    return this.eventRow;
-                }
-            }
-
-            [global::System.Diagnostics.DebuggerNonUserCodeAttribute()]
-            public global::System.Data.DataRowAction Action {
-                get {
-                    return this.eventAction;
-                }
-            }
-        }
-
-        ///<summary>
-        ///Row event argument class
-        ///</summary>
-        [global::System.CodeDom.Compiler.GeneratedCodeAttribute("System.Data.Design.TypedDataSetGenerator", "2.0.0.0")]
-        public partial class HourlyReadingsRowChangeEvent : global::System.EventArgs {
-            private HourlyReadingsRow eventRow;
-
-            private global::System.Data.DataRowAction eventAction;
-
-            [global::System.Diagnostics.DebuggerNonUserCodeAttribute()]
-            public HourlyReadingsRowChangeEvent(HourlyReadingsRow row, global::System.Data.DataRowAction action) {
-                this.eventRow = row;
-                this.eventAction = action;
-            }
-
-            [global::System.Diagnostics.DebuggerNonUserCodeAttribute()]
-            public HourlyReadingsRow Row {
-                get {
-                    return this.eventRow;
-                }
-            }
-
-            [global::System.Diagnostics.DebuggerNonUserCodeAttribute()]
-            public global::System.Data.DataRowAction Action {
-                get {
-                    return this.eventAction;
-                }
-            }
-        }
-
-        ///<summary>
-        ///Row event argument class
-        ///</summary>
-        [global::System.CodeDom.Compiler.GeneratedCodeAttribute("System.Data.Design.TypedDataSetGenerator", "2.0.0.0")]
-        public partial class MultiHourlyReadingsRowChangeEvent : global::System.EventArgs {
-            private MultiHourlyReadingsRow eventRow;
-
-            private global::System.Data.DataRowAction eventAction;
-
-            [global::System.Diagnostics.DebuggerNonUserCodeAttribute()]
-            public MultiHourlyReadingsRowChangeEvent(MultiHourlyReadingsRow row, global::System.Data.DataRowAction action) {
-                this.eventRow = row;
-                this.eventAction = action;
-            }
-
-            [global::System.Diagnostics.DebuggerNonUserCodeAttribute()]
-            public MultiHourlyReadingsRow Row {
-                get {
-                    return this.eventRow;
-                }
-            }
-
-            [global::System.Diagnostics.DebuggerNonUserCodeAttribute()]
-            public global::System.Data.DataRowAction Action {
-                get {
-                    return this.eventAction;
-                }
-            }
-        }
-
-        ///<summary>
-        ///Row event argument class
-        ///</summary>
-        [global::System.CodeDom.Compiler.GeneratedCodeAttribute("System.Data.Design.TypedDataSetGenerator", "2.0.0.0")]
-        public partial class TabularDataViewRowChangeEvent : global::System.EventArgs {
-            private TabularDataViewRow eventRow;
-
-            private global::System.Data.DataRowAction eventAction;
-
-            [global::System.Diagnostics.DebuggerNonUserCodeAttribute()]
-            public TabularDataViewRowChangeEvent(TabularDataViewRow row, global::System.Data.DataRowAction action) {
-                this.eventRow = row;
-                this.eventAction = action;
-            }
-
-            [global::System.Diagnostics.DebuggerNonUserCodeAttribute()]
-            public TabularDataViewRow Row {
-                get {
-                    return this.eventRow;
-                }
-            }
-
-            [global::System.Diagnostics.DebuggerNonUserCodeAttribute()]
-            public global::System.Data.DataRowAction Action {
-                get {
-                    return this.eventAction;
-                }
-            }
-        }
-
-        ///<summary>
-        ///Row event argument class
-        ///</summary>
-        [global::System.CodeDom.Compiler.GeneratedCodeAttribute("System.Data.Design.TypedDataSetGenerator", "2.0.0.0")]
-        public partial class SensorVoltagesRowChangeEvent : global::System.EventArgs {
-            private SensorVoltagesRow eventRow;
-
-            private global::System.Data.DataRowAction eventAction;
-
-            [global::System.Diagnostics.DebuggerNonUserCodeAttribute()]
-            public SensorVoltagesRowChangeEvent(SensorVoltagesRow row, global::System.Data.DataRowAction action) {
-                this.eventRow = row;
-                this.eventAction = action;
-            }
-
-            [global::System.Diagnostics.DebuggerNonUserCodeAttribute()]
-            public SensorVoltagesRow Row {
-                get {
-                    return this.eventRow;
-                }
-            }
-
-            [global::System.Diagnostics.DebuggerNonUserCodeAttribute()]
-            public global::System.Data.DataRowAction Action {
-                get {
-                    return this.eventAction;
-                }
-            }
-        }
-
-        ///<summary>
-        ///Row event argument class
-        ///</summary>
-        [global::System.CodeDom.Compiler.GeneratedCodeAttribute("System.Data.Design.TypedDataSetGenerator", "2.0.0.0")]
-        public partial class wsdataRowChangeEvent : global::System.EventArgs {
-            private wsdataRow eventRow;
-
-            private global::System.Data.DataRowAction eventAction;
-
-            [global::System.Diagnostics.DebuggerNonUserCodeAttribute()]
-            public wsdataRowChangeEvent(wsdataRow row, global::System.Data.DataRowAction action) {
-                this.eventRow = row;
-                this.eventAction = action;
-            }
-
-            [global::System.Diagnostics.DebuggerNonUserCodeAttribute()]
-            public wsdataRow Row {
-                get {
-                    return this.eventRow;
-                }
-            }
-
-            [global::System.Diagnostics.DebuggerNonUserCodeAttribute()]
-            public global::System.Data.DataRowAction Action {
-                get {
-                    return this.eventAction;
-                }
-            }
-        }
-
-        ///<summary>
-        ///Row event argument class
-        ///</summary>
-        [global::System.CodeDom.Compiler.GeneratedCodeAttribute("System.Data.Design.TypedDataSetGenerator", "2.0.0.0")]
-        public partial class BaseStationMapRowChangeEvent : global::System.EventArgs {
-            private BaseStationMapRow eventRow;
-
-            private global::System.Data.DataRowAction eventAction;
-
-            [global::System.Diagnostics.DebuggerNonUserCodeAttribute()]
-            public BaseStationMapRowChangeEvent(BaseStationMapRow row, global::System.Data.DataRowAction action) {
-                this.eventRow = row;
-                this.eventAction = action;
-            }
-
-            [global::System.Diagnostics.DebuggerNonUserCodeAttribute()]
-            public BaseStationMapRow Row {
-                get {
-                    return this.eventRow;
-                }
-            }
-
-            [global::System.Diagnostics.DebuggerNonUserCodeAttribute()]
-            public global::System.Data.DataRowAction Action {
-                get {
-                    return this.eventAction;
-                }
-            }
-        }
-
-        ///<summary>
-        ///Row event argument class
-        ///</summary>
-        [global::System.CodeDom.Compiler.GeneratedCodeAttribute("System.Data.Design.TypedDataSetGenerator", "2.0.0.0")]
-        public partial class NewestEntryRowChangeEvent : global::System.EventArgs {
-            private NewestEntryRow eventRow;
-
-            private global::System.Data.DataRowAction eventAction;
-
-            [global::System.Diagnostics.DebuggerNonUserCodeAttribute()]
-            public NewestEntryRowChangeEvent(NewestEntryRow row, global::System.Data.DataRowAction action) {
-                this.eventRow = row;
-                this.eventAction = action;
-            }
-
-            [global::System.Diagnostics.DebuggerNonUserCodeAttribute()]
-            public NewestEntryRow Row {
                 get {
                     return this.eventRow;
                 }

@@ -315,7 +315,6 @@ namespace System.Windows.Forms.DataVisualization.Charting
             this.axis = axis;
         }
 
-        public bool Zoomable { get; set; } = true;
         public bool IsZoomed { get { return !double.IsNaN(size); } }
         public double Position { get { return position; } }
         public double Size { get { return size; } }
@@ -566,17 +565,13 @@ namespace System.Windows.Forms.DataVisualization.Charting
 
     public class CursorEventArgs : EventArgs
     {
-        public CursorEventArgs(ChartArea chartArea, Axis axis, double newSelectionStart, double newSelectionEnd)
+        public CursorEventArgs(ChartArea chartArea, Axis axis)
         {
             ChartArea = chartArea;
             Axis = axis;
-            NewSelectionStart = newSelectionStart;
-            NewSelectionEnd = newSelectionEnd;
         }
 
         public ChartArea ChartArea { get; }
         public Axis Axis { get; }
-        public double NewSelectionStart { get; }
-        public double NewSelectionEnd { get; }
     }
 }

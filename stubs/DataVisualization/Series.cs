@@ -34,7 +34,6 @@ namespace System.Windows.Forms.DataVisualization.Charting
         public DataPointCollection Points { get; }
         public string ChartArea { get; set; } = "";
         public MarkerStyle MarkerStyle { get; set; }
-        public int MarkerSize { get; set; } = 5;
         public int ShadowOffset { get; set; }
         /// <summary>DateTime: X values are OLE Automation dates and the X axis shows dates.</summary>
         public ChartValueType XValueType { get; set; }

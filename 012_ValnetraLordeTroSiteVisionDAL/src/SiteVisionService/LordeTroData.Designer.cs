@@ -1052,7 +1052,6 @@ namespace Valnetra.LordeTro.SiteVision.DAL.SiteVisionService {
     [global::System.Serializable()]
     [global::System.ComponentModel.DesignerCategoryAttribute("code")]
     [global::System.ComponentModel.ToolboxItem(true)]
-    [global::System.Xml.Serialization.XmlSchemaProviderAttribute("GetTypedDataSetSchema")]
     [global::System.Xml.Serialization.XmlRootAttribute("LordeTroData")]
     [global::System.ComponentModel.Design.HelpKeywordAttribute("vs.data.DataSet")]
     public partial class LordeTroData : global::System.Data.DataSet {
@@ -1092,77 +1091,6 @@ namespace Valnetra.LordeTro.SiteVision.DAL.SiteVisionService {
             base.Tables.CollectionChanged += schemaChangedHandler;
             base.Relations.CollectionChanged += schemaChangedHandler;
             this.EndInit();
-        }
-
-        [global::System.Diagnostics.DebuggerNonUserCodeAttribute()]
-        protected LordeTroData(global::System.Runtime.Serialization.SerializationInfo info, global::System.Runtime.Serialization.StreamingContext context) : 
-                base(info, context, false) {
-            if ((this.IsBinarySerialized(info, context) == true)) {
-                this.InitVars(false);
-                global::System.ComponentModel.CollectionChangeEventHandler schemaChangedHandler1 = new global::System.ComponentModel.CollectionChangeEventHandler(this.SchemaChanged);
-                this.Tables.CollectionChanged += schemaChangedHandler1;
-                this.Relations.CollectionChanged += schemaChangedHandler1;
-                return;
-            }
-            string strSchema = ((string)(info.GetValue("XmlSchema", typeof(string))));
-            if ((this.DetermineSchemaSerializationMode(info, context) == global::System.Data.SchemaSerializationMode.IncludeSchema)) {
-                global::System.Data.DataSet ds = new global::System.Data.DataSet();
-                ds.ReadXmlSchema(new global::System.Xml.XmlTextReader(new global::System.IO.StringReader(strSchema)));
-                if ((ds.Tables["sensorinfo"] != null)) {
-                    base.Tables.Add(new sensorinfoDataTable(ds.Tables["sensorinfo"]));
-                }
-                if ((ds.Tables["notes"] != null)) {
-                    base.Tables.Add(new notesDataTable(ds.Tables["notes"]));
-                }
-                if ((ds.Tables["groups"] != null)) {
-                    base.Tables.Add(new groupsDataTable(ds.Tables["groups"]));
-                }
-                if ((ds.Tables["LocationNames"] != null)) {
-                    base.Tables.Add(new LocationNamesDataTable(ds.Tables["LocationNames"]));
-                }
-                if ((ds.Tables["MinutelyReadings"] != null)) {
-                    base.Tables.Add(new MinutelyReadingsDataTable(ds.Tables["MinutelyReadings"]));
-                }
-                if ((ds.Tables["HourlyReadings"] != null)) {
-                    base.Tables.Add(new HourlyReadingsDataTable(ds.Tables["HourlyReadings"]));
-                }
-                if ((ds.Tables["MultiHourlyReadings"] != null)) {
-                    base.Tables.Add(new MultiHourlyReadingsDataTable(ds.Tables["MultiHourlyReadings"]));
-                }
-                if ((ds.Tables["TabularDataView"] != null)) {
-                    base.Tables.Add(new TabularDataViewDataTable(ds.Tables["TabularDataView"]));
-                }
-                if ((ds.Tables["SensorVoltages"] != null)) {
-                    base.Tables.Add(new SensorVoltagesDataTable(ds.Tables["SensorVoltages"]));
-                }
-                if ((ds.Tables["wsdata"] != null)) {
-                    base.Tables.Add(new wsdataDataTable(ds.Tables["wsdata"]));
-                }
-                if ((ds.Tables["BaseStationMap"] != null)) {
-                    base.Tables.Add(new BaseStationMapDataTable(ds.Tables["BaseStationMap"]));
-                }
-                if ((ds.Tables["NewestEntry"] != null)) {
-                    base.Tables.Add(new NewestEntryDataTable(ds.Tables["NewestEntry"]));
-                }
-                if ((ds.Tables["CommCheckView"] != null)) {
-                    base.Tables.Add(new CommCheckViewDataTable(ds.Tables["CommCheckView"]));
-                }
-                this.DataSetName = ds.DataSetName;
-                this.Prefix = ds.Prefix;
-                this.Namespace = ds.Namespace;
-                this.Locale = ds.Locale;
-                this.CaseSensitive = ds.CaseSensitive;
-                this.EnforceConstraints = ds.EnforceConstraints;
-                this.Merge(ds, false, global::System.Data.MissingSchemaAction.Add);
-                this.InitVars();
-            }
-            else {
-                this.ReadXmlSchema(new global::System.Xml.XmlTextReader(new global::System.IO.StringReader(strSchema)));
-            }
-            this.GetSerializationData(info, context);
-            global::System.ComponentModel.CollectionChangeEventHandler schemaChangedHandler = new global::System.ComponentModel.CollectionChangeEventHandler(this.SchemaChanged);
-            base.Tables.CollectionChanged += schemaChangedHandler;
-            this.Relations.CollectionChanged += schemaChangedHandler;
         }
 
         [global::System.Diagnostics.DebuggerNonUserCodeAttribute()]
@@ -1267,15 +1195,6 @@ namespace Valnetra.LordeTro.SiteVision.DAL.SiteVisionService {
         [global::System.Diagnostics.DebuggerNonUserCodeAttribute()]
         [global::System.ComponentModel.Browsable(false)]
         [global::System.ComponentModel.DesignerSerializationVisibility(global::System.ComponentModel.DesignerSerializationVisibility.Content)]
-        public NewestEntryDataTable NewestEntry {
-            get {
-                return this.tableNewestEntry;
-            }
-        }
-
-        [global::System.Diagnostics.DebuggerNonUserCodeAttribute()]
-        [global::System.ComponentModel.Browsable(false)]
-        [global::System.ComponentModel.DesignerSerializationVisibility(global::System.ComponentModel.DesignerSerializationVisibility.Content)]
         public CommCheckViewDataTable CommCheckView {
             get {
                 return this.tableCommCheckView;
@@ -1303,96 +1222,11 @@ namespace Valnetra.LordeTro.SiteVision.DAL.SiteVisionService {
         }
 
         [global::System.Diagnostics.DebuggerNonUserCodeAttribute()]
-        [global::System.ComponentModel.DesignerSerializationVisibilityAttribute(global::System.ComponentModel.DesignerSerializationVisibility.Hidden)]
-        public new global::System.Data.DataRelationCollection Relations {
-            get {
-                return base.Relations;
-            }
-        }
-
-        [global::System.Diagnostics.DebuggerNonUserCodeAttribute()]
-        protected override void InitializeDerivedDataSet() {
-            this.BeginInit();
-            this.InitClass();
-            this.EndInit();
-        }
-
-        [global::System.Diagnostics.DebuggerNonUserCodeAttribute()]
         public override global::System.Data.DataSet Clone() {
             LordeTroData cln = ((LordeTroData)(base.Clone()));
             cln.InitVars();
             cln.SchemaSerializationMode = this.SchemaSerializationMode;
             return cln;
-        }
-
-        [global::System.Diagnostics.DebuggerNonUserCodeAttribute()]
-        protected override bool ShouldSerializeTables() {
-            return false;
-        }
-
-        [global::System.Diagnostics.DebuggerNonUserCodeAttribute()]
-        protected override bool ShouldSerializeRelations() {
-            return false;
-        }
-
-        [global::System.Diagnostics.DebuggerNonUserCodeAttribute()]
-        protected override void ReadXmlSerializable(global::System.Xml.XmlReader reader) {
-            if ((this.DetermineSchemaSerializationMode(reader) == global::System.Data.SchemaSerializationMode.IncludeSchema)) {
-                this.Reset();
-                global::System.Data.DataSet ds = new global::System.Data.DataSet();
-                ds.ReadXml(reader);
-                if ((ds.Tables["sensorinfo"] != null)) {
-                    base.Tables.Add(new sensorinfoDataTable(ds.Tables["sensorinfo"]));
-                }
-                if ((ds.Tables["notes"] != null)) {
-                    base.Tables.Add(new notesDataTable(ds.Tables["notes"]));
-                }
-                if ((ds.Tables["groups"] != null)) {
-                    base.Tables.Add(new groupsDataTable(ds.Tables["groups"]));
-                }
-                if ((ds.Tables["LocationNames"] != null)) {
-                    base.Tables.Add(new LocationNamesDataTable(ds.Tables["LocationNames"]));
-                }
-                if ((ds.Tables["MinutelyReadings"] != null)) {
-                    base.Tables.Add(new MinutelyReadingsDataTable(ds.Tables["MinutelyReadings"]));
-                }
-                if ((ds.Tables["HourlyReadings"] != null)) {
-                    base.Tables.Add(new HourlyReadingsDataTable(ds.Tables["HourlyReadings"]));
-                }
-                if ((ds.Tables["MultiHourlyReadings"] != null)) {
-                    base.Tables.Add(new MultiHourlyReadingsDataTable(ds.Tables["MultiHourlyReadings"]));
-                }
-                if ((ds.Tables["TabularDataView"] != null)) {
-                    base.Tables.Add(new TabularDataViewDataTable(ds.Tables["TabularDataView"]));
-                }
-                if ((ds.Tables["SensorVoltages"] != null)) {
-                    base.Tables.Add(new SensorVoltagesDataTable(ds.Tables["SensorVoltages"]));
-                }
-                if ((ds.Tables["wsdata"] != null)) {
-                    base.Tables.Add(new wsdataDataTable(ds.Tables["wsdata"]));
-                }
-                if ((ds.Tables["BaseStationMap"] != null)) {
-                    base.Tables.Add(new BaseStationMapDataTable(ds.Tables["BaseStationMap"]));
-                }
-                if ((ds.Tables["NewestEntry"] != null)) {
-                    base.Tables.Add(new NewestEntryDataTable(ds.Tables["NewestEntry"]));
-                }
-                if ((ds.Tables["CommCheckView"] != null)) {
-                    base.Tables.Add(new CommCheckViewDataTable(ds.Tables["CommCheckView"]));
-                }
-                this.DataSetName = ds.DataSetName;
-                this.Prefix = ds.Prefix;
-                this.Namespace = ds.Namespace;
-                this.Locale = ds.Locale;
-                this.CaseSensitive = ds.CaseSensitive;
-                this.EnforceConstraints = ds.EnforceConstraints;
-                this.Merge(ds, false, global::System.Data.MissingSchemaAction.Add);
-                this.InitVars();
-            }
-            else {
-                this.ReadXml(reader);
-                this.InitVars();
-            }
         }
 
         [global::System.Diagnostics.DebuggerNonUserCodeAttribute()]
@@ -1526,155 +1360,21 @@ namespace Valnetra.LordeTro.SiteVision.DAL.SiteVisionService {
         }
 
         [global::System.Diagnostics.DebuggerNonUserCodeAttribute()]
-        private bool ShouldSerializesensorinfo() {
-            return false;
-        }
-
-        [global::System.Diagnostics.DebuggerNonUserCodeAttribute()]
-        private bool ShouldSerializenotes() {
-            return false;
-        }
-
-        [global::System.Diagnostics.DebuggerNonUserCodeAttribute()]
-        private bool ShouldSerializegroups() {
-            return false;
-        }
-
-        [global::System.Diagnostics.DebuggerNonUserCodeAttribute()]
-        private bool ShouldSerializeLocationNames() {
-            return false;
-        }
-
-        [global::System.Diagnostics.DebuggerNonUserCodeAttribute()]
-        private bool ShouldSerializeMinutelyReadings() {
-            return false;
-        }
-
-        [global::System.Diagnostics.DebuggerNonUserCodeAttribute()]
-        private bool ShouldSerializeHourlyReadings() {
-            return false;
-        }
-
-        [global::System.Diagnostics.DebuggerNonUserCodeAttribute()]
-        private bool ShouldSerializeMultiHourlyReadings() {
-            return false;
-        }
-
-        [global::System.Diagnostics.DebuggerNonUserCodeAttribute()]
-        private bool ShouldSerializeTabularDataView() {
-            return false;
-        }
-
-        [global::System.Diagnostics.DebuggerNonUserCodeAttribute()]
-        private bool ShouldSerializeSensorVoltages() {
-            return false;
-        }
-
-        [global::System.Diagnostics.DebuggerNonUserCodeAttribute()]
-        private bool ShouldSerializewsdata() {
-            return false;
-        }
-
-        [global::System.Diagnostics.DebuggerNonUserCodeAttribute()]
-        private bool ShouldSerializeBaseStationMap() {
-            return false;
-        }
-
-        [global::System.Diagnostics.DebuggerNonUserCodeAttribute()]
-        private bool ShouldSerializeNewestEntry() {
-            return false;
-        }
-
-        [global::System.Diagnostics.DebuggerNonUserCodeAttribute()]
-        private bool ShouldSerializeCommCheckView() {
-            return false;
-        }
-
-        [global::System.Diagnostics.DebuggerNonUserCodeAttribute()]
         private void SchemaChanged(object sender, global::System.ComponentModel.CollectionChangeEventArgs e) {
             if ((e.Action == global::System.ComponentModel.CollectionChangeAction.Remove)) {
                 this.InitVars();
             }
         }
 
-        [global::System.Diagnostics.DebuggerNonUserCodeAttribute()]
-        public static global::System.Xml.Schema.XmlSchemaComplexType GetTypedDataSetSchema(global::System.Xml.Schema.XmlSchemaSet xs) {
-            LordeTroData ds = new LordeTroData();
-            global::System.Xml.Schema.XmlSchemaComplexType type = new global::System.Xml.Schema.XmlSchemaComplexType();
-            global::System.Xml.Schema.XmlSchemaSequence sequence = new global::System.Xml.Schema.XmlSchemaSequence();
-            global::System.Xml.Schema.XmlSchemaAny any = new global::System.Xml.Schema.XmlSchemaAny();
-            any.Namespace = ds.Namespace;
-            sequence.Items.Add(any);
-            type.Particle = sequence;
-            global::System.Xml.Schema.XmlSchema dsSchema = ds.GetSchemaSerializable();
-            if (xs.Contains(dsSchema.TargetNamespace)) {
-                global::System.IO.MemoryStream s1 = new global::System.IO.MemoryStream();
-                global::System.IO.MemoryStream s2 = new global::System.IO.MemoryStream();
-                try {
-                    global::System.Xml.Schema.XmlSchema schema = null;
-                    dsSchema.Write(s1);
-                    for (global::System.Collections.IEnumerator schemas = xs.Schemas(dsSchema.TargetNamespace).GetEnumerator(); schemas.MoveNext(); ) {
-                        schema = ((global::System.Xml.Schema.XmlSchema)(schemas.Current));
-                        s2.SetLength(0);
-                        schema.Write(s2);
-                        if ((s1.Length == s2.Length)) {
-                            s1.Position = 0;
-                            s2.Position = 0;
-                            for (; ((s1.Position != s1.Length) 
-                                        && (s1.ReadByte() == s2.ReadByte())); ) {
-                                ;
-                            }
-                            if ((s1.Position == s1.Length)) {
-                                return type;
-                            }
-                        }
-                    }
-                }
-                finally {
-                    if ((s1 != null)) {
-                        s1.Close();
-                    }
-                    if ((s2 != null)) {
-                        s2.Close();
-                    }
-                }
-            }
-            xs.Add(dsSchema);
-            return type;
-        }
-
-        public delegate void sensorinfoRowChangeEventHandler(object sender, sensorinfoRowChangeEvent e);
-
-        public delegate void notesRowChangeEventHandler(object sender, notesRowChangeEvent e);
-
-        public delegate void groupsRowChangeEventHandler(object sender, groupsRowChangeEvent e);
-
-        public delegate void LocationNamesRowChangeEventHandler(object sender, LocationNamesRowChangeEvent e);
-
-        public delegate void MinutelyReadingsRowChangeEventHandler(object sender, MinutelyReadingsRowChangeEvent e);
-
-        public delegate void HourlyReadingsRowChangeEventHandler(object sender, HourlyReadingsRowChangeEvent e);
-
-        public delegate void MultiHourlyReadingsRowChangeEventHandler(object sender, MultiHourlyReadingsRowChangeEvent e);
-
-        public delegate void TabularDataViewRowChangeEventHandler(object sender, TabularDataViewRowChangeEvent e);
-
-        public delegate void SensorVoltagesRowChangeEventHandler(object sender, SensorVoltagesRowChangeEvent e);
-
         public delegate void wsdataRowChangeEventHandler(object sender, wsdataRowChangeEvent e);
 
         public delegate void BaseStationMapRowChangeEventHandler(object sender, BaseStationMapRowChangeEvent e);
-
-        public delegate void NewestEntryRowChangeEventHandler(object sender, NewestEntryRowChangeEvent e);
-
-        public delegate void CommCheckViewRowChangeEventHandler(object sender, CommCheckViewRowChangeEvent e);
 
         ///<summary>
         ///Represents the strongly named DataTable class.
         ///</summary>
         [global::System.CodeDom.Compiler.GeneratedCodeAttribute("System.Data.Design.TypedDataSetGenerator", "2.0.0.0")]
         [global::System.Serializable()]
-        [global::System.Xml.Serialization.XmlSchemaProviderAttribute("GetTypedTableSchema")]
         public partial class sensorinfoDataTable : global::System.Data.TypedTableBase<sensorinfoRow> {
             private global::System.Data.DataColumn columnNodeID;
 
@@ -1744,28 +1444,6 @@ namespace Valnetra.LordeTro.SiteVision.DAL.SiteVisionService {
                 this.BeginInit();
                 this.InitClass();
                 this.EndInit();
-            }
-
-            [global::System.Diagnostics.DebuggerNonUserCodeAttribute()]
-            internal sensorinfoDataTable(global::System.Data.DataTable table) {
-                this.TableName = table.TableName;
-                if ((table.CaseSensitive != table.DataSet.CaseSensitive)) {
-                    this.CaseSensitive = table.CaseSensitive;
-                }
-                if ((table.Locale.ToString() != table.DataSet.Locale.ToString())) {
-                    this.Locale = table.Locale;
-                }
-                if ((table.Namespace != table.DataSet.Namespace)) {
-                    this.Namespace = table.Namespace;
-                }
-                this.Prefix = table.Prefix;
-                this.MinimumCapacity = table.MinimumCapacity;
-            }
-
-            [global::System.Diagnostics.DebuggerNonUserCodeAttribute()]
-            protected sensorinfoDataTable(global::System.Runtime.Serialization.SerializationInfo info, global::System.Runtime.Serialization.StreamingContext context) : 
-                    base(info, context) {
-                this.InitVars();
             }
 
             [global::System.Diagnostics.DebuggerNonUserCodeAttribute()]
@@ -2000,14 +1678,6 @@ namespace Valnetra.LordeTro.SiteVision.DAL.SiteVisionService {
                 }
             }
 
-            public event sensorinfoRowChangeEventHandler sensorinfoRowChanging;
-
-            public event sensorinfoRowChangeEventHandler sensorinfoRowChanged;
-
-            public event sensorinfoRowChangeEventHandler sensorinfoRowDeleting;
-
-            public event sensorinfoRowChangeEventHandler sensorinfoRowDeleted;
-
             [global::System.Diagnostics.DebuggerNonUserCodeAttribute()]
             public void AddsensorinfoRow(sensorinfoRow row) {
                 this.Rows.Add(row);
@@ -2213,105 +1883,6 @@ namespace Valnetra.LordeTro.SiteVision.DAL.SiteVisionService {
             protected override global::System.Type GetRowType() {
                 return typeof(sensorinfoRow);
             }
-
-            [global::System.Diagnostics.DebuggerNonUserCodeAttribute()]
-            protected override void OnRowChanged(global::System.Data.DataRowChangeEventArgs e) {
-                base.OnRowChanged(e);
-                if ((this.sensorinfoRowChanged != null)) {
-                    this.sensorinfoRowChanged(this, new sensorinfoRowChangeEvent(((sensorinfoRow)(e.Row)), e.Action));
-                }
-            }
-
-            [global::System.Diagnostics.DebuggerNonUserCodeAttribute()]
-            protected override void OnRowChanging(global::System.Data.DataRowChangeEventArgs e) {
-                base.OnRowChanging(e);
-                if ((this.sensorinfoRowChanging != null)) {
-                    this.sensorinfoRowChanging(this, new sensorinfoRowChangeEvent(((sensorinfoRow)(e.Row)), e.Action));
-                }
-            }
-
-            [global::System.Diagnostics.DebuggerNonUserCodeAttribute()]
-            protected override void OnRowDeleted(global::System.Data.DataRowChangeEventArgs e) {
-                base.OnRowDeleted(e);
-                if ((this.sensorinfoRowDeleted != null)) {
-                    this.sensorinfoRowDeleted(this, new sensorinfoRowChangeEvent(((sensorinfoRow)(e.Row)), e.Action));
-                }
-            }
-
-            [global::System.Diagnostics.DebuggerNonUserCodeAttribute()]
-            protected override void OnRowDeleting(global::System.Data.DataRowChangeEventArgs e) {
-                base.OnRowDeleting(e);
-                if ((this.sensorinfoRowDeleting != null)) {
-                    this.sensorinfoRowDeleting(this, new sensorinfoRowChangeEvent(((sensorinfoRow)(e.Row)), e.Action));
-                }
-            }
-
-            [global::System.Diagnostics.DebuggerNonUserCodeAttribute()]
-            public void RemovesensorinfoRow(sensorinfoRow row) {
-                this.Rows.Remove(row);
-            }
-
-            [global::System.Diagnostics.DebuggerNonUserCodeAttribute()]
-            public static global::System.Xml.Schema.XmlSchemaComplexType GetTypedTableSchema(global::System.Xml.Schema.XmlSchemaSet xs) {
-                global::System.Xml.Schema.XmlSchemaComplexType type = new global::System.Xml.Schema.XmlSchemaComplexType();
-                global::System.Xml.Schema.XmlSchemaSequence sequence = new global::System.Xml.Schema.XmlSchemaSequence();
-                LordeTroData ds = new LordeTroData();
-                global::System.Xml.Schema.XmlSchemaAny any1 = new global::System.Xml.Schema.XmlSchemaAny();
-                any1.Namespace = "http://www.w3.org/2001/XMLSchema";
-                any1.MinOccurs = new decimal(0);
-                any1.MaxOccurs = decimal.MaxValue;
-                any1.ProcessContents = global::System.Xml.Schema.XmlSchemaContentProcessing.Lax;
-                sequence.Items.Add(any1);
-                global::System.Xml.Schema.XmlSchemaAny any2 = new global::System.Xml.Schema.XmlSchemaAny();
-                any2.Namespace = "urn:schemas-microsoft-com:xml-diffgram-v1";
-                any2.MinOccurs = new decimal(1);
-                any2.ProcessContents = global::System.Xml.Schema.XmlSchemaContentProcessing.Lax;
-                sequence.Items.Add(any2);
-                global::System.Xml.Schema.XmlSchemaAttribute attribute1 = new global::System.Xml.Schema.XmlSchemaAttribute();
-                attribute1.Name = "namespace";
-                attribute1.FixedValue = ds.Namespace;
-                type.Attributes.Add(attribute1);
-                global::System.Xml.Schema.XmlSchemaAttribute attribute2 = new global::System.Xml.Schema.XmlSchemaAttribute();
-                attribute2.Name = "tableTypeName";
-                attribute2.FixedValue = "sensorinfoDataTable";
-                type.Attributes.Add(attribute2);
-                type.Particle = sequence;
-                global::System.Xml.Schema.XmlSchema dsSchema = ds.GetSchemaSerializable();
-                if (xs.Contains(dsSchema.TargetNamespace)) {
-                    global::System.IO.MemoryStream s1 = new global::System.IO.MemoryStream();
-                    global::System.IO.MemoryStream s2 = new global::System.IO.MemoryStream();
-                    try {
-                        global::System.Xml.Schema.XmlSchema schema = null;
-                        dsSchema.Write(s1);
-                        for (global::System.Collections.IEnumerator schemas = xs.Schemas(dsSchema.TargetNamespace).GetEnumerator(); schemas.MoveNext(); ) {
-                            schema = ((global::System.Xml.Schema.XmlSchema)(schemas.Current));
-                            s2.SetLength(0);
-                            schema.Write(s2);
-                            if ((s1.Length == s2.Length)) {
-                                s1.Position = 0;
-                                s2.Position = 0;
-                                for (; ((s1.Position != s1.Length) 
-                                            && (s1.ReadByte() == s2.ReadByte())); ) {
-                                    ;
-                                }
-                                if ((s1.Position == s1.Length)) {
-                                    return type;
-                                }
-                            }
-                        }
-                    }
-                    finally {
-                        if ((s1 != null)) {
-                            s1.Close();
-                        }
-                        if ((s2 != null)) {
-                            s2.Close();
-                        }
-                    }
-                }
-                xs.Add(dsSchema);
-                return type;
-            }
         }
 
         ///<summary>
@@ -2319,7 +1890,6 @@ namespace Valnetra.LordeTro.SiteVision.DAL.SiteVisionService {
         ///</summary>
         [global::System.CodeDom.Compiler.GeneratedCodeAttribute("System.Data.Design.TypedDataSetGenerator", "2.0.0.0")]
         [global::System.Serializable()]
-        [global::System.Xml.Serialization.XmlSchemaProviderAttribute("GetTypedTableSchema")]
         public partial class notesDataTable : global::System.Data.TypedTableBase<notesRow> {
             private global::System.Data.DataColumn columnNID;
 
@@ -2337,28 +1907,6 @@ namespace Valnetra.LordeTro.SiteVision.DAL.SiteVisionService {
                 this.BeginInit();
                 this.InitClass();
                 this.EndInit();
-            }
-
-            [global::System.Diagnostics.DebuggerNonUserCodeAttribute()]
-            internal notesDataTable(global::System.Data.DataTable table) {
-                this.TableName = table.TableName;
-                if ((table.CaseSensitive != table.DataSet.CaseSensitive)) {
-                    this.CaseSensitive = table.CaseSensitive;
-                }
-                if ((table.Locale.ToString() != table.DataSet.Locale.ToString())) {
-                    this.Locale = table.Locale;
-                }
-                if ((table.Namespace != table.DataSet.Namespace)) {
-                    this.Namespace = table.Namespace;
-                }
-                this.Prefix = table.Prefix;
-                this.MinimumCapacity = table.MinimumCapacity;
-            }
-
-            [global::System.Diagnostics.DebuggerNonUserCodeAttribute()]
-            protected notesDataTable(global::System.Runtime.Serialization.SerializationInfo info, global::System.Runtime.Serialization.StreamingContext context) : 
-                    base(info, context) {
-                this.InitVars();
             }
 
             [global::System.Diagnostics.DebuggerNonUserCodeAttribute()]
@@ -2409,33 +1957,6 @@ namespace Valnetra.LordeTro.SiteVision.DAL.SiteVisionService {
                 get {
                     return ((notesRow)(this.Rows[index]));
                 }
-            }
-
-            public event notesRowChangeEventHandler notesRowChanging;
-
-            public event notesRowChangeEventHandler notesRowChanged;
-
-            public event notesRowChangeEventHandler notesRowDeleting;
-
-            public event notesRowChangeEventHandler notesRowDeleted;
-
-            [global::System.Diagnostics.DebuggerNonUserCodeAttribute()]
-            public void AddnotesRow(notesRow row) {
-                this.Rows.Add(row);
-            }
-
-            [global::System.Diagnostics.DebuggerNonUserCodeAttribute()]
-            public notesRow AddnotesRow(System.DateTime Time, sbyte HoleNumber, sbyte LocationType, string Note) {
-                notesRow rownotesRow = ((notesRow)(this.NewRow()));
-                object[] columnValuesArray = new object[] {
-                        null,
-                        Time,
-                        HoleNumber,
-                        LocationType,
-                        Note};
-                rownotesRow.ItemArray = columnValuesArray;
-                this.Rows.Add(rownotesRow);
-                return rownotesRow;
             }
 
             [global::System.Diagnostics.DebuggerNonUserCodeAttribute()]
@@ -2492,11 +2013,6 @@ namespace Valnetra.LordeTro.SiteVision.DAL.SiteVisionService {
             }
 
             [global::System.Diagnostics.DebuggerNonUserCodeAttribute()]
-            public notesRow NewnotesRow() {
-                return ((notesRow)(this.NewRow()));
-            }
-
-            [global::System.Diagnostics.DebuggerNonUserCodeAttribute()]
             protected override global::System.Data.DataRow NewRowFromBuilder(global::System.Data.DataRowBuilder builder) {
                 return new notesRow(builder);
             }
@@ -2505,105 +2021,6 @@ namespace Valnetra.LordeTro.SiteVision.DAL.SiteVisionService {
             protected override global::System.Type GetRowType() {
                 return typeof(notesRow);
             }
-
-            [global::System.Diagnostics.DebuggerNonUserCodeAttribute()]
-            protected override void OnRowChanged(global::System.Data.DataRowChangeEventArgs e) {
-                base.OnRowChanged(e);
-                if ((this.notesRowChanged != null)) {
-                    this.notesRowChanged(this, new notesRowChangeEvent(((notesRow)(e.Row)), e.Action));
-                }
-            }
-
-            [global::System.Diagnostics.DebuggerNonUserCodeAttribute()]
-            protected override void OnRowChanging(global::System.Data.DataRowChangeEventArgs e) {
-                base.OnRowChanging(e);
-                if ((this.notesRowChanging != null)) {
-                    this.notesRowChanging(this, new notesRowChangeEvent(((notesRow)(e.Row)), e.Action));
-                }
-            }
-
-            [global::System.Diagnostics.DebuggerNonUserCodeAttribute()]
-            protected override void OnRowDeleted(global::System.Data.DataRowChangeEventArgs e) {
-                base.OnRowDeleted(e);
-                if ((this.notesRowDeleted != null)) {
-                    this.notesRowDeleted(this, new notesRowChangeEvent(((notesRow)(e.Row)), e.Action));
-                }
-            }
-
-            [global::System.Diagnostics.DebuggerNonUserCodeAttribute()]
-            protected override void OnRowDeleting(global::System.Data.DataRowChangeEventArgs e) {
-                base.OnRowDeleting(e);
-                if ((this.notesRowDeleting != null)) {
-                    this.notesRowDeleting(this, new notesRowChangeEvent(((notesRow)(e.Row)), e.Action));
-                }
-            }
-
-            [global::System.Diagnostics.DebuggerNonUserCodeAttribute()]
-            public void RemovenotesRow(notesRow row) {
-                this.Rows.Remove(row);
-            }
-
-            [global::System.Diagnostics.DebuggerNonUserCodeAttribute()]
-            public static global::System.Xml.Schema.XmlSchemaComplexType GetTypedTableSchema(global::System.Xml.Schema.XmlSchemaSet xs) {
-                global::System.Xml.Schema.XmlSchemaComplexType type = new global::System.Xml.Schema.XmlSchemaComplexType();
-                global::System.Xml.Schema.XmlSchemaSequence sequence = new global::System.Xml.Schema.XmlSchemaSequence();
-                LordeTroData ds = new LordeTroData();
-                global::System.Xml.Schema.XmlSchemaAny any1 = new global::System.Xml.Schema.XmlSchemaAny();
-                any1.Namespace = "http://www.w3.org/2001/XMLSchema";
-                any1.MinOccurs = new decimal(0);
-                any1.MaxOccurs = decimal.MaxValue;
-                any1.ProcessContents = global::System.Xml.Schema.XmlSchemaContentProcessing.Lax;
-                sequence.Items.Add(any1);
-                global::System.Xml.Schema.XmlSchemaAny any2 = new global::System.Xml.Schema.XmlSchemaAny();
-                any2.Namespace = "urn:schemas-microsoft-com:xml-diffgram-v1";
-                any2.MinOccurs = new decimal(1);
-                any2.ProcessContents = global::System.Xml.Schema.XmlSchemaContentProcessing.Lax;
-                sequence.Items.Add(any2);
-                global::System.Xml.Schema.XmlSchemaAttribute attribute1 = new global::System.Xml.Schema.XmlSchemaAttribute();
-                attribute1.Name = "namespace";
-                attribute1.FixedValue = ds.Namespace;
-                type.Attributes.Add(attribute1);
-                global::System.Xml.Schema.XmlSchemaAttribute attribute2 = new global::System.Xml.Schema.XmlSchemaAttribute();
-                attribute2.Name = "tableTypeName";
-                attribute2.FixedValue = "notesDataTable";
-                type.Attributes.Add(attribute2);
-                type.Particle = sequence;
-                global::System.Xml.Schema.XmlSchema dsSchema = ds.GetSchemaSerializable();
-                if (xs.Contains(dsSchema.TargetNamespace)) {
-                    global::System.IO.MemoryStream s1 = new global::System.IO.MemoryStream();
-                    global::System.IO.MemoryStream s2 = new global::System.IO.MemoryStream();
-                    try {
-                        global::System.Xml.Schema.XmlSchema schema = null;
-                        dsSchema.Write(s1);
-                        for (global::System.Collections.IEnumerator schemas = xs.Schemas(dsSchema.TargetNamespace).GetEnumerator(); schemas.MoveNext(); ) {
-                            schema = ((global::System.Xml.Schema.XmlSchema)(schemas.Current));
-                            s2.SetLength(0);
-                            schema.Write(s2);
-                            if ((s1.Length == s2.Length)) {
-                                s1.Position = 0;
-                                s2.Position = 0;
-                                for (; ((s1.Position != s1.Length) 
-                                            && (s1.ReadByte() == s2.ReadByte())); ) {
-                                    ;
-                                }
-                                if ((s1.Position == s1.Length)) {
-                                    return type;
-                                }
-                            }
-                        }
-                    }
-                    finally {
-                        if ((s1 != null)) {
-                            s1.Close();
-                        }
-                        if ((s2 != null)) {
-                            s2.Close();
-                        }
-                    }
-                }
-                xs.Add(dsSchema);
-                return type;
-            }
         }
 
         ///<summary>
@@ -2611,7 +2028,6 @@ namespace Valnetra.LordeTro.SiteVision.DAL.SiteVisionService {
         ///</summary>
         [global::System.CodeDom.Compiler.GeneratedCodeAttribute("System.Data.Design.TypedDataSetGenerator", "2.0.0.0")]
         [global::System.Serializable()]
-        [global::System.Xml.Serialization.XmlSchemaProviderAttribute("GetTypedTableSchema")]
         public partial class groupsDataTable : global::System.Data.TypedTableBase<groupsRow> {
             private global::System.Data.DataColumn columnID;
 
@@ -2623,28 +2039,6 @@ namespace Valnetra.LordeTro.SiteVision.DAL.SiteVisionService {
                 this.BeginInit();
                 this.InitClass();
                 this.EndInit();
-            }
-
-            [global::System.Diagnostics.DebuggerNonUserCodeAttribute()]
-            internal groupsDataTable(global::System.Data.DataTable table) {
-                this.TableName = table.TableName;
-                if ((table.CaseSensitive != table.DataSet.CaseSensitive)) {
-                    this.CaseSensitive = table.CaseSensitive;
-                }
-                if ((table.Locale.ToString() != table.DataSet.Locale.ToString())) {
-                    this.Locale = table.Locale;
-                }
-                if ((table.Namespace != table.DataSet.Namespace)) {
-                    this.Namespace = table.Namespace;
-                }
-                this.Prefix = table.Prefix;
-                this.MinimumCapacity = table.MinimumCapacity;
-            }
-
-            [global::System.Diagnostics.DebuggerNonUserCodeAttribute()]
-            protected groupsDataTable(global::System.Runtime.Serialization.SerializationInfo info, global::System.Runtime.Serialization.StreamingContext context) : 
-                    base(info, context) {
-                this.InitVars();
             }
 
             [global::System.Diagnostics.DebuggerNonUserCodeAttribute()]
@@ -2675,14 +2069,6 @@ namespace Valnetra.LordeTro.SiteVision.DAL.SiteVisionService {
                     return ((groupsRow)(this.Rows[index]));
                 }
             }
-
-            public event groupsRowChangeEventHandler groupsRowChanging;
-
-            public event groupsRowChangeEventHandler groupsRowChanged;
-
-            public event groupsRowChangeEventHandler groupsRowDeleting;
-
-            public event groupsRowChangeEventHandler groupsRowDeleted;
 
             [global::System.Diagnostics.DebuggerNonUserCodeAttribute()]
             public void AddgroupsRow(groupsRow row) {
@@ -2751,105 +2137,6 @@ namespace Valnetra.LordeTro.SiteVision.DAL.SiteVisionService {
             protected override global::System.Type GetRowType() {
                 return typeof(groupsRow);
             }
-
-            [global::System.Diagnostics.DebuggerNonUserCodeAttribute()]
-            protected override void OnRowChanged(global::System.Data.DataRowChangeEventArgs e) {
-                base.OnRowChanged(e);
-                if ((this.groupsRowChanged != null)) {
-                    this.groupsRowChanged(this, new groupsRowChangeEvent(((groupsRow)(e.Row)), e.Action));
-                }
-            }
-
-            [global::System.Diagnostics.DebuggerNonUserCodeAttribute()]
-            protected override void OnRowChanging(global::System.Data.DataRowChangeEventArgs e) {
-                base.OnRowChanging(e);
-                if ((this.groupsRowChanging != null)) {
-                    this.groupsRowChanging(this, new groupsRowChangeEvent(((groupsRow)(e.Row)), e.Action));
-                }
-            }
-
-            [global::System.Diagnostics.DebuggerNonUserCodeAttribute()]
-            protected override void OnRowDeleted(global::System.Data.DataRowChangeEventArgs e) {
-                base.OnRowDeleted(e);
-                if ((this.groupsRowDeleted != null)) {
-                    this.groupsRowDeleted(this, new groupsRowChangeEvent(((groupsRow)(e.Row)), e.Action));
-                }
-            }
-
-            [global::System.Diagnostics.DebuggerNonUserCodeAttribute()]
-            protected override void OnRowDeleting(global::System.Data.DataRowChangeEventArgs e) {
-                base.OnRowDeleting(e);
-                if ((this.groupsRowDeleting != null)) {
-                    this.groupsRowDeleting(this, new groupsRowChangeEvent(((groupsRow)(e.Row)), e.Action));
-                }
-            }
-
-            [global::System.Diagnostics.DebuggerNonUserCodeAttribute()]
-            public void RemovegroupsRow(groupsRow row) {
-                this.Rows.Remove(row);
-            }
-
-            [global::System.Diagnostics.DebuggerNonUserCodeAttribute()]
-            public static global::System.Xml.Schema.XmlSchemaComplexType GetTypedTableSchema(global::System.Xml.Schema.XmlSchemaSet xs) {
-                global::System.Xml.Schema.XmlSchemaComplexType type = new global::System.Xml.Schema.XmlSchemaComplexType();
-                global::System.Xml.Schema.XmlSchemaSequence sequence = new global::System.Xml.Schema.XmlSchemaSequence();
-                LordeTroData ds = new LordeTroData();
-                global::System.Xml.Schema.XmlSchemaAny any1 = new global::System.Xml.Schema.XmlSchemaAny();
-                any1.Namespace = "http://www.w3.org/2001/XMLSchema";
-                any1.MinOccurs = new decimal(0);
-                any1.MaxOccurs = decimal.MaxValue;
-                any1.ProcessContents = global::System.Xml.Schema.XmlSchemaContentProcessing.Lax;
-                sequence.Items.Add(any1);
-                global::System.Xml.Schema.XmlSchemaAny any2 = new global::System.Xml.Schema.XmlSchemaAny();
-                any2.Namespace = "urn:schemas-microsoft-com:xml-diffgram-v1";
-                any2.MinOccurs = new decimal(1);
-                any2.ProcessContents = global::System.Xml.Schema.XmlSchemaContentProcessing.Lax;
-                sequence.Items.Add(any2);
-                global::System.Xml.Schema.XmlSchemaAttribute attribute1 = new global::System.Xml.Schema.XmlSchemaAttribute();
-                attribute1.Name = "namespace";
-                attribute1.FixedValue = ds.Namespace;
-                type.Attributes.Add(attribute1);
-                global::System.Xml.Schema.XmlSchemaAttribute attribute2 = new global::System.Xml.Schema.XmlSchemaAttribute();
-                attribute2.Name = "tableTypeName";
-                attribute2.FixedValue = "groupsDataTable";
-                type.Attributes.Add(attribute2);
-                type.Particle = sequence;
-                global::System.Xml.Schema.XmlSchema dsSchema = ds.GetSchemaSerializable();
-                if (xs.Contains(dsSchema.TargetNamespace)) {
-                    global::System.IO.MemoryStream s1 = new global::System.IO.MemoryStream();
-                    global::System.IO.MemoryStream s2 = new global::System.IO.MemoryStream();
-                    try {
-                        global::System.Xml.Schema.XmlSchema schema = null;
-                        dsSchema.Write(s1);
-                        for (global::System.Collections.IEnumerator schemas = xs.Schemas(dsSchema.TargetNamespace).GetEnumerator(); schemas.MoveNext(); ) {
-                            schema = ((global::System.Xml.Schema.XmlSchema)(schemas.Current));
-                            s2.SetLength(0);
-                            schema.Write(s2);
-                            if ((s1.Length == s2.Length)) {
-                                s1.Position = 0;
-                                s2.Position = 0;
-                                for (; ((s1.Position != s1.Length) 
-                                            && (s1.ReadByte() == s2.ReadByte())); ) {
-                                    ;
-                                }
-                                if ((s1.Position == s1.Length)) {
-                                    return type;
-                                }
-                            }
-                        }
-                    }
-                    finally {
-                        if ((s1 != null)) {
-                            s1.Close();
-                        }
-                        if ((s2 != null)) {
-                            s2.Close();
-                        }
-                    }
-                }
-                xs.Add(dsSchema);
-                return type;
-            }
         }
 
         ///<summary>
@@ -2857,7 +2144,6 @@ namespace Valnetra.LordeTro.SiteVision.DAL.SiteVisionService {
         ///</summary>
         [global::System.CodeDom.Compiler.GeneratedCodeAttribute("System.Data.Design.TypedDataSetGenerator", "2.0.0.0")]
         [global::System.Serializable()]
-        [global::System.Xml.Serialization.XmlSchemaProviderAttribute("GetTypedTableSchema")]
         public partial class LocationNamesDataTable : global::System.Data.TypedTableBase<LocationNamesRow> {
             private global::System.Data.DataColumn columnID;
 
@@ -2871,28 +2157,6 @@ namespace Valnetra.LordeTro.SiteVision.DAL.SiteVisionService {
                 this.BeginInit();
                 this.InitClass();
                 this.EndInit();
-            }
-
-            [global::System.Diagnostics.DebuggerNonUserCodeAttribute()]
-            internal LocationNamesDataTable(global::System.Data.DataTable table) {
-                this.TableName = table.TableName;
-                if ((table.CaseSensitive != table.DataSet.CaseSensitive)) {
-                    this.CaseSensitive = table.CaseSensitive;
-                }
-                if ((table.Locale.ToString() != table.DataSet.Locale.ToString())) {
-                    this.Locale = table.Locale;
-                }
-                if ((table.Namespace != table.DataSet.Namespace)) {
-                    this.Namespace = table.Namespace;
-                }
-                this.Prefix = table.Prefix;
-                this.MinimumCapacity = table.MinimumCapacity;
-            }
-
-            [global::System.Diagnostics.DebuggerNonUserCodeAttribute()]
-            protected LocationNamesDataTable(global::System.Runtime.Serialization.SerializationInfo info, global::System.Runtime.Serialization.StreamingContext context) : 
-                    base(info, context) {
-                this.InitVars();
             }
 
             [global::System.Diagnostics.DebuggerNonUserCodeAttribute()]
@@ -2929,31 +2193,6 @@ namespace Valnetra.LordeTro.SiteVision.DAL.SiteVisionService {
                 get {
                     return ((LocationNamesRow)(this.Rows[index]));
                 }
-            }
-
-            public event LocationNamesRowChangeEventHandler LocationNamesRowChanging;
-
-            public event LocationNamesRowChangeEventHandler LocationNamesRowChanged;
-
-            public event LocationNamesRowChangeEventHandler LocationNamesRowDeleting;
-
-            public event LocationNamesRowChangeEventHandler LocationNamesRowDeleted;
-
-            [global::System.Diagnostics.DebuggerNonUserCodeAttribute()]
-            public void AddLocationNamesRow(LocationNamesRow row) {
-                this.Rows.Add(row);
-            }
-
-            [global::System.Diagnostics.DebuggerNonUserCodeAttribute()]
-            public LocationNamesRow AddLocationNamesRow(short ID, string Name, string Abbrev) {
-                LocationNamesRow rowLocationNamesRow = ((LocationNamesRow)(this.NewRow()));
-                object[] columnValuesArray = new object[] {
-                        ID,
-                        Name,
-                        Abbrev};
-                rowLocationNamesRow.ItemArray = columnValuesArray;
-                this.Rows.Add(rowLocationNamesRow);
-                return rowLocationNamesRow;
             }
 
             [global::System.Diagnostics.DebuggerNonUserCodeAttribute()]
@@ -2998,11 +2237,6 @@ namespace Valnetra.LordeTro.SiteVision.DAL.SiteVisionService {
             }
 
             [global::System.Diagnostics.DebuggerNonUserCodeAttribute()]
-            public LocationNamesRow NewLocationNamesRow() {
-                return ((LocationNamesRow)(this.NewRow()));
-            }
-
-            [global::System.Diagnostics.DebuggerNonUserCodeAttribute()]
             protected override global::System.Data.DataRow NewRowFromBuilder(global::System.Data.DataRowBuilder builder) {
                 return new LocationNamesRow(builder);
             }
@@ -3011,105 +2245,6 @@ namespace Valnetra.LordeTro.SiteVision.DAL.SiteVisionService {
             protected override global::System.Type GetRowType() {
                 return typeof(LocationNamesRow);
             }
-
-            [global::System.Diagnostics.DebuggerNonUserCodeAttribute()]
-            protected override void OnRowChanged(global::System.Data.DataRowChangeEventArgs e) {
-                base.OnRowChanged(e);
-                if ((this.LocationNamesRowChanged != null)) {
-                    this.LocationNamesRowChanged(this, new LocationNamesRowChangeEvent(((LocationNamesRow)(e.Row)), e.Action));
-                }
-            }
-
-            [global::System.Diagnostics.DebuggerNonUserCodeAttribute()]
-            protected override void OnRowChanging(global::System.Data.DataRowChangeEventArgs e) {
-                base.OnRowChanging(e);
-                if ((this.LocationNamesRowChanging != null)) {
-                    this.LocationNamesRowChanging(this, new LocationNamesRowChangeEvent(((LocationNamesRow)(e.Row)), e.Action));
-                }
-            }
-
-            [global::System.Diagnostics.DebuggerNonUserCodeAttribute()]
-            protected override void OnRowDeleted(global::System.Data.DataRowChangeEventArgs e) {
-                base.OnRowDeleted(e);
-                if ((this.LocationNamesRowDeleted != null)) {
-                    this.LocationNamesRowDeleted(this, new LocationNamesRowChangeEvent(((LocationNamesRow)(e.Row)), e.Action));
-                }
-            }
-
-            [global::System.Diagnostics.DebuggerNonUserCodeAttribute()]
-            protected override void OnRowDeleting(global::System.Data.DataRowChangeEventArgs e) {
-                base.OnRowDeleting(e);
-                if ((this.LocationNamesRowDeleting != null)) {
-                    this.LocationNamesRowDeleting(this, new LocationNamesRowChangeEvent(((LocationNamesRow)(e.Row)), e.Action));
-                }
-            }
-
-            [global::System.Diagnostics.DebuggerNonUserCodeAttribute()]
-            public void RemoveLocationNamesRow(LocationNamesRow row) {
-                this.Rows.Remove(row);
-            }
-
-            [global::System.Diagnostics.DebuggerNonUserCodeAttribute()]
-            public static global::System.Xml.Schema.XmlSchemaComplexType GetTypedTableSchema(global::System.Xml.Schema.XmlSchemaSet xs) {
-                global::System.Xml.Schema.XmlSchemaComplexType type = new global::System.Xml.Schema.XmlSchemaComplexType();
-                global::System.Xml.Schema.XmlSchemaSequence sequence = new global::System.Xml.Schema.XmlSchemaSequence();
-                LordeTroData ds = new LordeTroData();
-                global::System.Xml.Schema.XmlSchemaAny any1 = new global::System.Xml.Schema.XmlSchemaAny();
-                any1.Namespace = "http://www.w3.org/2001/XMLSchema";
-                any1.MinOccurs = new decimal(0);
-                any1.MaxOccurs = decimal.MaxValue;
-                any1.ProcessContents = global::System.Xml.Schema.XmlSchemaContentProcessing.Lax;
-                sequence.Items.Add(any1);
-                global::System.Xml.Schema.XmlSchemaAny any2 = new global::System.Xml.Schema.XmlSchemaAny();
-                any2.Namespace = "urn:schemas-microsoft-com:xml-diffgram-v1";
-                any2.MinOccurs = new decimal(1);
-                any2.ProcessContents = global::System.Xml.Schema.XmlSchemaContentProcessing.Lax;
-                sequence.Items.Add(any2);
-                global::System.Xml.Schema.XmlSchemaAttribute attribute1 = new global::System.Xml.Schema.XmlSchemaAttribute();
-                attribute1.Name = "namespace";
-                attribute1.FixedValue = ds.Namespace;
-                type.Attributes.Add(attribute1);
-                global::System.Xml.Schema.XmlSchemaAttribute attribute2 = new global::System.Xml.Schema.XmlSchemaAttribute();
-                attribute2.Name = "tableTypeName";
-                attribute2.FixedValue = "LocationNamesDataTable";
-                type.Attributes.Add(attribute2);
-                type.Particle = sequence;
-                global::System.Xml.Schema.XmlSchema dsSchema = ds.GetSchemaSerializable();
-                if (xs.Contains(dsSchema.TargetNamespace)) {
-                    global::System.IO.MemoryStream s1 = new global::System.IO.MemoryStream();
-                    global::System.IO.MemoryStream s2 = new global::System.IO.MemoryStream();
-                    try {
-                        global::System.Xml.Schema.XmlSchema schema = null;
-                        dsSchema.Write(s1);
-                        for (global::System.Collections.IEnumerator schemas = xs.Schemas(dsSchema.TargetNamespace).GetEnumerator(); schemas.MoveNext(); ) {
-                            schema = ((global::System.Xml.Schema.XmlSchema)(schemas.Current));
-                            s2.SetLength(0);
-                            schema.Write(s2);
-                            if ((s1.Length == s2.Length)) {
-                                s1.Position = 0;
-                                s2.Position = 0;
-                                for (; ((s1.Position != s1.Length) 
-                                            && (s1.ReadByte() == s2.ReadByte())); ) {
-                                    ;
-                                }
-                                if ((s1.Position == s1.Length)) {
-                                    return type;
-                                }
-                            }
-                        }
-                    }
-                    finally {
-                        if ((s1 != null)) {
-                            s1.Close();
-                        }
-                        if ((s2 != null)) {
-                            s2.Close();
-                        }
-                    }
-                }
-                xs.Add(dsSchema);
-                return type;
-            }
         }
 
         ///<summary>
@@ -3117,7 +2252,6 @@ namespace Valnetra.LordeTro.SiteVision.DAL.SiteVisionService {
         ///</summary>
         [global::System.CodeDom.Compiler.GeneratedCodeAttribute("System.Data.Design.TypedDataSetGenerator", "2.0.0.0")]
         [global::System.Serializable()]
-        [global::System.Xml.Serialization.XmlSchemaProviderAttribute("GetTypedTableSchema")]
         public partial class MinutelyReadingsDataTable : global::System.Data.TypedTableBase<MinutelyReadingsRow> {
             private global::System.Data.DataColumn columnRecordID;
 
@@ -3139,28 +2273,6 @@ namespace Valnetra.LordeTro.SiteVision.DAL.SiteVisionService {
                 this.BeginInit();
                 this.InitClass();
                 this.EndInit();
-            }
-
-            [global::System.Diagnostics.DebuggerNonUserCodeAttribute()]
-            internal MinutelyReadingsDataTable(global::System.Data.DataTable table) {
-                this.TableName = table.TableName;
-                if ((table.CaseSensitive != table.DataSet.CaseSensitive)) {
-                    this.CaseSensitive = table.CaseSensitive;
-                }
-                if ((table.Locale.ToString() != table.DataSet.Locale.ToString())) {
-                    this.Locale = table.Locale;
-                }
-                if ((table.Namespace != table.DataSet.Namespace)) {
-                    this.Namespace = table.Namespace;
-                }
-                this.Prefix = table.Prefix;
-                this.MinimumCapacity = table.MinimumCapacity;
-            }
-
-            [global::System.Diagnostics.DebuggerNonUserCodeAttribute()]
-            protected MinutelyReadingsDataTable(global::System.Runtime.Serialization.SerializationInfo info, global::System.Runtime.Serialization.StreamingContext context) : 
-                    base(info, context) {
-                this.InitVars();
             }
 
             [global::System.Diagnostics.DebuggerNonUserCodeAttribute()]
@@ -3227,41 +2339,6 @@ namespace Valnetra.LordeTro.SiteVision.DAL.SiteVisionService {
                 }
             }
 
-            public event MinutelyReadingsRowChangeEventHandler MinutelyReadingsRowChanging;
-
-            public event MinutelyReadingsRowChangeEventHandler MinutelyReadingsRowChanged;
-
-            public event MinutelyReadingsRowChangeEventHandler MinutelyReadingsRowDeleting;
-
-            public event MinutelyReadingsRowChangeEventHandler MinutelyReadingsRowDeleted;
-
-            [global::System.Diagnostics.DebuggerNonUserCodeAttribute()]
-            public void AddMinutelyReadingsRow(MinutelyReadingsRow row) {
-                this.Rows.Add(row);
-            }
-
-            [global::System.Diagnostics.DebuggerNonUserCodeAttribute()]
-            public MinutelyReadingsRow AddMinutelyReadingsRow(int RecordID, int NodeID, System.DateTime Time, double Percentage, double Temp, double Salt, sbyte type) {
-                MinutelyReadingsRow rowMinutelyReadingsRow = ((MinutelyReadingsRow)(this.NewRow()));
-                object[] columnValuesArray = new object[] {
-                        RecordID,
-                        NodeID,
-                        Time,
-                        Percentage,
-                        Temp,
-                        Salt,
-                        type};
-                rowMinutelyReadingsRow.ItemArray = columnValuesArray;
-                this.Rows.Add(rowMinutelyReadingsRow);
-                return rowMinutelyReadingsRow;
-            }
-
-            [global::System.Diagnostics.DebuggerNonUserCodeAttribute()]
-            public MinutelyReadingsRow FindByRecordID(int RecordID) {
-                return ((MinutelyReadingsRow)(this.Rows.Find(new object[] {
-                            RecordID})));
-            }
-
             [global::System.Diagnostics.DebuggerNonUserCodeAttribute()]
             public override global::System.Data.DataTable Clone() {
                 MinutelyReadingsDataTable cln = ((MinutelyReadingsDataTable)(base.Clone()));
@@ -3312,11 +2389,6 @@ namespace Valnetra.LordeTro.SiteVision.DAL.SiteVisionService {
             }
 
             [global::System.Diagnostics.DebuggerNonUserCodeAttribute()]
-            public MinutelyReadingsRow NewMinutelyReadingsRow() {
-                return ((MinutelyReadingsRow)(this.NewRow()));
-            }
-
-            [global::System.Diagnostics.DebuggerNonUserCodeAttribute()]
             protected override global::System.Data.DataRow NewRowFromBuilder(global::System.Data.DataRowBuilder builder) {
                 return new MinutelyReadingsRow(builder);
             }
@@ -3325,105 +2397,6 @@ namespace Valnetra.LordeTro.SiteVision.DAL.SiteVisionService {
             protected override global::System.Type GetRowType() {
                 return typeof(MinutelyReadingsRow);
             }
-
-            [global::System.Diagnostics.DebuggerNonUserCodeAttribute()]
-            protected override void OnRowChanged(global::System.Data.DataRowChangeEventArgs e) {
-                base.OnRowChanged(e);
-                if ((this.MinutelyReadingsRowChanged != null)) {
-                    this.MinutelyReadingsRowChanged(this, new MinutelyReadingsRowChangeEvent(((MinutelyReadingsRow)(e.Row)), e.Action));
-                }
-            }
-
-            [global::System.Diagnostics.DebuggerNonUserCodeAttribute()]
-            protected override void OnRowChanging(global::System.Data.DataRowChangeEventArgs e) {
-                base.OnRowChanging(e);
-                if ((this.MinutelyReadingsRowChanging != null)) {
-                    this.MinutelyReadingsRowChanging(this, new MinutelyReadingsRowChangeEvent(((MinutelyReadingsRow)(e.Row)), e.Action));
-                }
-            }
-
-            [global::System.Diagnostics.DebuggerNonUserCodeAttribute()]
-            protected override void OnRowDeleted(global::System.Data.DataRowChangeEventArgs e) {
-                base.OnRowDeleted(e);
-                if ((this.MinutelyReadingsRowDeleted != null)) {
-                    this.MinutelyReadingsRowDeleted(this, new MinutelyReadingsRowChangeEvent(((MinutelyReadingsRow)(e.Row)), e.Action));
-                }
-            }
-
-            [global::System.Diagnostics.DebuggerNonUserCodeAttribute()]
-            protected override void OnRowDeleting(global::System.Data.DataRowChangeEventArgs e) {
-                base.OnRowDeleting(e);
-                if ((this.MinutelyReadingsRowDeleting != null)) {
-                    this.MinutelyReadingsRowDeleting(this, new MinutelyReadingsRowChangeEvent(((MinutelyReadingsRow)(e.Row)), e.Action));
-                }
-            }
-
-            [global::System.Diagnostics.DebuggerNonUserCodeAttribute()]
-            public void RemoveMinutelyReadingsRow(MinutelyReadingsRow row) {
-                this.Rows.Remove(row);
-            }
-
-            [global::System.Diagnostics.DebuggerNonUserCodeAttribute()]
-            public static global::System.Xml.Schema.XmlSchemaComplexType GetTypedTableSchema(global::System.Xml.Schema.XmlSchemaSet xs) {
-                global::System.Xml.Schema.XmlSchemaComplexType type = new global::System.Xml.Schema.XmlSchemaComplexType();
-                global::System.Xml.Schema.XmlSchemaSequence sequence = new global::System.Xml.Schema.XmlSchemaSequence();
-                LordeTroData ds = new LordeTroData();
-                global::System.Xml.Schema.XmlSchemaAny any1 = new global::System.Xml.Schema.XmlSchemaAny();
-                any1.Namespace = "http://www.w3.org/2001/XMLSchema";
-                any1.MinOccurs = new decimal(0);
-                any1.MaxOccurs = decimal.MaxValue;
-                any1.ProcessContents = global::System.Xml.Schema.XmlSchemaContentProcessing.Lax;
-                sequence.Items.Add(any1);
-                global::System.Xml.Schema.XmlSchemaAny any2 = new global::System.Xml.Schema.XmlSchemaAny();
-                any2.Namespace = "urn:schemas-microsoft-com:xml-diffgram-v1";
-                any2.MinOccurs = new decimal(1);
-                any2.ProcessContents = global::System.Xml.Schema.XmlSchemaContentProcessing.Lax;
-                sequence.Items.Add(any2);
-                global::System.Xml.Schema.XmlSchemaAttribute attribute1 = new global::System.Xml.Schema.XmlSchemaAttribute();
-                attribute1.Name = "namespace";
-                attribute1.FixedValue = ds.Namespace;
-                type.Attributes.Add(attribute1);
-                global::System.Xml.Schema.XmlSchemaAttribute attribute2 = new global::System.Xml.Schema.XmlSchemaAttribute();
-                attribute2.Name = "tableTypeName";
-                attribute2.FixedValue = "MinutelyReadingsDataTable";
-                type.Attributes.Add(attribute2);
-                type.Particle = sequence;
-                global::System.Xml.Schema.XmlSchema dsSchema = ds.GetSchemaSerializable();
-                if (xs.Contains(dsSchema.TargetNamespace)) {
-                    global::System.IO.MemoryStream s1 = new global::System.IO.MemoryStream();
-                    global::System.IO.MemoryStream s2 = new global::System.IO.MemoryStream();
-                    try {
-                        global::System.Xml.Schema.XmlSchema schema = null;
-                        dsSchema.Write(s1);
-                        for (global::System.Collections.IEnumerator schemas = xs.Schemas(dsSchema.TargetNamespace).GetEnumerator(); schemas.MoveNext(); ) {
-                            schema = ((global::System.Xml.Schema.XmlSchema)(schemas.Current));
-                            s2.SetLength(0);
-                            schema.Write(s2);
-                            if ((s1.Length == s2.Length)) {
-                                s1.Position = 0;
-                                s2.Position = 0;
-                                for (; ((s1.Position != s1.Length) 
-                                            && (s1.ReadByte() == s2.ReadByte())); ) {
-                                    ;
-                                }
-                                if ((s1.Position == s1.Length)) {
-                                    return type;
-                                }
-                            }
-                        }
-                    }
-                    finally {
-                        if ((s1 != null)) {
-                            s1.Close();
-                        }
-                        if ((s2 != null)) {
-                            s2.Close();
-                        }
-                    }
-                }
-                xs.Add(dsSchema);
-                return type;
-            }
         }
 
         ///<summary>
@@ -3431,7 +2404,6 @@ namespace Valnetra.LordeTro.SiteVision.DAL.SiteVisionService {
         ///</summary>
         [global::System.CodeDom.Compiler.GeneratedCodeAttribute("System.Data.Design.TypedDataSetGenerator", "2.0.0.0")]
         [global::System.Serializable()]
-        [global::System.Xml.Serialization.XmlSchemaProviderAttribute("GetTypedTableSchema")]
         public partial class HourlyReadingsDataTable : global::System.Data.TypedTableBase<HourlyReadingsRow> {
             private global::System.Data.DataColumn columnRecordID;
 
@@ -3453,28 +2425,6 @@ namespace Valnetra.LordeTro.SiteVision.DAL.SiteVisionService {
                 this.BeginInit();
                 this.InitClass();
                 this.EndInit();
-            }
-
-            [global::System.Diagnostics.DebuggerNonUserCodeAttribute()]
-            internal HourlyReadingsDataTable(global::System.Data.DataTable table) {
-                this.TableName = table.TableName;
-                if ((table.CaseSensitive != table.DataSet.CaseSensitive)) {
-                    this.CaseSensitive = table.CaseSensitive;
-                }
-                if ((table.Locale.ToString() != table.DataSet.Locale.ToString())) {
-                    this.Locale = table.Locale;
-                }
-                if ((table.Namespace != table.DataSet.Namespace)) {
-                    this.Namespace = table.Namespace;
-                }
-                this.Prefix = table.Prefix;
-                this.MinimumCapacity = table.MinimumCapacity;
-            }
-
-            [global::System.Diagnostics.DebuggerNonUserCodeAttribute()]
-            protected HourlyReadingsDataTable(global::System.Runtime.Serialization.SerializationInfo info, global::System.Runtime.Serialization.StreamingContext context) : 
-                    base(info, context) {
-                this.InitVars();
             }
 
             [global::System.Diagnostics.DebuggerNonUserCodeAttribute()]
@@ -3541,41 +2491,6 @@ namespace Valnetra.LordeTro.SiteVision.DAL.SiteVisionService {
                 }
             }
 
-            public event HourlyReadingsRowChangeEventHandler HourlyReadingsRowChanging;
-
-            public event HourlyReadingsRowChangeEventHandler HourlyReadingsRowChanged;
-
-            public event HourlyReadingsRowChangeEventHandler HourlyReadingsRowDeleting;
-
-            public event HourlyReadingsRowChangeEventHandler HourlyReadingsRowDeleted;
-
-            [global::System.Diagnostics.DebuggerNonUserCodeAttribute()]
-            public void AddHourlyReadingsRow(HourlyReadingsRow row) {
-                this.Rows.Add(row);
-            }
-
-            [global::System.Diagnostics.DebuggerNonUserCodeAttribute()]
-            public HourlyReadingsRow AddHourlyReadingsRow(int RecordID, int NodeID, System.DateTime Time, double Percentage, double Temp, double Salt, sbyte type) {
-                HourlyReadingsRow rowHourlyReadingsRow = ((HourlyReadingsRow)(this.NewRow()));
-                object[] columnValuesArray = new object[] {
-                        RecordID,
-                        NodeID,
-                        Time,
-                        Percentage,
-                        Temp,
-                        Salt,
-                        type};
-                rowHourlyReadingsRow.ItemArray = columnValuesArray;
-                this.Rows.Add(rowHourlyReadingsRow);
-                return rowHourlyReadingsRow;
-            }
-
-            [global::System.Diagnostics.DebuggerNonUserCodeAttribute()]
-            public HourlyReadingsRow FindByRecordID(int RecordID) {
-                return ((HourlyReadingsRow)(this.Rows.Find(new object[] {
-                            RecordID})));
-            }
-
             [global::System.Diagnostics.DebuggerNonUserCodeAttribute()]
             public override global::System.Data.DataTable Clone() {
                 HourlyReadingsDataTable cln = ((HourlyReadingsDataTable)(base.Clone()));
@@ -3626,11 +2541,6 @@ namespace Valnetra.LordeTro.SiteVision.DAL.SiteVisionService {
             }
 
             [global::System.Diagnostics.DebuggerNonUserCodeAttribute()]
-            public HourlyReadingsRow NewHourlyReadingsRow() {
-                return ((HourlyReadingsRow)(this.NewRow()));
-            }
-
-            [global::System.Diagnostics.DebuggerNonUserCodeAttribute()]
             protected override global::System.Data.DataRow NewRowFromBuilder(global::System.Data.DataRowBuilder builder) {
                 return new HourlyReadingsRow(builder);
             }
@@ -3639,105 +2549,6 @@ namespace Valnetra.LordeTro.SiteVision.DAL.SiteVisionService {
             protected override global::System.Type GetRowType() {
                 return typeof(HourlyReadingsRow);
             }
-
-            [global::System.Diagnostics.DebuggerNonUserCodeAttribute()]
-            protected override void OnRowChanged(global::System.Data.DataRowChangeEventArgs e) {
-                base.OnRowChanged(e);
-                if ((this.HourlyReadingsRowChanged != null)) {
-                    this.HourlyReadingsRowChanged(this, new HourlyReadingsRowChangeEvent(((HourlyReadingsRow)(e.Row)), e.Action));
-                }
-            }
-
-            [global::System.Diagnostics.DebuggerNonUserCodeAttribute()]
-            protected override void OnRowChanging(global::System.Data.DataRowChangeEventArgs e) {
-                base.OnRowChanging(e);
-                if ((this.HourlyReadingsRowChanging != null)) {
-                    this.HourlyReadingsRowChanging(this, new HourlyReadingsRowChangeEvent(((HourlyReadingsRow)(e.Row)), e.Action));
-                }
-            }
-
-            [global::System.Diagnostics.DebuggerNonUserCodeAttribute()]
-            protected override void OnRowDeleted(global::System.Data.DataRowChangeEventArgs e) {
-                base.OnRowDeleted(e);
-                if ((this.HourlyReadingsRowDeleted != null)) {
-                    this.HourlyReadingsRowDeleted(this, new HourlyReadingsRowChangeEvent(((HourlyReadingsRow)(e.Row)), e.Action));
-                }
-            }
-
-            [global::System.Diagnostics.DebuggerNonUserCodeAttribute()]
-            protected override void OnRowDeleting(global::System.Data.DataRowChangeEventArgs e) {
-                base.OnRowDeleting(e);
-                if ((this.HourlyReadingsRowDeleting != null)) {
-                    this.HourlyReadingsRowDeleting(this, new HourlyReadingsRowChangeEvent(((HourlyReadingsRow)(e.Row)), e.Action));
-                }
-            }
-
-            [global::System.Diagnostics.DebuggerNonUserCodeAttribute()]
-            public void RemoveHourlyReadingsRow(HourlyReadingsRow row) {
-                this.Rows.Remove(row);
-            }
-
-            [global::System.Diagnostics.DebuggerNonUserCodeAttribute()]
-            public static global::System.Xml.Schema.XmlSchemaComplexType GetTypedTableSchema(global::System.Xml.Schema.XmlSchemaSet xs) {
-                global::System.Xml.Schema.XmlSchemaComplexType type = new global::System.Xml.Schema.XmlSchemaComplexType();
-                global::System.Xml.Schema.XmlSchemaSequence sequence = new global::System.Xml.Schema.XmlSchemaSequence();
-                LordeTroData ds = new LordeTroData();
-                global::System.Xml.Schema.XmlSchemaAny any1 = new global::System.Xml.Schema.XmlSchemaAny();
-                any1.Namespace = "http://www.w3.org/2001/XMLSchema";
-                any1.MinOccurs = new decimal(0);
-                any1.MaxOccurs = decimal.MaxValue;
-                any1.ProcessContents = global::System.Xml.Schema.XmlSchemaContentProcessing.Lax;
-                sequence.Items.Add(any1);
-                global::System.Xml.Schema.XmlSchemaAny any2 = new global::System.Xml.Schema.XmlSchemaAny();
-                any2.Namespace = "urn:schemas-microsoft-com:xml-diffgram-v1";
-                any2.MinOccurs = new decimal(1);
-                any2.ProcessContents = global::System.Xml.Schema.XmlSchemaContentProcessing.Lax;
-                sequence.Items.Add(any2);
-                global::System.Xml.Schema.XmlSchemaAttribute attribute1 = new global::System.Xml.Schema.XmlSchemaAttribute();
-                attribute1.Name = "namespace";
-                attribute1.FixedValue = ds.Namespace;
-                type.Attributes.Add(attribute1);
-                global::System.Xml.Schema.XmlSchemaAttribute attribute2 = new global::System.Xml.Schema.XmlSchemaAttribute();
-                attribute2.Name = "tableTypeName";
-                attribute2.FixedValue = "HourlyReadingsDataTable";
-                type.Attributes.Add(attribute2);
-                type.Particle = sequence;
-                global::System.Xml.Schema.XmlSchema dsSchema = ds.GetSchemaSerializable();
-                if (xs.Contains(dsSchema.TargetNamespace)) {
-                    global::System.IO.MemoryStream s1 = new global::System.IO.MemoryStream();
-                    global::System.IO.MemoryStream s2 = new global::System.IO.MemoryStream();
-                    try {
-                        global::System.Xml.Schema.XmlSchema schema = null;
-                        dsSchema.Write(s1);
-                        for (global::System.Collections.IEnumerator schemas = xs.Schemas(dsSchema.TargetNamespace).GetEnumerator(); schemas.MoveNext(); ) {
-                            schema = ((global::System.Xml.Schema.XmlSchema)(schemas.Current));
-                            s2.SetLength(0);
-                            schema.Write(s2);
-                            if ((s1.Length == s2.Length)) {
-                                s1.Position = 0;
-                                s2.Position = 0;
-                                for (; ((s1.Position != s1.Length) 
-                                            && (s1.ReadByte() == s2.ReadByte())); ) {
-                                    ;
-                                }
-                                if ((s1.Position == s1.Length)) {
-                                    return type;
-                                }
-                            }
-                        }
-                    }
-                    finally {
-                        if ((s1 != null)) {
-                            s1.Close();
-                        }
-                        if ((s2 != null)) {
-                            s2.Close();
-                        }
-                    }
-                }
-                xs.Add(dsSchema);
-                return type;
-            }
         }
 
         ///<summary>
@@ -3745,7 +2556,6 @@ namespace Valnetra.LordeTro.SiteVision.DAL.SiteVisionService {
         ///</summary>
         [global::System.CodeDom.Compiler.GeneratedCodeAttribute("System.Data.Design.TypedDataSetGenerator", "2.0.0.0")]
         [global::System.Serializable()]
-        [global::System.Xml.Serialization.XmlSchemaProviderAttribute("GetTypedTableSchema")]
         public partial class MultiHourlyReadingsDataTable : global::System.Data.TypedTableBase<MultiHourlyReadingsRow> {
             private global::System.Data.DataColumn columnRecordID;
 
@@ -3767,28 +2577,6 @@ namespace Valnetra.LordeTro.SiteVision.DAL.SiteVisionService {
                 this.BeginInit();
                 this.InitClass();
                 this.EndInit();
-            }
-
-            [global::System.Diagnostics.DebuggerNonUserCodeAttribute()]
-            internal MultiHourlyReadingsDataTable(global::System.Data.DataTable table) {
-                this.TableName = table.TableName;
-                if ((table.CaseSensitive != table.DataSet.CaseSensitive)) {
-                    this.CaseSensitive = table.CaseSensitive;
-                }
-                if ((table.Locale.ToString() != table.DataSet.Locale.ToString())) {
-                    this.Locale = table.Locale;
-                }
-                if ((table.Namespace != table.DataSet.Namespace)) {
-                    this.Namespace = table.Namespace;
-                }
-                this.Prefix = table.Prefix;
-                this.MinimumCapacity = table.MinimumCapacity;
-            }
-
-            [global::System.Diagnostics.DebuggerNonUserCodeAttribute()]
-            protected MultiHourlyReadingsDataTable(global::System.Runtime.Serialization.SerializationInfo info, global::System.Runtime.Serialization.StreamingContext context) : 
-                    base(info, context) {
-                this.InitVars();
             }
 
             [global::System.Diagnostics.DebuggerNonUserCodeAttribute()]
@@ -3855,41 +2643,6 @@ namespace Valnetra.LordeTro.SiteVision.DAL.SiteVisionService {
                 }
             }
 
-            public event MultiHourlyReadingsRowChangeEventHandler MultiHourlyReadingsRowChanging;
-
-            public event MultiHourlyReadingsRowChangeEventHandler MultiHourlyReadingsRowChanged;
-
-            public event MultiHourlyReadingsRowChangeEventHandler MultiHourlyReadingsRowDeleting;
-
-            public event MultiHourlyReadingsRowChangeEventHandler MultiHourlyReadingsRowDeleted;
-
-            [global::System.Diagnostics.DebuggerNonUserCodeAttribute()]
-            public void AddMultiHourlyReadingsRow(MultiHourlyReadingsRow row) {
-                this.Rows.Add(row);
-            }
-
-            [global::System.Diagnostics.DebuggerNonUserCodeAttribute()]
-            public MultiHourlyReadingsRow AddMultiHourlyReadingsRow(int RecordID, int NodeID, System.DateTime Time, double Percentage, double Temp, double Salt, sbyte type) {
-                MultiHourlyReadingsRow rowMultiHourlyReadingsRow = ((MultiHourlyReadingsRow)(this.NewRow()));
-                object[] columnValuesArray = new object[] {
-                        RecordID,
-                        NodeID,
-                        Time,
-                        Percentage,
-                        Temp,
-                        Salt,
-                        type};
-                rowMultiHourlyReadingsRow.ItemArray = columnValuesArray;
-                this.Rows.Add(rowMultiHourlyReadingsRow);
-                return rowMultiHourlyReadingsRow;
-            }
-
-            [global::System.Diagnostics.DebuggerNonUserCodeAttribute()]
-            public MultiHourlyReadingsRow FindByRecordID(int RecordID) {
-                return ((MultiHourlyReadingsRow)(this.Rows.Find(new object[] {
-                            RecordID})));
-            }
-
             [global::System.Diagnostics.DebuggerNonUserCodeAttribute()]
             public override global::System.Data.DataTable Clone() {
                 MultiHourlyReadingsDataTable cln = ((MultiHourlyReadingsDataTable)(base.Clone()));
@@ -3940,11 +2693,6 @@ namespace Valnetra.LordeTro.SiteVision.DAL.SiteVisionService {
             }
 
             [global::System.Diagnostics.DebuggerNonUserCodeAttribute()]
-            public MultiHourlyReadingsRow NewMultiHourlyReadingsRow() {
-                return ((MultiHourlyReadingsRow)(this.NewRow()));
-            }
-
-            [global::System.Diagnostics.DebuggerNonUserCodeAttribute()]
             protected override global::System.Data.DataRow NewRowFromBuilder(global::System.Data.DataRowBuilder builder) {
                 return new MultiHourlyReadingsRow(builder);
             }
@@ -3953,105 +2701,6 @@ namespace Valnetra.LordeTro.SiteVision.DAL.SiteVisionService {
             protected override global::System.Type GetRowType() {
                 return typeof(MultiHourlyReadingsRow);
             }
-
-            [global::System.Diagnostics.DebuggerNonUserCodeAttribute()]
-            protected override void OnRowChanged(global::System.Data.DataRowChangeEventArgs e) {
-                base.OnRowChanged(e);
-                if ((this.MultiHourlyReadingsRowChanged != null)) {
-                    this.MultiHourlyReadingsRowChanged(this, new MultiHourlyReadingsRowChangeEvent(((MultiHourlyReadingsRow)(e.Row)), e.Action));
-                }
-            }
-
-            [global::System.Diagnostics.DebuggerNonUserCodeAttribute()]
-            protected override void OnRowChanging(global::System.Data.DataRowChangeEventArgs e) {
-                base.OnRowChanging(e);
-                if ((this.MultiHourlyReadingsRowChanging != null)) {
-                    this.MultiHourlyReadingsRowChanging(this, new MultiHourlyReadingsRowChangeEvent(((MultiHourlyReadingsRow)(e.Row)), e.Action));
-                }
-            }
-
-            [global::System.Diagnostics.DebuggerNonUserCodeAttribute()]
-            protected override void OnRowDeleted(global::System.Data.DataRowChangeEventArgs e) {
-                base.OnRowDeleted(e);
-                if ((this.MultiHourlyReadingsRowDeleted != null)) {
-                    this.MultiHourlyReadingsRowDeleted(this, new MultiHourlyReadingsRowChangeEvent(((MultiHourlyReadingsRow)(e.Row)), e.Action));
-                }
-            }
-
-            [global::System.Diagnostics.DebuggerNonUserCodeAttribute()]
-            protected override void OnRowDeleting(global::System.Data.DataRowChangeEventArgs e) {
-                base.OnRowDeleting(e);
-                if ((this.MultiHourlyReadingsRowDeleting != null)) {
-                    this.MultiHourlyReadingsRowDeleting(this, new MultiHourlyReadingsRowChangeEvent(((MultiHourlyReadingsRow)(e.Row)), e.Action));
-                }
-            }
-
-            [global::System.Diagnostics.DebuggerNonUserCodeAttribute()]
-            public void RemoveMultiHourlyReadingsRow(MultiHourlyReadingsRow row) {
-                this.Rows.Remove(row);
-            }
-
-            [global::System.Diagnostics.DebuggerNonUserCodeAttribute()]
-            public static global::System.Xml.Schema.XmlSchemaComplexType GetTypedTableSchema(global::System.Xml.Schema.XmlSchemaSet xs) {
-                global::System.Xml.Schema.XmlSchemaComplexType type = new global::System.Xml.Schema.XmlSchemaComplexType();
-                global::System.Xml.Schema.XmlSchemaSequence sequence = new global::System.Xml.Schema.XmlSchemaSequence();
-                LordeTroData ds = new LordeTroData();
-                global::System.Xml.Schema.XmlSchemaAny any1 = new global::System.Xml.Schema.XmlSchemaAny();
-                any1.Namespace = "http://www.w3.org/2001/XMLSchema";
-                any1.MinOccurs = new decimal(0);
-                any1.MaxOccurs = decimal.MaxValue;
-                any1.ProcessContents = global::System.Xml.Schema.XmlSchemaContentProcessing.Lax;
-                sequence.Items.Add(any1);
-                global::System.Xml.Schema.XmlSchemaAny any2 = new global::System.Xml.Schema.XmlSchemaAny();
-                any2.Namespace = "urn:schemas-microsoft-com:xml-diffgram-v1";
-                any2.MinOccurs = new decimal(1);
-                any2.ProcessContents = global::System.Xml.Schema.XmlSchemaContentProcessing.Lax;
-                sequence.Items.Add(any2);
-                global::System.Xml.Schema.XmlSchemaAttribute attribute1 = new global::System.Xml.Schema.XmlSchemaAttribute();
-                attribute1.Name = "namespace";
-                attribute1.FixedValue = ds.Namespace;
-                type.Attributes.Add(attribute1);
-                global::System.Xml.Schema.XmlSchemaAttribute attribute2 = new global::System.Xml.Schema.XmlSchemaAttribute();
-                attribute2.Name = "tableTypeName";
-                attribute2.FixedValue = "MultiHourlyReadingsDataTable";
-                type.Attributes.Add(attribute2);
-                type.Particle = sequence;
-                global::System.Xml.Schema.XmlSchema dsSchema = ds.GetSchemaSerializable();
-                if (xs.Contains(dsSchema.TargetNamespace)) {
-                    global::System.IO.MemoryStream s1 = new global::System.IO.MemoryStream();
-                    global::System.IO.MemoryStream s2 = new global::System.IO.MemoryStream();
-                    try {
-                        global::System.Xml.Schema.XmlSchema schema = null;
-                        dsSchema.Write(s1);
-                        for (global::System.Collections.IEnumerator schemas = xs.Schemas(dsSchema.TargetNamespace).GetEnumerator(); schemas.MoveNext(); ) {
-                            schema = ((global::System.Xml.Schema.XmlSchema)(schemas.Current));
-                            s2.SetLength(0);
-                            schema.Write(s2);
-                            if ((s1.Length == s2.Length)) {
-                                s1.Position = 0;
-                                s2.Position = 0;
-                                for (; ((s1.Position != s1.Length) 
-                                            && (s1.ReadByte() == s2.ReadByte())); ) {
-                                    ;
-                                }
-                                if ((s1.Position == s1.Length)) {
-                                    return type;
-                                }
-                            }
-                        }
-                    }
-                    finally {
-                        if ((s1 != null)) {
-                            s1.Close();
-                        }
-                        if ((s2 != null)) {
-                            s2.Close();
-                        }
-                    }
-                }
-                xs.Add(dsSchema);
-                return type;
-            }
         }
 
         ///<summary>
@@ -4059,7 +2708,6 @@ namespace Valnetra.LordeTro.SiteVision.DAL.SiteVisionService {
         ///</summary>
         [global::System.CodeDom.Compiler.GeneratedCodeAttribute("System.Data.Design.TypedDataSetGenerator", "2.0.0.0")]
         [global::System.Serializable()]
-        [global::System.Xml.Serialization.XmlSchemaProviderAttribute("GetTypedTableSchema")]
         public partial class TabularDataViewDataTable : global::System.Data.TypedTableBase<TabularDataViewRow> {
             private global::System.Data.DataColumn columnLocationName;
 
@@ -4083,28 +2731,6 @@ namespace Valnetra.LordeTro.SiteVision.DAL.SiteVisionService {
                 this.BeginInit();
                 this.InitClass();
                 this.EndInit();
-            }
-
-            [global::System.Diagnostics.DebuggerNonUserCodeAttribute()]
-            internal TabularDataViewDataTable(global::System.Data.DataTable table) {
-                this.TableName = table.TableName;
-                if ((table.CaseSensitive != table.DataSet.CaseSensitive)) {
-                    this.CaseSensitive = table.CaseSensitive;
-                }
-                if ((table.Locale.ToString() != table.DataSet.Locale.ToString())) {
-                    this.Locale = table.Locale;
-                }
-                if ((table.Namespace != table.DataSet.Namespace)) {
-                    this.Namespace = table.Namespace;
-                }
-                this.Prefix = table.Prefix;
-                this.MinimumCapacity = table.MinimumCapacity;
-            }
-
-            [global::System.Diagnostics.DebuggerNonUserCodeAttribute()]
-            protected TabularDataViewDataTable(global::System.Runtime.Serialization.SerializationInfo info, global::System.Runtime.Serialization.StreamingContext context) : 
-                    base(info, context) {
-                this.InitVars();
             }
 
             [global::System.Diagnostics.DebuggerNonUserCodeAttribute()]
@@ -4178,36 +2804,6 @@ namespace Valnetra.LordeTro.SiteVision.DAL.SiteVisionService {
                 }
             }
 
-            public event TabularDataViewRowChangeEventHandler TabularDataViewRowChanging;
-
-            public event TabularDataViewRowChangeEventHandler TabularDataViewRowChanged;
-
-            public event TabularDataViewRowChangeEventHandler TabularDataViewRowDeleting;
-
-            public event TabularDataViewRowChangeEventHandler TabularDataViewRowDeleted;
-
-            [global::System.Diagnostics.DebuggerNonUserCodeAttribute()]
-            public void AddTabularDataViewRow(TabularDataViewRow row) {
-                this.Rows.Add(row);
-            }
-
-            [global::System.Diagnostics.DebuggerNonUserCodeAttribute()]
-            public TabularDataViewRow AddTabularDataViewRow(string LocationName, string Description, int NodeID, double Moisture, double Temperature, double Salinity, System.DateTime Time, short Depth) {
-                TabularDataViewRow rowTabularDataViewRow = ((TabularDataViewRow)(this.NewRow()));
-                object[] columnValuesArray = new object[] {
-                        LocationName,
-                        Description,
-                        NodeID,
-                        Moisture,
-                        Temperature,
-                        Salinity,
-                        Time,
-                        Depth};
-                rowTabularDataViewRow.ItemArray = columnValuesArray;
-                this.Rows.Add(rowTabularDataViewRow);
-                return rowTabularDataViewRow;
-            }
-
             [global::System.Diagnostics.DebuggerNonUserCodeAttribute()]
             public override global::System.Data.DataTable Clone() {
                 TabularDataViewDataTable cln = ((TabularDataViewDataTable)(base.Clone()));
@@ -4254,11 +2850,6 @@ namespace Valnetra.LordeTro.SiteVision.DAL.SiteVisionService {
             }
 
             [global::System.Diagnostics.DebuggerNonUserCodeAttribute()]
-            public TabularDataViewRow NewTabularDataViewRow() {
-                return ((TabularDataViewRow)(this.NewRow()));
-            }
-
-            [global::System.Diagnostics.DebuggerNonUserCodeAttribute()]
             protected override global::System.Data.DataRow NewRowFromBuilder(global::System.Data.DataRowBuilder builder) {
                 return new TabularDataViewRow(builder);
             }
@@ -4267,105 +2858,6 @@ namespace Valnetra.LordeTro.SiteVision.DAL.SiteVisionService {
             protected override global::System.Type GetRowType() {
                 return typeof(TabularDataViewRow);
             }
-
-            [global::System.Diagnostics.DebuggerNonUserCodeAttribute()]
-            protected override void OnRowChanged(global::System.Data.DataRowChangeEventArgs e) {
-                base.OnRowChanged(e);
-                if ((this.TabularDataViewRowChanged != null)) {
-                    this.TabularDataViewRowChanged(this, new TabularDataViewRowChangeEvent(((TabularDataViewRow)(e.Row)), e.Action));
-                }
-            }
-
-            [global::System.Diagnostics.DebuggerNonUserCodeAttribute()]
-            protected override void OnRowChanging(global::System.Data.DataRowChangeEventArgs e) {
-                base.OnRowChanging(e);
-                if ((this.TabularDataViewRowChanging != null)) {
-                    this.TabularDataViewRowChanging(this, new TabularDataViewRowChangeEvent(((TabularDataViewRow)(e.Row)), e.Action));
-                }
-            }
-
-            [global::System.Diagnostics.DebuggerNonUserCodeAttribute()]
-            protected override void OnRowDeleted(global::System.Data.DataRowChangeEventArgs e) {
-                base.OnRowDeleted(e);
-                if ((this.TabularDataViewRowDeleted != null)) {
-                    this.TabularDataViewRowDeleted(this, new TabularDataViewRowChangeEvent(((TabularDataViewRow)(e.Row)), e.Action));
-                }
-            }
-
-            [global::System.Diagnostics.DebuggerNonUserCodeAttribute()]
-            protected override void OnRowDeleting(global::System.Data.DataRowChangeEventArgs e) {
-                base.OnRowDeleting(e);
-                if ((this.TabularDataViewRowDeleting != null)) {
-                    this.TabularDataViewRowDeleting(this, new TabularDataViewRowChangeEvent(((TabularDataViewRow)(e.Row)), e.Action));
-                }
-            }
-
-            [global::System.Diagnostics.DebuggerNonUserCodeAttribute()]
-            public void RemoveTabularDataViewRow(TabularDataViewRow row) {
-                this.Rows.Remove(row);
-            }
-
-            [global::System.Diagnostics.DebuggerNonUserCodeAttribute()]
-            public static global::System.Xml.Schema.XmlSchemaComplexType GetTypedTableSchema(global::System.Xml.Schema.XmlSchemaSet xs) {
-                global::System.Xml.Schema.XmlSchemaComplexType type = new global::System.Xml.Schema.XmlSchemaComplexType();
-                global::System.Xml.Schema.XmlSchemaSequence sequence = new global::System.Xml.Schema.XmlSchemaSequence();
-                LordeTroData ds = new LordeTroData();
-                global::System.Xml.Schema.XmlSchemaAny any1 = new global::System.Xml.Schema.XmlSchemaAny();
-                any1.Namespace = "http://www.w3.org/2001/XMLSchema";
-                any1.MinOccurs = new decimal(0);
-                any1.MaxOccurs = decimal.MaxValue;
-                any1.ProcessContents = global::System.Xml.Schema.XmlSchemaContentProcessing.Lax;
-                sequence.Items.Add(any1);
-                global::System.Xml.Schema.XmlSchemaAny any2 = new global::System.Xml.Schema.XmlSchemaAny();
-                any2.Namespace = "urn:schemas-microsoft-com:xml-diffgram-v1";
-                any2.MinOccurs = new decimal(1);
-                any2.ProcessContents = global::System.Xml.Schema.XmlSchemaContentProcessing.Lax;
-                sequence.Items.Add(any2);
-                global::System.Xml.Schema.XmlSchemaAttribute attribute1 = new global::System.Xml.Schema.XmlSchemaAttribute();
-                attribute1.Name = "namespace";
-                attribute1.FixedValue = ds.Namespace;
-                type.Attributes.Add(attribute1);
-                global::System.Xml.Schema.XmlSchemaAttribute attribute2 = new global::System.Xml.Schema.XmlSchemaAttribute();
-                attribute2.Name = "tableTypeName";
-                attribute2.FixedValue = "TabularDataViewDataTable";
-                type.Attributes.Add(attribute2);
-                type.Particle = sequence;
-                global::System.Xml.Schema.XmlSchema dsSchema = ds.GetSchemaSerializable();
-                if (xs.Contains(dsSchema.TargetNamespace)) {
-                    global::System.IO.MemoryStream s1 = new global::System.IO.MemoryStream();
-                    global::System.IO.MemoryStream s2 = new global::System.IO.MemoryStream();
-                    try {
-                        global::System.Xml.Schema.XmlSchema schema = null;
-                        dsSchema.Write(s1);
-                        for (global::System.Collections.IEnumerator schemas = xs.Schemas(dsSchema.TargetNamespace).GetEnumerator(); schemas.MoveNext(); ) {
-                            schema = ((global::System.Xml.Schema.XmlSchema)(schemas.Current));
-                            s2.SetLength(0);
-                            schema.Write(s2);
-                            if ((s1.Length == s2.Length)) {
-                                s1.Position = 0;
-                                s2.Position = 0;
-                                for (; ((s1.Position != s1.Length) 
-                                            && (s1.ReadByte() == s2.ReadByte())); ) {
-                                    ;
-                                }
-                                if ((s1.Position == s1.Length)) {
-                                    return type;
-                                }
-                            }
-                        }
-                    }
-                    finally {
-                        if ((s1 != null)) {
-                            s1.Close();
-                        }
-                        if ((s2 != null)) {
-                            s2.Close();
-                        }
-                    }
-                }
-                xs.Add(dsSchema);
-                return type;
-            }
         }
 
         ///<summary>
@@ -4373,7 +2865,6 @@ namespace Valnetra.LordeTro.SiteVision.DAL.SiteVisionService {
         ///</summary>
         [global::System.CodeDom.Compiler.GeneratedCodeAttribute("System.Data.Design.TypedDataSetGenerator", "2.0.0.0")]
         [global::System.Serializable()]
-        [global::System.Xml.Serialization.XmlSchemaProviderAttribute("GetTypedTableSchema")]
         public partial class SensorVoltagesDataTable : global::System.Data.TypedTableBase<SensorVoltagesRow> {
             private global::System.Data.DataColumn columnNodeID;
 
@@ -4389,28 +2880,6 @@ namespace Valnetra.LordeTro.SiteVision.DAL.SiteVisionService {
                 this.BeginInit();
                 this.InitClass();
                 this.EndInit();
-            }
-
-            [global::System.Diagnostics.DebuggerNonUserCodeAttribute()]
-            internal SensorVoltagesDataTable(global::System.Data.DataTable table) {
-                this.TableName = table.TableName;
-                if ((table.CaseSensitive != table.DataSet.CaseSensitive)) {
-                    this.CaseSensitive = table.CaseSensitive;
-                }
-                if ((table.Locale.ToString() != table.DataSet.Locale.ToString())) {
-                    this.Locale = table.Locale;
-                }
-                if ((table.Namespace != table.DataSet.Namespace)) {
-                    this.Namespace = table.Namespace;
-                }
-                this.Prefix = table.Prefix;
-                this.MinimumCapacity = table.MinimumCapacity;
-            }
-
-            [global::System.Diagnostics.DebuggerNonUserCodeAttribute()]
-            protected SensorVoltagesDataTable(global::System.Runtime.Serialization.SerializationInfo info, global::System.Runtime.Serialization.StreamingContext context) : 
-                    base(info, context) {
-                this.InitVars();
             }
 
             [global::System.Diagnostics.DebuggerNonUserCodeAttribute()]
@@ -4456,32 +2925,6 @@ namespace Valnetra.LordeTro.SiteVision.DAL.SiteVisionService {
                 }
             }
 
-            public event SensorVoltagesRowChangeEventHandler SensorVoltagesRowChanging;
-
-            public event SensorVoltagesRowChangeEventHandler SensorVoltagesRowChanged;
-
-            public event SensorVoltagesRowChangeEventHandler SensorVoltagesRowDeleting;
-
-            public event SensorVoltagesRowChangeEventHandler SensorVoltagesRowDeleted;
-
-            [global::System.Diagnostics.DebuggerNonUserCodeAttribute()]
-            public void AddSensorVoltagesRow(SensorVoltagesRow row) {
-                this.Rows.Add(row);
-            }
-
-            [global::System.Diagnostics.DebuggerNonUserCodeAttribute()]
-            public SensorVoltagesRow AddSensorVoltagesRow(int NodeID, int HoleNumber, string Description, double Voltage) {
-                SensorVoltagesRow rowSensorVoltagesRow = ((SensorVoltagesRow)(this.NewRow()));
-                object[] columnValuesArray = new object[] {
-                        NodeID,
-                        HoleNumber,
-                        Description,
-                        Voltage};
-                rowSensorVoltagesRow.ItemArray = columnValuesArray;
-                this.Rows.Add(rowSensorVoltagesRow);
-                return rowSensorVoltagesRow;
-            }
-
             [global::System.Diagnostics.DebuggerNonUserCodeAttribute()]
             public override global::System.Data.DataTable Clone() {
                 SensorVoltagesDataTable cln = ((SensorVoltagesDataTable)(base.Clone()));
@@ -4515,11 +2958,6 @@ namespace Valnetra.LordeTro.SiteVision.DAL.SiteVisionService {
             }
 
             [global::System.Diagnostics.DebuggerNonUserCodeAttribute()]
-            public SensorVoltagesRow NewSensorVoltagesRow() {
-                return ((SensorVoltagesRow)(this.NewRow()));
-            }
-
-            [global::System.Diagnostics.DebuggerNonUserCodeAttribute()]
             protected override global::System.Data.DataRow NewRowFromBuilder(global::System.Data.DataRowBuilder builder) {
                 return new SensorVoltagesRow(builder);
             }
@@ -4527,105 +2965,6 @@ namespace Valnetra.LordeTro.SiteVision.DAL.SiteVisionService {
             [global::System.Diagnostics.DebuggerNonUserCodeAttribute()]
             protected override global::System.Type GetRowType() {
                 return typeof(SensorVoltagesRow);
-            }
-
-            [global::System.Diagnostics.DebuggerNonUserCodeAttribute()]
-            protected override void OnRowChanged(global::System.Data.DataRowChangeEventArgs e) {
-                base.OnRowChanged(e);
-                if ((this.SensorVoltagesRowChanged != null)) {
-                    this.SensorVoltagesRowChanged(this, new SensorVoltagesRowChangeEvent(((SensorVoltagesRow)(e.Row)), e.Action));
-                }
-            }
-
-            [global::System.Diagnostics.DebuggerNonUserCodeAttribute()]
-            protected override void OnRowChanging(global::System.Data.DataRowChangeEventArgs e) {
-                base.OnRowChanging(e);
-                if ((this.SensorVoltagesRowChanging != null)) {
-                    this.SensorVoltagesRowChanging(this, new SensorVoltagesRowChangeEvent(((SensorVoltagesRow)(e.Row)), e.Action));
-                }
-            }
-
-            [global::System.Diagnostics.DebuggerNonUserCodeAttribute()]
-            protected override void OnRowDeleted(global::System.Data.DataRowChangeEventArgs e) {
-                base.OnRowDeleted(e);
-                if ((this.SensorVoltagesRowDeleted != null)) {
-                    this.SensorVoltagesRowDeleted(this, new SensorVoltagesRowChangeEvent(((SensorVoltagesRow)(e.Row)), e.Action));
-                }
-            }
-
-            [global::System.Diagnostics.DebuggerNonUserCodeAttribute()]
-            protected override void OnRowDeleting(global::System.Data.DataRowChangeEventArgs e) {
-                base.OnRowDeleting(e);
-                if ((this.SensorVoltagesRowDeleting != null)) {
-                    this.SensorVoltagesRowDeleting(this, new SensorVoltagesRowChangeEvent(((SensorVoltagesRow)(e.Row)), e.Action));
-                }
-            }
-
-            [global::System.Diagnostics.DebuggerNonUserCodeAttribute()]
-            public void RemoveSensorVoltagesRow(SensorVoltagesRow row) {
-                this.Rows.Remove(row);
-            }
-
-            [global::System.Diagnostics.DebuggerNonUserCodeAttribute()]
-            public static global::System.Xml.Schema.XmlSchemaComplexType GetTypedTableSchema(global::System.Xml.Schema.XmlSchemaSet xs) {
-                global::System.Xml.Schema.XmlSchemaComplexType type = new global::System.Xml.Schema.XmlSchemaComplexType();
-                global::System.Xml.Schema.XmlSchemaSequence sequence = new global::System.Xml.Schema.XmlSchemaSequence();
-                LordeTroData ds = new LordeTroData();
-                global::System.Xml.Schema.XmlSchemaAny any1 = new global::System.Xml.Schema.XmlSchemaAny();
-                any1.Namespace = "http://www.w3.org/2001/XMLSchema";
-                any1.MinOccurs = new decimal(0);
-                any1.MaxOccurs = decimal.MaxValue;
-                any1.ProcessContents = global::System.Xml.Schema.XmlSchemaContentProcessing.Lax;
-                sequence.Items.Add(any1);
-                global::System.Xml.Schema.XmlSchemaAny any2 = new global::System.Xml.Schema.XmlSchemaAny();
-                any2.Namespace = "urn:schemas-microsoft-com:xml-diffgram-v1";
-                any2.MinOccurs = new decimal(1);
-                any2.ProcessContents = global::System.Xml.Schema.XmlSchemaContentProcessing.Lax;
-                sequence.Items.Add(any2);
-                global::System.Xml.Schema.XmlSchemaAttribute attribute1 = new global::System.Xml.Schema.XmlSchemaAttribute();
-                attribute1.Name = "namespace";
-                attribute1.FixedValue = ds.Namespace;
-                type.Attributes.Add(attribute1);
-                global::System.Xml.Schema.XmlSchemaAttribute attribute2 = new global::System.Xml.Schema.XmlSchemaAttribute();
-                attribute2.Name = "tableTypeName";
-                attribute2.FixedValue = "SensorVoltagesDataTable";
-                type.Attributes.Add(attribute2);
-                type.Particle = sequence;
-                global::System.Xml.Schema.XmlSchema dsSchema = ds.GetSchemaSerializable();
-                if (xs.Contains(dsSchema.TargetNamespace)) {
-                    global::System.IO.MemoryStream s1 = new global::System.IO.MemoryStream();
-                    global::System.IO.MemoryStream s2 = new global::System.IO.MemoryStream();
-                    try {
-                        global::System.Xml.Schema.XmlSchema schema = null;
-                        dsSchema.Write(s1);
-                        for (global::System.Collections.IEnumerator schemas = xs.Schemas(dsSchema.TargetNamespace).GetEnumerator(); schemas.MoveNext(); ) {
-                            schema = ((global::System.Xml.Schema.XmlSchema)(schemas.Current));
-                            s2.SetLength(0);
-                            schema.Write(s2);
-                            if ((s1.Length == s2.Length)) {
-                                s1.Position = 0;
-                                s2.Position = 0;
-                                for (; ((s1.Position != s1.Length) 
-                                            && (s1.ReadByte() == s2.ReadByte())); ) {
-                                    ;
-                                }
-                                if ((s1.Position == s1.Length)) {
-                                    return type;
-                                }
-                            }
-                        }
-                    }
-                    finally {
-                        if ((s1 != null)) {
-                            s1.Close();
-                        }
-                        if ((s2 != null)) {
-                            s2.Close();
-                        }
-                    }
-                }
-                xs.Add(dsSchema);
-                return type;
             }
         }
 
@@ -4636,11 +2975,6 @@ namespace Valnetra.LordeTro.SiteVision.DAL.SiteVisionService {
                 if ((this.BaseStationMapRowDeleting != null)) {
                     this.BaseStationMapRowDeleting(this, new BaseStationMapRowChangeEvent(((BaseStationMapRow)(e.Row)), e.Action));
                 }
-            }
-
-            [global::System.Diagnostics.DebuggerNonUserCodeAttribute()]
-            public void RemoveBaseStationMapRow(BaseStationMapRow row) {
-                this.Rows.Remove(row);
             }
 
             [global::System.Diagnostics.DebuggerNonUserCodeAttribute()]
@@ -4711,7 +3045,6 @@ namespace Valnetra.LordeTro.SiteVision.DAL.SiteVisionService {
         ///</summary>
         [global::System.CodeDom.Compiler.GeneratedCodeAttribute("System.Data.Design.TypedDataSetGenerator", "2.0.0.0")]
         [global::System.Serializable()]
-        [global::System.Xml.Serialization.XmlSchemaProviderAttribute("GetTypedTableSchema")]
         public partial class NewestEntryDataTable : global::System.Data.TypedTableBase<NewestEntryRow> {
             private global::System.Data.DataColumn columnTime;
 
@@ -4721,28 +3054,6 @@ namespace Valnetra.LordeTro.SiteVision.DAL.SiteVisionService {
                 this.BeginInit();
                 this.InitClass();
                 this.EndInit();
-            }
-
-            [global::System.Diagnostics.DebuggerNonUserCodeAttribute()]
-            internal NewestEntryDataTable(global::System.Data.DataTable table) {
-                this.TableName = table.TableName;
-                if ((table.CaseSensitive != table.DataSet.CaseSensitive)) {
-                    this.CaseSensitive = table.CaseSensitive;
-                }
-                if ((table.Locale.ToString() != table.DataSet.Locale.ToString())) {
-                    this.Locale = table.Locale;
-                }
-                if ((table.Namespace != table.DataSet.Namespace)) {
-                    this.Namespace = table.Namespace;
-                }
-                this.Prefix = table.Prefix;
-                this.MinimumCapacity = table.MinimumCapacity;
-            }
-
-            [global::System.Diagnostics.DebuggerNonUserCodeAttribute()]
-            protected NewestEntryDataTable(global::System.Runtime.Serialization.SerializationInfo info, global::System.Runtime.Serialization.StreamingContext context) : 
-                    base(info, context) {
-                this.InitVars();
             }
 
             [global::System.Diagnostics.DebuggerNonUserCodeAttribute()]
@@ -4765,29 +3076,6 @@ namespace Valnetra.LordeTro.SiteVision.DAL.SiteVisionService {
                 get {
                     return ((NewestEntryRow)(this.Rows[index]));
                 }
-            }
-
-            public event NewestEntryRowChangeEventHandler NewestEntryRowChanging;
-
-            public event NewestEntryRowChangeEventHandler NewestEntryRowChanged;
-
-            public event NewestEntryRowChangeEventHandler NewestEntryRowDeleting;
-
-            public event NewestEntryRowChangeEventHandler NewestEntryRowDeleted;
-
-            [global::System.Diagnostics.DebuggerNonUserCodeAttribute()]
-            public void AddNewestEntryRow(NewestEntryRow row) {
-                this.Rows.Add(row);
-            }
-
-            [global::System.Diagnostics.DebuggerNonUserCodeAttribute()]
-            public NewestEntryRow AddNewestEntryRow(string Time) {
-                NewestEntryRow rowNewestEntryRow = ((NewestEntryRow)(this.NewRow()));
-                object[] columnValuesArray = new object[] {
-                        Time};
-                rowNewestEntryRow.ItemArray = columnValuesArray;
-                this.Rows.Add(rowNewestEntryRow);
-                return rowNewestEntryRow;
             }
 
             [global::System.Diagnostics.DebuggerNonUserCodeAttribute()]
@@ -4814,11 +3102,6 @@ namespace Valnetra.LordeTro.SiteVision.DAL.SiteVisionService {
             }
 
             [global::System.Diagnostics.DebuggerNonUserCodeAttribute()]
-            public NewestEntryRow NewNewestEntryRow() {
-                return ((NewestEntryRow)(this.NewRow()));
-            }
-
-            [global::System.Diagnostics.DebuggerNonUserCodeAttribute()]
             protected override global::System.Data.DataRow NewRowFromBuilder(global::System.Data.DataRowBuilder builder) {
                 return new NewestEntryRow(builder);
             }
@@ -4827,105 +3110,6 @@ namespace Valnetra.LordeTro.SiteVision.DAL.SiteVisionService {
             protected override global::System.Type GetRowType() {
                 return typeof(NewestEntryRow);
             }
-
-            [global::System.Diagnostics.DebuggerNonUserCodeAttribute()]
-            protected override void OnRowChanged(global::System.Data.DataRowChangeEventArgs e) {
-                base.OnRowChanged(e);
-                if ((this.NewestEntryRowChanged != null)) {
-                    this.NewestEntryRowChanged(this, new NewestEntryRowChangeEvent(((NewestEntryRow)(e.Row)), e.Action));
-                }
-            }
-
-            [global::System.Diagnostics.DebuggerNonUserCodeAttribute()]
-            protected override void OnRowChanging(global::System.Data.DataRowChangeEventArgs e) {
-                base.OnRowChanging(e);
-                if ((this.NewestEntryRowChanging != null)) {
-                    this.NewestEntryRowChanging(this, new NewestEntryRowChangeEvent(((NewestEntryRow)(e.Row)), e.Action));
-                }
-            }
-
-            [global::System.Diagnostics.DebuggerNonUserCodeAttribute()]
-            protected override void OnRowDeleted(global::System.Data.DataRowChangeEventArgs e) {
-                base.OnRowDeleted(e);
-                if ((this.NewestEntryRowDeleted != null)) {
-                    this.NewestEntryRowDeleted(this, new NewestEntryRowChangeEvent(((NewestEntryRow)(e.Row)), e.Action));
-                }
-            }
-
-            [global::System.Diagnostics.DebuggerNonUserCodeAttribute()]
-            protected override void OnRowDeleting(global::System.Data.DataRowChangeEventArgs e) {
-                base.OnRowDeleting(e);
-                if ((this.NewestEntryRowDeleting != null)) {
-                    this.NewestEntryRowDeleting(this, new NewestEntryRowChangeEvent(((NewestEntryRow)(e.Row)), e.Action));
-                }
-            }
-
-            [global::System.Diagnostics.DebuggerNonUserCodeAttribute()]
-            public void RemoveNewestEntryRow(NewestEntryRow row) {
-                this.Rows.Remove(row);
-            }
-
-            [global::System.Diagnostics.DebuggerNonUserCodeAttribute()]
-            public static global::System.Xml.Schema.XmlSchemaComplexType GetTypedTableSchema(global::System.Xml.Schema.XmlSchemaSet xs) {
-                global::System.Xml.Schema.XmlSchemaComplexType type = new global::System.Xml.Schema.XmlSchemaComplexType();
-                global::System.Xml.Schema.XmlSchemaSequence sequence = new global::System.Xml.Schema.XmlSchemaSequence();
-                LordeTroData ds = new LordeTroData();
-                global::System.Xml.Schema.XmlSchemaAny any1 = new global::System.Xml.Schema.XmlSchemaAny();
-                any1.Namespace = "http://www.w3.org/2001/XMLSchema";
-                any1.MinOccurs = new decimal(0);
-                any1.MaxOccurs = decimal.MaxValue;
-                any1.ProcessContents = global::System.Xml.Schema.XmlSchemaContentProcessing.Lax;
-                sequence.Items.Add(any1);
-                global::System.Xml.Schema.XmlSchemaAny any2 = new global::System.Xml.Schema.XmlSchemaAny();
-                any2.Namespace = "urn:schemas-microsoft-com:xml-diffgram-v1";
-                any2.MinOccurs = new decimal(1);
-                any2.ProcessContents = global::System.Xml.Schema.XmlSchemaContentProcessing.Lax;
-                sequence.Items.Add(any2);
-                global::System.Xml.Schema.XmlSchemaAttribute attribute1 = new global::System.Xml.Schema.XmlSchemaAttribute();
-                attribute1.Name = "namespace";
-                attribute1.FixedValue = ds.Namespace;
-                type.Attributes.Add(attribute1);
-                global::System.Xml.Schema.XmlSchemaAttribute attribute2 = new global::System.Xml.Schema.XmlSchemaAttribute();
-                attribute2.Name = "tableTypeName";
-                attribute2.FixedValue = "NewestEntryDataTable";
-                type.Attributes.Add(attribute2);
-                type.Particle = sequence;
-                global::System.Xml.Schema.XmlSchema dsSchema = ds.GetSchemaSerializable();
-                if (xs.Contains(dsSchema.TargetNamespace)) {
-                    global::System.IO.MemoryStream s1 = new global::System.IO.MemoryStream();
-                    global::System.IO.MemoryStream s2 = new global::System.IO.MemoryStream();
-                    try {
-                        global::System.Xml.Schema.XmlSchema schema = null;
-                        dsSchema.Write(s1);
-                        for (global::System.Collections.IEnumerator schemas = xs.Schemas(dsSchema.TargetNamespace).GetEnumerator(); schemas.MoveNext(); ) {
-                            schema = ((global::System.Xml.Schema.XmlSchema)(schemas.Current));
-                            s2.SetLength(0);
-                            schema.Write(s2);
-                            if ((s1.Length == s2.Length)) {
-                                s1.Position = 0;
-                                s2.Position = 0;
-                                for (; ((s1.Position != s1.Length) 
-                                            && (s1.ReadByte() == s2.ReadByte())); ) {
-                                    ;
-                                }
-                                if ((s1.Position == s1.Length)) {
-                                    return type;
-                                }
-                            }
-                        }
-                    }
-                    finally {
-                        if ((s1 != null)) {
-                            s1.Close();
-                        }
-                        if ((s2 != null)) {
-                            s2.Close();
-                        }
-                    }
-                }
-                xs.Add(dsSchema);
-                return type;
-            }
         }
 
         ///<summary>
@@ -4933,7 +3117,6 @@ namespace Valnetra.LordeTro.SiteVision.DAL.SiteVisionService {
         ///</summary>
         [global::System.CodeDom.Compiler.GeneratedCodeAttribute("System.Data.Design.TypedDataSetGenerator", "2.0.0.0")]
         [global::System.Serializable()]
-        [global::System.Xml.Serialization.XmlSchemaProviderAttribute("GetTypedTableSchema")]
         public partial class CommCheckViewDataTable : global::System.Data.TypedTableBase<CommCheckViewRow> {
             private global::System.Data.DataColumn columnNodeID;
 
@@ -4951,28 +3134,6 @@ namespace Valnetra.LordeTro.SiteVision.DAL.SiteVisionService {
                 this.BeginInit();
                 this.InitClass();
                 this.EndInit();
-            }
-
-            [global::System.Diagnostics.DebuggerNonUserCodeAttribute()]
-            internal CommCheckViewDataTable(global::System.Data.DataTable table) {
-                this.TableName = table.TableName;
-                if ((table.CaseSensitive != table.DataSet.CaseSensitive)) {
-                    this.CaseSensitive = table.CaseSensitive;
-                }
-                if ((table.Locale.ToString() != table.DataSet.Locale.ToString())) {
-                    this.Locale = table.Locale;
-                }
-                if ((table.Namespace != table.DataSet.Namespace)) {
-                    this.Namespace = table.Namespace;
-                }
-                this.Prefix = table.Prefix;
-                this.MinimumCapacity = table.MinimumCapacity;
-            }
-
-            [global::System.Diagnostics.DebuggerNonUserCodeAttribute()]
-            protected CommCheckViewDataTable(global::System.Runtime.Serialization.SerializationInfo info, global::System.Runtime.Serialization.StreamingContext context) : 
-                    base(info, context) {
-                this.InitVars();
             }
 
             [global::System.Diagnostics.DebuggerNonUserCodeAttribute()]
@@ -5025,33 +3186,6 @@ namespace Valnetra.LordeTro.SiteVision.DAL.SiteVisionService {
                 }
             }
 
-            public event CommCheckViewRowChangeEventHandler CommCheckViewRowChanging;
-
-            public event CommCheckViewRowChangeEventHandler CommCheckViewRowChanged;
-
-            public event CommCheckViewRowChangeEventHandler CommCheckViewRowDeleting;
-
-            public event CommCheckViewRowChangeEventHandler CommCheckViewRowDeleted;
-
-            [global::System.Diagnostics.DebuggerNonUserCodeAttribute()]
-            public void AddCommCheckViewRow(CommCheckViewRow row) {
-                this.Rows.Add(row);
-            }
-
-            [global::System.Diagnostics.DebuggerNonUserCodeAttribute()]
-            public CommCheckViewRow AddCommCheckViewRow(int NodeID, string Age, short RSSI, short Count, System.DateTime Time) {
-                CommCheckViewRow rowCommCheckViewRow = ((CommCheckViewRow)(this.NewRow()));
-                object[] columnValuesArray = new object[] {
-                        NodeID,
-                        Age,
-                        RSSI,
-                        Count,
-                        Time};
-                rowCommCheckViewRow.ItemArray = columnValuesArray;
-                this.Rows.Add(rowCommCheckViewRow);
-                return rowCommCheckViewRow;
-            }
-
             [global::System.Diagnostics.DebuggerNonUserCodeAttribute()]
             public override global::System.Data.DataTable Clone() {
                 CommCheckViewDataTable cln = ((CommCheckViewDataTable)(base.Clone()));
@@ -5089,11 +3223,6 @@ namespace Valnetra.LordeTro.SiteVision.DAL.SiteVisionService {
             }
 
             [global::System.Diagnostics.DebuggerNonUserCodeAttribute()]
-            public CommCheckViewRow NewCommCheckViewRow() {
-                return ((CommCheckViewRow)(this.NewRow()));
-            }
-
-            [global::System.Diagnostics.DebuggerNonUserCodeAttribute()]
             protected override global::System.Data.DataRow NewRowFromBuilder(global::System.Data.DataRowBuilder builder) {
                 return new CommCheckViewRow(builder);
             }
@@ -5101,105 +3230,6 @@ namespace Valnetra.LordeTro.SiteVision.DAL.SiteVisionService {
             [global::System.Diagnostics.DebuggerNonUserCodeAttribute()]
             protected override global::System.Type GetRowType() {
                 return typeof(CommCheckViewRow);
-            }
-
-            [global::System.Diagnostics.DebuggerNonUserCodeAttribute()]
-            protected override void OnRowChanged(global::System.Data.DataRowChangeEventArgs e) {
-                base.OnRowChanged(e);
-                if ((this.CommCheckViewRowChanged != null)) {
-                    this.CommCheckViewRowChanged(this, new CommCheckViewRowChangeEvent(((CommCheckViewRow)(e.Row)), e.Action));
-                }
-            }
-
-            [global::System.Diagnostics.DebuggerNonUserCodeAttribute()]
-            protected override void OnRowChanging(global::System.Data.DataRowChangeEventArgs e) {
-                base.OnRowChanging(e);
-                if ((this.CommCheckViewRowChanging != null)) {
-                    this.CommCheckViewRowChanging(this, new CommCheckViewRowChangeEvent(((CommCheckViewRow)(e.Row)), e.Action));
-                }
-            }
-
-            [global::System.Diagnostics.DebuggerNonUserCodeAttribute()]
-            protected override void OnRowDeleted(global::System.Data.DataRowChangeEventArgs e) {
-                base.OnRowDeleted(e);
-                if ((this.CommCheckViewRowDeleted != null)) {
-                    this.CommCheckViewRowDeleted(this, new CommCheckViewRowChangeEvent(((CommCheckViewRow)(e.Row)), e.Action));
-                }
-            }
-
-            [global::System.Diagnostics.DebuggerNonUserCodeAttribute()]
-            protected override void OnRowDeleting(global::System.Data.DataRowChangeEventArgs e) {
-                base.OnRowDeleting(e);
-                if ((this.CommCheckViewRowDeleting != null)) {
-                    this.CommCheckViewRowDeleting(this, new CommCheckViewRowChangeEvent(((CommCheckViewRow)(e.Row)), e.Action));
-                }
-            }
-
-            [global::System.Diagnostics.DebuggerNonUserCodeAttribute()]
-            public void RemoveCommCheckViewRow(CommCheckViewRow row) {
-                this.Rows.Remove(row);
-            }
-
-            [global::System.Diagnostics.DebuggerNonUserCodeAttribute()]
-            public static global::System.Xml.Schema.XmlSchemaComplexType GetTypedTableSchema(global::System.Xml.Schema.XmlSchemaSet xs) {
-                global::System.Xml.Schema.XmlSchemaComplexType type = new global::System.Xml.Schema.XmlSchemaComplexType();
-                global::System.Xml.Schema.XmlSchemaSequence sequence = new global::System.Xml.Schema.XmlSchemaSequence();
-                LordeTroData ds = new LordeTroData();
-                global::System.Xml.Schema.XmlSchemaAny any1 = new global::System.Xml.Schema.XmlSchemaAny();
-                any1.Namespace = "http://www.w3.org/2001/XMLSchema";
-                any1.MinOccurs = new decimal(0);
-                any1.MaxOccurs = decimal.MaxValue;
-                any1.ProcessContents = global::System.Xml.Schema.XmlSchemaContentProcessing.Lax;
-                sequence.Items.Add(any1);
-                global::System.Xml.Schema.XmlSchemaAny any2 = new global::System.Xml.Schema.XmlSchemaAny();
-                any2.Namespace = "urn:schemas-microsoft-com:xml-diffgram-v1";
-                any2.MinOccurs = new decimal(1);
-                any2.ProcessContents = global::System.Xml.Schema.XmlSchemaContentProcessing.Lax;
-                sequence.Items.Add(any2);
-                global::System.Xml.Schema.XmlSchemaAttribute attribute1 = new global::System.Xml.Schema.XmlSchemaAttribute();
-                attribute1.Name = "namespace";
-                attribute1.FixedValue = ds.Namespace;
-                type.Attributes.Add(attribute1);
-                global::System.Xml.Schema.XmlSchemaAttribute attribute2 = new global::System.Xml.Schema.XmlSchemaAttribute();
-                attribute2.Name = "tableTypeName";
-                attribute2.FixedValue = "CommCheckViewDataTable";
-                type.Attributes.Add(attribute2);
-                type.Particle = sequence;
-                global::System.Xml.Schema.XmlSchema dsSchema = ds.GetSchemaSerializable();
-                if (xs.Contains(dsSchema.TargetNamespace)) {
-                    global::System.IO.MemoryStream s1 = new global::System.IO.MemoryStream();
-                    global::System.IO.MemoryStream s2 = new global::System.IO.MemoryStream();
-                    try {
-                        global::System.Xml.Schema.XmlSchema schema = null;
-                        dsSchema.Write(s1);
-                        for (global::System.Collections.IEnumerator schemas = xs.Schemas(dsSchema.TargetNamespace).GetEnumerator(); schemas.MoveNext(); ) {
-                            schema = ((global::System.Xml.Schema.XmlSchema)(schemas.Current));
-                            s2.SetLength(0);
-                            schema.Write(s2);
-                            if ((s1.Length == s2.Length)) {
-                                s1.Position = 0;
-                                s2.Position = 0;
-                                for (; ((s1.Position != s1.Length) 
-                                            && (s1.ReadByte() == s2.ReadByte())); ) {
-                                    ;
-                                }
-                                if ((s1.Position == s1.Length)) {
-                                    return type;
-                                }
-                            }
-                        }
-                    }
-                    finally {
-                        if ((s1 != null)) {
-                            s1.Close();
-                        }
-                        if ((s2 != null)) {
-                            s2.Close();
-                        }
-                    }
-                }
-                xs.Add(dsSchema);
-                return type;
             }
         }
 
@@ -5595,146 +3625,6 @@ namespace Valnetra.LordeTro.SiteVision.DAL.SiteVisionService {
                     this[this.tablesensorinfo.LastReportColumn] = value;
                 }
             }
-
-            [global::System.Diagnostics.DebuggerNonUserCodeAttribute()]
-            public bool IsSerialNumberNull() {
-                return this.IsNull(this.tablesensorinfo.SerialNumberColumn);
-            }
-
-            [global::System.Diagnostics.DebuggerNonUserCodeAttribute()]
-            public void SetSerialNumberNull() {
-                this[this.tablesensorinfo.SerialNumberColumn] = global::System.Convert.DBNull;
-            }
-
-            [global::System.Diagnostics.DebuggerNonUserCodeAttribute()]
-            public bool IsXNull() {
-                return this.IsNull(this.tablesensorinfo.XColumn);
-            }
-
-            [global::System.Diagnostics.DebuggerNonUserCodeAttribute()]
-            public void SetXNull() {
-                this[this.tablesensorinfo.XColumn] = global::System.Convert.DBNull;
-            }
-
-            [global::System.Diagnostics.DebuggerNonUserCodeAttribute()]
-            public bool IsYNull() {
-                return this.IsNull(this.tablesensorinfo.YColumn);
-            }
-
-            [global::System.Diagnostics.DebuggerNonUserCodeAttribute()]
-            public void SetYNull() {
-                this[this.tablesensorinfo.YColumn] = global::System.Convert.DBNull;
-            }
-
-            [global::System.Diagnostics.DebuggerNonUserCodeAttribute()]
-            public bool IsDescriptionNull() {
-                return this.IsNull(this.tablesensorinfo.DescriptionColumn);
-            }
-
-            [global::System.Diagnostics.DebuggerNonUserCodeAttribute()]
-            public void SetDescriptionNull() {
-                this[this.tablesensorinfo.DescriptionColumn] = global::System.Convert.DBNull;
-            }
-
-            [global::System.Diagnostics.DebuggerNonUserCodeAttribute()]
-            public bool IslatNull() {
-                return this.IsNull(this.tablesensorinfo.latColumn);
-            }
-
-            [global::System.Diagnostics.DebuggerNonUserCodeAttribute()]
-            public void SetlatNull() {
-                this[this.tablesensorinfo.latColumn] = global::System.Convert.DBNull;
-            }
-
-            [global::System.Diagnostics.DebuggerNonUserCodeAttribute()]
-            public bool IslonNull() {
-                return this.IsNull(this.tablesensorinfo.lonColumn);
-            }
-
-            [global::System.Diagnostics.DebuggerNonUserCodeAttribute()]
-            public void SetlonNull() {
-                this[this.tablesensorinfo.lonColumn] = global::System.Convert.DBNull;
-            }
-
-            [global::System.Diagnostics.DebuggerNonUserCodeAttribute()]
-            public bool IsSprinklerNull() {
-                return this.IsNull(this.tablesensorinfo.SprinklerColumn);
-            }
-
-            [global::System.Diagnostics.DebuggerNonUserCodeAttribute()]
-            public void SetSprinklerNull() {
-                this[this.tablesensorinfo.SprinklerColumn] = global::System.Convert.DBNull;
-            }
-
-            [global::System.Diagnostics.DebuggerNonUserCodeAttribute()]
-            public bool IsWaterMinNull() {
-                return this.IsNull(this.tablesensorinfo.WaterMinColumn);
-            }
-
-            [global::System.Diagnostics.DebuggerNonUserCodeAttribute()]
-            public void SetWaterMinNull() {
-                this[this.tablesensorinfo.WaterMinColumn] = global::System.Convert.DBNull;
-            }
-
-            [global::System.Diagnostics.DebuggerNonUserCodeAttribute()]
-            public bool IsWaterMaxNull() {
-                return this.IsNull(this.tablesensorinfo.WaterMaxColumn);
-            }
-
-            [global::System.Diagnostics.DebuggerNonUserCodeAttribute()]
-            public void SetWaterMaxNull() {
-                this[this.tablesensorinfo.WaterMaxColumn] = global::System.Convert.DBNull;
-            }
-
-            [global::System.Diagnostics.DebuggerNonUserCodeAttribute()]
-            public bool IsTempMinNull() {
-                return this.IsNull(this.tablesensorinfo.TempMinColumn);
-            }
-
-            [global::System.Diagnostics.DebuggerNonUserCodeAttribute()]
-            public void SetTempMinNull() {
-                this[this.tablesensorinfo.TempMinColumn] = global::System.Convert.DBNull;
-            }
-
-            [global::System.Diagnostics.DebuggerNonUserCodeAttribute()]
-            public bool IsTempMaxNull() {
-                return this.IsNull(this.tablesensorinfo.TempMaxColumn);
-            }
-
-            [global::System.Diagnostics.DebuggerNonUserCodeAttribute()]
-            public void SetTempMaxNull() {
-                this[this.tablesensorinfo.TempMaxColumn] = global::System.Convert.DBNull;
-            }
-
-            [global::System.Diagnostics.DebuggerNonUserCodeAttribute()]
-            public bool IsSaltMinNull() {
-                return this.IsNull(this.tablesensorinfo.SaltMinColumn);
-            }
-
-            [global::System.Diagnostics.DebuggerNonUserCodeAttribute()]
-            public void SetSaltMinNull() {
-                this[this.tablesensorinfo.SaltMinColumn] = global::System.Convert.DBNull;
-            }
-
-            [global::System.Diagnostics.DebuggerNonUserCodeAttribute()]
-            public bool IsSaltMaxNull() {
-                return this.IsNull(this.tablesensorinfo.SaltMaxColumn);
-            }
-
-            [global::System.Diagnostics.DebuggerNonUserCodeAttribute()]
-            public void SetSaltMaxNull() {
-                this[this.tablesensorinfo.SaltMaxColumn] = global::System.Convert.DBNull;
-            }
-
-            [global::System.Diagnostics.DebuggerNonUserCodeAttribute()]
-            public bool IsLastReportNull() {
-                return this.IsNull(this.tablesensorinfo.LastReportColumn);
-            }
-
-            [global::System.Diagnostics.DebuggerNonUserCodeAttribute()]
-            public void SetLastReportNull() {
-                this[this.tablesensorinfo.LastReportColumn] = global::System.Convert.DBNull;
-            }
         }
 
         ///<summary>
@@ -5804,16 +3694,6 @@ namespace Valnetra.LordeTro.SiteVision.DAL.SiteVisionService {
                     this[this.tablenotes.NoteColumn] = value;
                 }
             }
-
-            [global::System.Diagnostics.DebuggerNonUserCodeAttribute()]
-            public bool IsNoteNull() {
-                return this.IsNull(this.tablenotes.NoteColumn);
-            }
-
-            [global::System.Diagnostics.DebuggerNonUserCodeAttribute()]
-            public void SetNoteNull() {
-                this[this.tablenotes.NoteColumn] = global::System.Convert.DBNull;
-            }
         }
 
         ///<summary>
@@ -5852,16 +3732,6 @@ namespace Valnetra.LordeTro.SiteVision.DAL.SiteVisionService {
                 set {
                     this[this.tablegroups.NameColumn] = value;
                 }
-            }
-
-            [global::System.Diagnostics.DebuggerNonUserCodeAttribute()]
-            public bool IsNameNull() {
-                return this.IsNull(this.tablegroups.NameColumn);
-            }
-
-            [global::System.Diagnostics.DebuggerNonUserCodeAttribute()]
-            public void SetNameNull() {
-                this[this.tablegroups.NameColumn] = global::System.Convert.DBNull;
             }
         }
 
@@ -5962,36 +3832,6 @@ namespace Valnetra.LordeTro.SiteVision.DAL.SiteVisionService {
                     this[this.tableMinutelyReadings.typeColumn] = value;
                 }
             }
-
-            [global::System.Diagnostics.DebuggerNonUserCodeAttribute()]
-            public bool IsPercentageNull() {
-                return this.IsNull(this.tableMinutelyReadings.PercentageColumn);
-            }
-
-            [global::System.Diagnostics.DebuggerNonUserCodeAttribute()]
-            public void SetPercentageNull() {
-                this[this.tableMinutelyReadings.PercentageColumn] = global::System.Convert.DBNull;
-            }
-
-            [global::System.Diagnostics.DebuggerNonUserCodeAttribute()]
-            public bool IsTempNull() {
-                return this.IsNull(this.tableMinutelyReadings.TempColumn);
-            }
-
-            [global::System.Diagnostics.DebuggerNonUserCodeAttribute()]
-            public void SetTempNull() {
-                this[this.tableMinutelyReadings.TempColumn] = global::System.Convert.DBNull;
-            }
-
-            [global::System.Diagnostics.DebuggerNonUserCodeAttribute()]
-            public bool IsSaltNull() {
-                return this.IsNull(this.tableMinutelyReadings.SaltColumn);
-            }
-
-            [global::System.Diagnostics.DebuggerNonUserCodeAttribute()]
-            public void SetSaltNull() {
-                this[this.tableMinutelyReadings.SaltColumn] = global::System.Convert.DBNull;
-            }
         }
 
         ///<summary>
@@ -6091,36 +3931,6 @@ namespace Valnetra.LordeTro.SiteVision.DAL.SiteVisionService {
                     this[this.tableHourlyReadings.typeColumn] = value;
                 }
             }
-
-            [global::System.Diagnostics.DebuggerNonUserCodeAttribute()]
-            public bool IsPercentageNull() {
-                return this.IsNull(this.tableHourlyReadings.PercentageColumn);
-            }
-
-            [global::System.Diagnostics.DebuggerNonUserCodeAttribute()]
-            public void SetPercentageNull() {
-                this[this.tableHourlyReadings.PercentageColumn] = global::System.Convert.DBNull;
-            }
-
-            [global::System.Diagnostics.DebuggerNonUserCodeAttribute()]
-            public bool IsTempNull() {
-                return this.IsNull(this.tableHourlyReadings.TempColumn);
-            }
-
-            [global::System.Diagnostics.DebuggerNonUserCodeAttribute()]
-            public void SetTempNull() {
-                this[this.tableHourlyReadings.TempColumn] = global::System.Convert.DBNull;
-            }
-
-            [global::System.Diagnostics.DebuggerNonUserCodeAttribute()]
-            public bool IsSaltNull() {
-                return this.IsNull(this.tableHourlyReadings.SaltColumn);
-            }
-
-            [global::System.Diagnostics.DebuggerNonUserCodeAttribute()]
-            public void SetSaltNull() {
-                this[this.tableHourlyReadings.SaltColumn] = global::System.Convert.DBNull;
-            }
         }
 
         ///<summary>
@@ -6210,36 +4020,6 @@ namespace Valnetra.LordeTro.SiteVision.DAL.SiteVisionService {
                     this[this.tableMultiHourlyReadings.SaltColumn] = value;
                 }
             }
-
-            [global::System.Diagnostics.DebuggerNonUserCodeAttribute()]
-            public bool IsPercentageNull() {
-                return this.IsNull(this.tableMultiHourlyReadings.PercentageColumn);
-            }
-
-            [global::System.Diagnostics.DebuggerNonUserCodeAttribute()]
-            public void SetPercentageNull() {
-                this[this.tableMultiHourlyReadings.PercentageColumn] = global::System.Convert.DBNull;
-            }
-
-            [global::System.Diagnostics.DebuggerNonUserCodeAttribute()]
-            public bool IsTempNull() {
-                return this.IsNull(this.tableMultiHourlyReadings.TempColumn);
-            }
-
-            [global::System.Diagnostics.DebuggerNonUserCodeAttribute()]
-            public void SetTempNull() {
-                this[this.tableMultiHourlyReadings.TempColumn] = global::System.Convert.DBNull;
-            }
-
-            [global::System.Diagnostics.DebuggerNonUserCodeAttribute()]
-            public bool IsSaltNull() {
-                return this.IsNull(this.tableMultiHourlyReadings.SaltColumn);
-            }
-
-            [global::System.Diagnostics.DebuggerNonUserCodeAttribute()]
-            public void SetSaltNull() {
-                this[this.tableMultiHourlyReadings.SaltColumn] = global::System.Convert.DBNull;
-            }
         }
 
         public partial class groupsRowChangeEvent : global::System.EventArgs {
@@ -6251,156 +4031,6 @@ namespace Valnetra.LordeTro.SiteVision.DAL.SiteVisionService {
 
             [global::System.Diagnostics.DebuggerNonUserCodeAttribute()]
             public groupsRow Row {
-                get {
-                    return this.eventRow;
-                }
-            }
-
-            [global::System.Diagnostics.DebuggerNonUserCodeAttribute()]
-            public global::System.Data.DataRowAction Action {
-                get {
-                    return this.eventAction;
-                }
-            }
-        }
-
-        ///<summary>
-        ///Row event argument class
-        ///</summary>
-        [global::System.CodeDom.Compiler.GeneratedCodeAttribute("System.Data.Design.TypedDataSetGenerator", "2.0.0.0")]
-        public partial class LocationNamesRowChangeEvent : global::System.EventArgs {
-            private LocationNamesRow eventRow;
-
-            private global::System.Data.DataRowAction eventAction;
-
-            [global::System.Diagnostics.DebuggerNonUserCodeAttribute()]
-            public LocationNamesRowChangeEvent(LocationNamesRow row, global::System.Data.DataRowAction action) {
-                this.eventRow = row;
-                this.eventAction = action;
-            }
-
-            [global::System.Diagnostics.DebuggerNonUserCodeAttribute()]
-            public LocationNamesRow Row {
-                get {
-                    return this.eventRow;
-                }
-            }
-
-            [global::System.Diagnostics.DebuggerNonUserCodeAttribute()]
-            public global::System.Data.DataRowAction Action {
-                get {
-                    return this.eventAction;
-                }
-            }
-        }
-
-        ///<summary>
-        ///Row event argument class
-        ///</summary>
-        [global::System.CodeDom.Compiler.GeneratedCodeAttribute("System.Data.Design.TypedDataSetGenerator", "2.0.0.0")]
-        public partial class HourlyReadingsRowChangeEvent : global::System.EventArgs {
-            private HourlyReadingsRow eventRow;
-
-            private global::System.Data.DataRowAction eventAction;
-
-            [global::System.Diagnostics.DebuggerNonUserCodeAttribute()]
-            public HourlyReadingsRowChangeEvent(HourlyReadingsRow row, global::System.Data.DataRowAction action) {
-                this.eventRow = row;
-                this.eventAction = action;
-            }
-
-            [global::System.Diagnostics.DebuggerNonUserCodeAttribute()]
-            public HourlyReadingsRow Row {
-                get {
-                    return this.eventRow;
-                }
-            }
-
-            [global::System.Diagnostics.DebuggerNonUserCodeAttribute()]
-            public global::System.Data.DataRowAction Action {
-                get {
-                    return this.eventAction;
-                }
-            }
-        }
-
-        ///<summary>
-        ///Row event argument class
-        ///</summary>
-        [global::System.CodeDom.Compiler.GeneratedCodeAttribute("System.Data.Design.TypedDataSetGenerator", "2.0.0.0")]
-        public partial class MultiHourlyReadingsRowChangeEvent : global::System.EventArgs {
-            private MultiHourlyReadingsRow eventRow;
-
-            private global::System.Data.DataRowAction eventAction;
-
-            [global::System.Diagnostics.DebuggerNonUserCodeAttribute()]
-            public MultiHourlyReadingsRowChangeEvent(MultiHourlyReadingsRow row, global::System.Data.DataRowAction action) {
-                this.eventRow = row;
-                this.eventAction = action;
-            }
-
-            [global::System.Diagnostics.DebuggerNonUserCodeAttribute()]
-            public MultiHourlyReadingsRow Row {
-                get {
-                    return this.eventRow;
-                }
-            }
-
-            [global::System.Diagnostics.DebuggerNonUserCodeAttribute()]
-            public global::System.Data.DataRowAction Action {
-                get {
-                    return this.eventAction;
-                }
-            }
-        }
-
-        ///<summary>
-        ///Row event argument class
-        ///</summary>
-        [global::System.CodeDom.Compiler.GeneratedCodeAttribute("System.Data.Design.TypedDataSetGenerator", "2.0.0.0")]
-        public partial class TabularDataViewRowChangeEvent : global::System.EventArgs {
-            private TabularDataViewRow eventRow;
-
-            private global::System.Data.DataRowAction eventAction;
-
-            [global::System.Diagnostics.DebuggerNonUserCodeAttribute()]
-            public TabularDataViewRowChangeEvent(TabularDataViewRow row, global::System.Data.DataRowAction action) {
-                this.eventRow = row;
-                this.eventAction = action;
-            }
-
-            [global::System.Diagnostics.DebuggerNonUserCodeAttribute()]
-            public TabularDataViewRow Row {
-                get {
-                    return this.eventRow;
-                }
-            }
-
-            [global::System.Diagnostics.DebuggerNonUserCodeAttribute()]
-            public global::System.Data.DataRowAction Action {
-                get {
-                    return this.eventAction;
-                }
-            }
-        }
-
-        ///<summary>
-        ///Row event argument class
-        ///</summary>
-        [global::System.CodeDom.Compiler.GeneratedCodeAttribute("System.Data.Design.TypedDataSetGenerator", "2.0.0.0")]
-        public partial class SensorVoltagesRowChangeEvent : global::System.EventArgs {
-            private SensorVoltagesRow eventRow;
-
-            private global::System.Data.DataRowAction eventAction;
-
-            [global::System.Diagnostics.DebuggerNonUserCodeAttribute()]
-            public SensorVoltagesRowChangeEvent(SensorVoltagesRow row, global::System.Data.DataRowAction action) {
-                this.eventRow = row;
-                this.eventAction = action;
-            }
-
-            [global::System.Diagnostics.DebuggerNonUserCodeAttribute()]
-            public SensorVoltagesRow Row {
                 get {
                     return this.eventRow;
                 }
@@ -6461,66 +4091,6 @@ namespace Valnetra.LordeTro.SiteVision.DAL.SiteVisionService {
 
             [global::System.Diagnostics.DebuggerNonUserCodeAttribute()]
             public BaseStationMapRow Row {
-                get {
-                    return this.eventRow;
-                }
-            }
-
-            [global::System.Diagnostics.DebuggerNonUserCodeAttribute()]
-            public global::System.Data.DataRowAction Action {
-                get {
-                    return this.eventAction;
-                }
-            }
-        }
-
-        ///<summary>
-        ///Row event argument class
-        ///</summary>
-        [global::System.CodeDom.Compiler.GeneratedCodeAttribute("System.Data.Design.TypedDataSetGenerator", "2.0.0.0")]
-        public partial class NewestEntryRowChangeEvent : global::System.EventArgs {
-            private NewestEntryRow eventRow;
-
-            private global::System.Data.DataRowAction eventAction;
-
-            [global::System.Diagnostics.DebuggerNonUserCodeAttribute()]
-            public NewestEntryRowChangeEvent(NewestEntryRow row, global::System.Data.DataRowAction action) {
-                this.eventRow = row;
-                this.eventAction = action;
-            }
-
-            [global::System.Diagnostics.DebuggerNonUserCodeAttribute()]
-            public NewestEntryRow Row {
-                get {
-                    return this.eventRow;
-                }
-            }
-
-            [global::System.Diagnostics.DebuggerNonUserCodeAttribute()]
-            public global::System.Data.DataRowAction Action {
-                get {
-                    return this.eventAction;
-                }
-            }
-        }
-
-        ///<summary>
-        ///Row event argument class
-        ///</summary>
-        [global::System.CodeDom.Compiler.GeneratedCodeAttribute("System.Data.Design.TypedDataSetGenerator", "2.0.0.0")]
-        public partial class CommCheckViewRowChangeEvent : global::System.EventArgs {
-            private CommCheckViewRow eventRow;
-
-            private global::System.Data.DataRowAction eventAction;
-
-            [global::System.Diagnostics.DebuggerNonUserCodeAttribute()]
-            public CommCheckViewRowChangeEvent(CommCheckViewRow row, global::System.Data.DataRowAction action) {
-                this.eventRow = row;
-                this.eventAction = action;
-            }
-
-            [global::System.Diagnostics.DebuggerNonUserCodeAttribute()]
-            public CommCheckViewRow Row {
                 get {
                     return this.eventRow;
                 }
