@@ -240,6 +240,32 @@ namespace Tests
         }
 
         [Fact]
+        public void ValueThatFailsItsBoxCheckIsNotSent()
+        {
+            FdiTextBox box = Box(9, 3, 2, DataTypeConstant.Integer, "12.5");
+            box.PresentationMethod = PresentationMethod.NumericDivBy100;
+            box.SaveDataValidationMethod = LogicalValidationMethod.two_byte_div100;
+            box.Modified = true;    // as typing sets it
+            using (Form form = new Form())
+            using (ErrorProvider errors = new ErrorProvider())
+            {
+                form.Controls.Add(box);
+                form.Show();
+                Func<CommSelection, bool> comm = selection => CommSupport.doComm(form, "", selection, form, errors, CommDescriptorCollection.getCdcBySystemName("Main"), 0, true);
+                Assert.True(comm(CommSelection.Send));
+                foreach (string bad in new[] { "12.x", "700" })
+                {
+                    box.Text = bad;
+                    box.Modified = true;
+                    Assert.False(comm(CommSelection.Send));
+                    Assert.NotEqual("", errors.GetError(box));
+                    Assert.True(comm(CommSelection.Receive));
+                    Assert.Equal("12.5", box.Text);
+                }
+            }
+        }
+
+        [Fact]
         public void AlarmReportIsMailedThroughTheConfiguredServer()
         {
             WeatherReportConfig c = frmWeatherData.sappConfig;

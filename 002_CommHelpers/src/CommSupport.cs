@@ -215,16 +215,16 @@ namespace CommHelpers
 		}
 
 		/*========================================================================
-		 * A control's text into its parameters, after its own check; text the
-		 * presentation cannot convert (such as a row of hex codes) goes as it is.
+		 * A control's text into its parameters, then checked: the values by the
+		 * logical check and, for text the user typed, the text by the control's
+		 * own check; a typed value that fails or cannot be converted is not sent.
+		 * Text the form put there that its presentation cannot convert (such as a
+		 * row of hex codes) goes as it is.
 		 *=========================================================================*/ 
 		static void fromControl(Control c, ErrorProvider errorProvider)
 		{
-			string problem = (string)call(c, "logicalDataValidation");
-			if (errorProvider != null)
-				errorProvider.SetError(c, problem ?? "");
-			if (!String.IsNullOrEmpty(problem))
-				throw new InvalidDataException(c.Name + ": " + problem);
+			string problem = null;
+			bool typed = (bool)property(c, "Modified");
 			try
 			{
 				call(c, "presentationUpdate", PresentationDirection.fromControl);
@@ -236,9 +236,19 @@ namespace CommHelpers
 					inner = inner.InnerException;
 				if (!(inner is FormatException || inner is OverflowException))
 					throw;
-				foreach (FieldParameterSpecifier fps in (FieldParms)property(c, "FieldParms"))
-					fps.Iof = c.Text;
+				if (typed)
+					problem = inner.Message;
+				else
+					foreach (FieldParameterSpecifier fps in (FieldParms)property(c, "FieldParms"))
+						fps.Iof = c.Text;
 			}
+			problem = problem ?? (string)call(c, "logicalDataValidation");
+			if (String.IsNullOrEmpty(problem) && typed)
+				problem = (string)call(c, "dataValidation");
+			if (errorProvider != null)
+				errorProvider.SetError(c, problem ?? "");
+			if (!String.IsNullOrEmpty(problem))
+				throw new InvalidDataException(c.Name + ": " + problem);
 		}
 
 		/*========================================================================
@@ -481,9 +491,10 @@ namespace CommHelpers
 				new object[] { "ExpectResponse", true }, new object[] { "CommOutString", query } };
 			foreach (object[] setting in settings)
 				t.InvokeMember((string)setting[0], BindingFlags.SetProperty, null, wrapper, new object[] { setting[1] ?? "" });
-			if (!(bool)call(wrapper, "doComm") || !(bool)property(wrapper, "CommSuccessFlag"))
-				throw new Exception((string)property(wrapper, "CommResultMessage"));
+			bool done = (bool)call(wrapper, "doComm");
 			cd.LastCommCancelled = (bool)property(wrapper, "CommCancelledFlag");
+			if (!done || !(bool)property(wrapper, "CommSuccessFlag"))
+				throw new Exception((string)property(wrapper, "CommResultMessage"));
 			return (string)property(wrapper, "CommInStr");
 		}
 
