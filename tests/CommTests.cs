@@ -124,6 +124,20 @@ namespace Tests
         }
 
         [Fact]
+        public void OutputsClosedLeaveTheMainWindowAndOpenAgain()
+        {
+            using (frmWeatherData main = Main())
+            {
+                frmOutputs outputs = Screen<frmOutputs>(main, "Outputs");
+                outputs.Close();
+                Application.DoEvents();
+                Assert.True(main.Visible);
+                Assert.DoesNotContain(outputs, main.MdiChildren);
+                Assert.True(Screen<frmOutputs>(main, "Outputs").receive(false, false));
+            }
+        }
+
+        [Fact]
         public void StationTurnedOnInTheGridIsSentToTheUnit()
         {
             using (frmWeatherData main = Main())

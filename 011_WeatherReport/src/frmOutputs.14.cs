@@ -185,7 +185,9 @@ namespace WeatherReport
             this.Name = "frmOutputs";
             this.Text = "Outputs";
             this.Load += new System.EventHandler(this.frmOutputs_Load);
-            this.FormClosing += new System.Windows.Forms.FormClosingEventHandler(this.frmOutputs_FormClosing);
+            // Mono remakes a child whose MdiParent is cleared while it has its window as a top-level
+            // window, and on Closed disposes the child, then reads its MdiParent: the handler runs after.
+            this.FormClosed += delegate { this.frmOutputs_FormClosing(this, null); };
             ((System.ComponentModel.ISupportInitialize)(this.errorProvider1)).EndInit();
             ((System.ComponentModel.ISupportInitialize)(this.uDRepeats)).EndInit();
             ((System.ComponentModel.ISupportInitialize)(this.uDSlot)).EndInit();
