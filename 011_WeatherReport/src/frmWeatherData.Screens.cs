@@ -25,7 +25,14 @@ namespace WeatherReport
             addScreen("Station settings", delegate { return new frmZoneData(selectedUnitCode()); }, null);
             addScreen("Outputs", delegate { string system = selectedSystem(); return new frmOutputs(system ?? selectedUnitCode(), system != null, this); }, null);
             addScreen("Alarms", delegate { string system = selectedSystem(); return new frmAlarms(system ?? selectedUnitCode(), system != null, this); }, null);
-            addScreen("Semi-auto start/stop", delegate { return new frmSemiAuto(selectedUnitCode(), true, 1, FormUtility.Utility.loadFieldUnitVersion(selectedUnitCode()).ToString(System.Globalization.CultureInfo.InvariantCulture)) { Owner = this }; }, null);
+            addScreen("Semi-auto start/stop", delegate
+            {
+                frmSemiAuto f = new frmSemiAuto(selectedUnitCode(), true, 1, FormUtility.Utility.loadFieldUnitVersion(selectedUnitCode()).ToString(System.Globalization.CultureInfo.InvariantCulture)) { Owner = this };
+                // A dialog (no control box, both buttons give Cancel) shown as a screen: either button
+                // closes it, as it closes the dialog.
+                foreach (IButtonControl b in new[] { f.AcceptButton, f.CancelButton }) ((Control)b).Click += delegate { f.Close(); };
+                return f;
+            }, null);
             addScreen("New weather source", delegate { return new frmNewWeatherSource(); }, weatherSources);
             ToolStripMenuItem stations = new ToolStripMenuItem("Weather stations");
             stations.Tag = new Screen { granted = weatherSources };
