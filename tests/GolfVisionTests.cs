@@ -325,7 +325,7 @@ namespace Tests
             var weather = OnUi(() => Get<WeatherControl>(main, "weatherControl"));
             WaitFor(() => weather.Condition.Text != "Not available", 20);
             Assert.Equal("Partly Cloudy", weather.Condition.Text);
-            Assert.StartsWith("Partly Cloudy  :  64°", OnUi(() => Get<Label>(main, "labelWeather").Text));
+            Assert.Equal("Partly Cloudy  :  64°F", OnUi(() => Get<Label>(main, "labelWeather").Text));
         }
 
         [Fact]
@@ -390,6 +390,7 @@ namespace Tests
         public void PreferencesApplyWritesCourseFileAndUnit()
         {
             var main = Open();
+            var weather = OnUi(() => Get<WeatherControl>(main, "weatherControl"));
             OnUi(() =>
             {
                 Get<RadioButton>(main, "radioButtonCelsius").Checked = true;
@@ -400,7 +401,12 @@ namespace Tests
                 Assert.Equal('C', course.tempUnits);
                 Assert.Equal("US/Central", course.TimeZone);
                 Assert.Equal('C', Get<char>(Get(main, "m_DashboardManager"), "TemperatureUnit"));
-
+            });
+            // The sample feed is in °F: the weather read again in Celsius still says so.
+            WaitFor(() => weather.TemperatureUnit == 'F', 20);
+            Assert.EndsWith("64°F", OnUi(() => Get<Label>(main, "labelWeather").Text));
+            OnUi(() =>
+            {
                 Get<RadioButton>(main, "radioButtonFahrenheit").Checked = true;
                 Call(main, "buttonApply_Click", null, EventArgs.Empty);
             });
@@ -427,23 +433,31 @@ namespace Tests
         public void TabularDataAndCalibration()
         {
             var main = Open();
-            OnUi(() =>
+            var grid = OnUi(() => Get<DataGridView>(main, "tabularGridView"));
+            DataRow edited = null;
+            double before = OnUi(() =>
             {
                 Call(main, "SensorCheck", Node("tabularTreeView", 1004), true);
                 var picker = Get<DateTimePicker>(main, "tabularDateTimePicker");
                 picker.Value = Broker.GetNewestDateTime();
                 Call(main, "tabularUpdateButton_Click", null, EventArgs.Empty);
-                var grid = Get<DataGridView>(main, "tabularGridView");
                 Assert.Equal(2, grid.Rows.Count);
 
+                // The user's edit: the cell's editor takes the text and the edit ends (Enter).
                 Get<CheckBox>(main, "enableCalibration").Checked = true;
-                double before = Convert.ToDouble(grid.Rows[0].Cells[3].Value);
+                double value = Convert.ToDouble(grid.Rows[0].Cells[3].Value);
                 grid.CurrentCell = grid.Rows[0].Cells[3];
-                Call(main, "tabularGridView_CellBeginEdit", grid, new DataGridViewCellCancelEventArgs(3, 0));
-                grid.Rows[0].Cells[3].Value = before + 1.5;
-                Assert.Equal(-1.5, Convert.ToDouble(SensorRow(1004)["WaterOffset"]), 3);
-                Get<CheckBox>(main, "enableCalibration").Checked = false;
+                edited = ((DataRowView)grid.Rows[0].DataBoundItem).Row;
+                grid.BeginEdit(true);
+                grid.EditingControl.Text = (value + 1.5).ToString();
+                grid.EndEdit();
+                return value;
             });
+            // Once the edit has ended the grid is read again: new rows, the edited reading calibrated.
+            WaitFor(() => grid.Rows.Count == 2 && ((DataRowView)grid.Rows[0].DataBoundItem).Row != edited, 10);
+            Assert.Equal(before + 1.5, OnUi(() => Convert.ToDouble(grid.Rows[0].Cells[3].Value)), 0.01);
+            Assert.Equal(-1.5, Convert.ToDouble(SensorRow(1004)["WaterOffset"]), 3);
+            OnUi(() => Get<CheckBox>(main, "enableCalibration").Checked = false);
         }
     }
 }

@@ -245,8 +245,8 @@ namespace GolfVision
 					// swallow the exception when unable to convert the data to a double
 				}
 				// Reloads the grid even when conversion failed, so the cell shows the stored value
-				// again rather than what was typed.
-				this.tabularUpdateButton_Click(null, null);
+				// again rather than what was typed; posted, so it runs once the grid has ended the edit.
+				this.BeginInvoke(new MethodInvoker(() => this.tabularUpdateButton_Click(null, null)));
 				Program.DataBroker.ClearCache();
 			}
 		}

@@ -122,6 +122,7 @@ namespace GolfVision
 				m_Courses.WriteXml(Program.SETTINGS_FILENAME);
 				PlaceCourse(ref node);
 			}
+			form.Dispose();
 		}
 
 		private void course_CourseEdit(object sender, EventArgs e)
@@ -133,6 +134,7 @@ namespace GolfVision
 			{
 				m_Courses.WriteXml(Program.SETTINGS_FILENAME);
 			}
+			form.Dispose();
 		}
 
 		private void course_CourseDelete(object sender, EventArgs e)

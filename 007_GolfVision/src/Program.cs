@@ -35,6 +35,7 @@ namespace GolfVision
             Application.SetCompatibleTextRenderingDefault(false);
             LoginForm loginForm = new LoginForm();
             loginForm.ShowDialog();
+            loginForm.Dispose();
             // Any result other than Cancel, including closing the dialog some other way, counts as
             // a successful login.
             if (loginForm.DialogResult != DialogResult.Cancel)

@@ -12,7 +12,8 @@ namespace GolfVision
     /// Current weather and forecast for LocationId (the course's zip code), read from the weather
     /// feed whose address the WeatherUrl setting gives ({0} = location, {1} = unit letter). The
     /// feed is an RSS document whose location, units, wind, atmosphere, condition and forecast
-    /// elements carry their values as attributes. Loaded is raised after each read.
+    /// elements carry their values as attributes; temperatures are shown in the feed's unit.
+    /// Loaded is raised after each read.
     /// </summary>
     public class WeatherControl : UserControl
     {
@@ -102,6 +103,9 @@ namespace GolfVision
                 {
                     case "location":
                         Location = new WeatherLocation(e.GetAttribute("city"), e.GetAttribute("region"), e.GetAttribute("country"));
+                        break;
+                    case "units":
+                        TemperatureUnit = e.GetAttribute("temperature")[0];
                         break;
                     case "wind":
                         Wind = new Wind(Int(e, "chill"), Int(e, "direction"), Int(e, "speed"));

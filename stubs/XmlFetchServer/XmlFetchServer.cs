@@ -5,7 +5,8 @@
 // session time zone. The SQL runs on MariaDB. type "none" only runs it; any other type is the name
 // of the DataTable that XMLBroker reads the answer into, so the rows come back as DataSet XML
 // (<LordeTroData xmlns="http://tempuri.org/LordeTroData.xsd"><type><Column>value</Column>...</type>...),
-// a null value leaving its element out. A refused request gets 403, a failed query 500.
+// a null value leaving its element out. The rows of wsdata carry no namespace: XMLBroker reads them
+// into a table of its own, outside its LordeTroData DataSet. A refused request gets 403, a failed query 500.
 using System;
 using System.Globalization;
 using System.Net;
@@ -89,6 +90,7 @@ namespace XmlFetchStandIn
         private static byte[] RowsXml(MySqlCommand cmd, string table)
         {
             const string ns = "http://tempuri.org/LordeTroData.xsd";
+            string rowNs = table == "wsdata" ? "" : ns;
             var bytes = new System.IO.MemoryStream();
             using (XmlWriter xml = XmlWriter.Create(bytes, new XmlWriterSettings { Encoding = new UTF8Encoding(false) }))
             using (MySqlDataReader reader = cmd.ExecuteReader())
@@ -96,7 +98,7 @@ namespace XmlFetchStandIn
                 xml.WriteStartElement("LordeTroData", ns);
                 while (reader.Read())
                 {
-                    xml.WriteStartElement(XmlConvert.EncodeLocalName(table), ns);
+                    xml.WriteStartElement(XmlConvert.EncodeLocalName(table), rowNs);
                     for (int i = 0; i < reader.FieldCount; i++)
                     {
                         object value = reader.GetValue(i);
@@ -106,7 +108,7 @@ namespace XmlFetchStandIn
                             : value is double d ? XmlConvert.ToString(d)
                             : value is float f ? XmlConvert.ToString(f)
                             : Convert.ToString(value, CultureInfo.InvariantCulture);
-                        xml.WriteElementString(XmlConvert.EncodeLocalName(reader.GetName(i)), ns, s);
+                        xml.WriteElementString(XmlConvert.EncodeLocalName(reader.GetName(i)), rowNs, s);
                     }
                     xml.WriteEndElement();
                 }
