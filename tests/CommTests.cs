@@ -101,14 +101,6 @@ namespace Tests
             return main;
         }
 
-        /// <summary>Chooses a line of the main window's Screens menu; returns the screen it opens.</summary>
-        static T Screen<T>(frmWeatherData main, string text) where T : Form
-        {
-            ToolStripMenuItem screens = (ToolStripMenuItem)main.MainMenuStrip.Items[1];
-            screens.DropDownItems.Cast<ToolStripItem>().First(i => i.Text == text).PerformClick();
-            return main.MdiChildren.OfType<T>().Last();
-        }
-
         [Fact]
         public void OutputsAreReadFromTheUnit()
         {
@@ -134,12 +126,12 @@ namespace Tests
         {
             using (frmWeatherData main = Main())
             {
-                frmOutputs outputs = Screen<frmOutputs>(main, "Outputs");
+                frmOutputs outputs = ProgramTests.Screen<frmOutputs>(main, "Outputs");
                 outputs.Close();
                 Application.DoEvents();
                 Assert.True(main.Visible);
                 Assert.DoesNotContain(outputs, main.MdiChildren);
-                Assert.True(Screen<frmOutputs>(main, "Outputs").receive(false, false));
+                Assert.True(ProgramTests.Screen<frmOutputs>(main, "Outputs").receive(false, false));
             }
         }
 
@@ -172,7 +164,7 @@ namespace Tests
             {
                 foreach (bool start in new[] { true, false })
                 {
-                    frmSemiAuto semiAuto = Screen<frmSemiAuto>(main, "Semi-auto start/stop");
+                    frmSemiAuto semiAuto = ProgramTests.Screen<frmSemiAuto>(main, "Semi-auto start/stop");
                     ((DomainUpDown)semiAuto.Controls.Find("uDTargetProg", true)[0]).SelectedIndex = 1;
                     ((NumericUpDown)semiAuto.Controls.Find("uDSlot", true)[0]).Value = 3;
                     ((RadioButton)semiAuto.Controls.Find(start ? "rbStartProg" : "rbStopProg", true)[0]).Checked = true;
@@ -234,7 +226,7 @@ namespace Tests
         [Fact]
         public void AlarmsOfASystemAreReadFromEachUnitAndOnlyWithGroupOperations()
         {
-            Sql("INSERT INTO [unit table] ([Unit Code], [unit des], field_version, UnitURL, num_station) VALUES ('002', 'South', '2.45', '127.0.0.1:" + unitPort + "', 12)",
+            Sql(new { unitPort }, "INSERT INTO [unit table] ([Unit Code], [unit des], field_version, UnitURL, num_station) VALUES ('002', 'South', '2.45', '127.0.0.1:' || @unitPort, 12)",
                 "INSERT INTO [Sys unit select table] VALUES (1, 2)");
             frmWeatherData.sappConfig.showSystemsOnUnitList = true;
             using (frmWeatherData main = Main())
@@ -250,7 +242,7 @@ namespace Tests
                 TreeView units = (TreeView)main.Controls.Find("unitList", true)[0];
                 units.SelectedNode = units.Nodes[0];
                 Assert.False((bool)typeof(frmAlarms).GetField("isSystemMode", BindingFlags.NonPublic | BindingFlags.Instance)
-                    .GetValue(Screen<frmAlarms>(main, "Alarms")));
+                    .GetValue(ProgramTests.Screen<frmAlarms>(main, "Alarms")));
             }
         }
 

@@ -84,9 +84,9 @@ namespace Tests
         }
 
         /// <summary>Chooses a line of the main window's Screens menu; returns the screen it opens.</summary>
-        T Screen<T>(string text) where T : Form
+        internal static T Screen<T>(frmWeatherData main, string text) where T : Form
         {
-            ToolStripMenuItem screens = (ToolStripMenuItem)Field(main, "screensMenu");
+            ToolStripMenuItem screens = (ToolStripMenuItem)main.MainMenuStrip.Items[1];
             screens.DropDownItems.Cast<ToolStripItem>().First(i => i.Text == text).PerformClick();
             return main.MdiChildren.OfType<T>().Last();
         }
@@ -111,7 +111,7 @@ namespace Tests
         [Fact]
         public void SlotEditorChangesAreSavedWithTheProgram()
         {
-            frmPrograms programs = Screen<frmPrograms>("Programs");
+            frmPrograms programs = Screen<frmPrograms>(main, "Programs");
             Assert.Equal("3", programs.getSlotStation(2));
             SlotSelect(programs, 4).Checked = true;
 
@@ -140,7 +140,7 @@ namespace Tests
         [Fact]
         public void CheckupReportsAStartOutsideTheWaterWindow()
         {
-            frmPrograms programs = Screen<frmPrograms>("Programs");
+            frmPrograms programs = Screen<frmPrograms>(main, "Programs");
             ((TextBox)programs.groupBox2.Controls.Find("fdiTextStart1", true)[0]).Text = "2:00 PM";
             ((TextBox)programs.groupBox2.Controls.Find("fdiTextStart2", true)[0]).Text = "9:00 PM";
 
@@ -164,7 +164,7 @@ namespace Tests
         [Fact]
         public void ProgramInformationMarksTooManyStationsAndFindsWhatIsOnNow()
         {
-            frmProgramInfo info = Screen<frmProgramInfo>("Program information");
+            frmProgramInfo info = Screen<frmProgramInfo>(main, "Program information");
             Click(info, "tool5_Click");
             RichTextBox listing = (RichTextBox)Field(info, "rtbOnList");
             string now = new DateTime(started.Year, started.Month, started.Day, started.Hour, started.Minute, 0).ToString();
@@ -182,7 +182,7 @@ namespace Tests
         [Fact]
         public void FlowGraphDrawsTheScheduledFlowAndMovesToTheProgramInformation()
         {
-            frmProgramInfo info = Screen<frmProgramInfo>("Program information");
+            frmProgramInfo info = Screen<frmProgramInfo>(main, "Program information");
             Click(info, "tool8_Click");
             frmFlowGraph graph = info.flowGraph;
             Assert.True(graph.Visible);
@@ -208,7 +208,7 @@ namespace Tests
         [Fact]
         public void FlowZoneTreeAddsAndSavesZones()
         {
-            frmFlowZones zones = Screen<frmFlowZones>("Flow zones");
+            frmFlowZones zones = Screen<frmFlowZones>(main, "Flow zones");
             Xceed.SmartUI.Controls.TreeView.SmartTreeView tree = (Xceed.SmartUI.Controls.TreeView.SmartTreeView)Field(zones, "smartTreeView1");
             Assert.Equal(new[] { "Main[25]" }, tree.Items[0].Items.Cast<Xceed.SmartUI.SmartItem>().Select(n => n.Text));
 
