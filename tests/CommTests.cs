@@ -176,6 +176,27 @@ namespace Tests
         }
 
         [Fact]
+        public void OutputsReadTheAutomaticStatusAfterAProgramHasBeenStopped()
+        {
+            using (frmWeatherData main = Main())
+            {
+                frmSemiAuto semiAuto = ProgramTests.Screen<frmSemiAuto>(main, "Semi-auto start/stop");
+                ((RadioButton)semiAuto.Controls.Find("rbStopProg", true)[0]).Checked = true;
+                ((Button)semiAuto.Controls.Find("button1", true)[0]).PerformClick();
+                frmOutputs outputs = ProgramTests.Screen<frmOutputs>(main, "Outputs");
+                Assert.True(outputs.receive(false, false));
+
+                // Program 1 runs station 12 from its first slot with 15 minutes left.
+                Write(Box(8, 0, 1, DataTypeConstant.HexInt, "00"), Box(8, 6, 1, DataTypeConstant.HexInt, "0C"), Box(8, 1, 2, DataTypeConstant.HexInt, "000F"),
+                    Box(6, 0, 13, DataTypeConstant.HexInt, "02".PadLeft(26, '0')));
+                Assert.True(outputs.receive(false, false));
+                var rows = outputs.Controls.Find("gridControl1", true).OfType<Xceed.Grid.GridControl>().Single().DataRows;
+                Assert.Equal(15, rows[12].Cells["Time Remaining"].Value);
+                Assert.Contains("1\t1\t12\t15\t0", outputs.Controls.Find("richTextBox2", true)[0].Text);
+            }
+        }
+
+        [Fact]
         public void WorkReportOfTheOutputsIsWrittenAsPdf()
         {
             Write(Box(0, 7, 13, DataTypeConstant.HexInt, "00000000000100000000000000"));

@@ -26,6 +26,12 @@ namespace WeatherReport
                 currentUnitName = name;
             sendEmailWhen = frmWeatherData.sappConfig.alarmPollNotificationSendFilter;
             InitializeComponent();
+            // The program boxes hold numbers, as program 16's do: what Send writes from their
+            // decimal text comes back as that text, which getASBFromScreen reads.
+            foreach (Control box in gbAuto.Controls)
+                if (box is FdiTextBox)
+                    foreach (FieldParameterSpecifier fps in ((FdiTextBox)box).FieldParms)
+                        fps.DataType = DataTypeConstant.DecimalUnsigned;
             if (parent == null)
                 parent = ActiveForm;
             MdiParent = parent != null && !parent.IsMdiContainer ? parent.MdiParent : parent;
