@@ -77,7 +77,7 @@ namespace Tests
             FdiTextBox box = new FdiTextBox();
             box.IncludeInComm = true;
             box.PresentationMethod = PresentationMethod.Numeric;
-            box.FieldParms.Add(new FieldParameterSpecifier(8, 3, (program - 1) % 4, 0, (program - 1) / 4, 1) { DataType = DataTypeConstant.Byte, Encoding1 = ParameterEncoding.BCD });
+            box.FieldParms.Add(new FieldParameterSpecifier(8, 3, (program - 1) % 4, 0, (program - 1) / 4, 1) { DataType = DataTypeConstant.DecimalUnsigned, Encoding1 = ParameterEncoding.Binary });
             Panel panel = new Panel();
             panel.Controls.Add(box);
             CommDescriptorCollection cdc = new CommDescriptorCollection();

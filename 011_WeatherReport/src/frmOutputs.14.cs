@@ -31,7 +31,10 @@ namespace WeatherReport
             foreach (Control box in gbAuto.Controls)
                 if (box is FdiTextBox)
                     foreach (FieldParameterSpecifier fps in ((FdiTextBox)box).FieldParms)
+                    {
                         fps.DataType = DataTypeConstant.DecimalUnsigned;
+                        fps.Encoding1 = ParameterEncoding.Binary;
+                    }
             if (parent == null)
                 parent = ActiveForm;
             MdiParent = parent != null && !parent.IsMdiContainer ? parent.MdiParent : parent;

@@ -310,15 +310,14 @@ namespace WeatherReport
 
         /// <summary>
         /// One parameter of program p (1 to 16): table 8 at parm, slot (p-1)%4 and station
-        /// (p-1)/4, one byte, days off and repeats in BCD as the outputs screen reads them, the
-        /// slot (255: automatic) and running flag binary. Only the rain days box is shown; the
-        /// others are set for a send.
+        /// (p-1)/4, one byte, binary as the outputs screen reads them (slot 255: automatic). Only
+        /// the rain days box is shown; the others are set for a send.
         /// </summary>
         private FdiTextBox programParameter(string baseName, int p, int parm, string description, int y, bool shown)
         {
             FieldParameterSpecifier fps = new FieldParameterSpecifier(8, parm, (p - 1) % 4, 0, (p - 1) / 4, 1);
             fps.DataType = DataTypeConstant.Byte;
-            fps.Encoding1 = parm == 3 || parm == 2 ? ParameterEncoding.BCD : ParameterEncoding.Binary;
+            fps.Encoding1 = ParameterEncoding.Binary;
             fps.Description = "P" + p + description;
             FdiTextBox fdi = new FdiTextBox();
             fdi.BlockType = BlockTypeInput.Integer;
