@@ -399,6 +399,7 @@ namespace Valnetra.LordeTro.SiteVision.DAL
                    _dataCache.MinutelyReadings.Rows.Count == 0)
                 {
                     var response = SiteVisionService.GetNewestSensorSummary(new GetNewestSensorSummaryRequest(_user, _password));
+                    _dataCache.MinutelyReadings.Clear();
                     FillTable(response.GetNewestSensorSummaryResult, _dataCache.MinutelyReadings);
                     _lastNewestSensorSummary = DateTime.Now;
                 }
@@ -459,6 +460,7 @@ namespace Valnetra.LordeTro.SiteVision.DAL
             try
             {
                 DataTable result;
+                _dataCache.MinutelyReadings.Clear();
                 // A positive node id selects one sensor's readings. Any other value falls back to
                 // the group query by hole and location type.
                 if (nodeId > 0)
@@ -497,6 +499,7 @@ namespace Valnetra.LordeTro.SiteVision.DAL
             try
             {
                 DataTable result;
+                _dataCache.HourlyReadings.Clear();
                 if (nodeId > 0)
                 {
                     result = GetSensorReadings(nodeId, upperLower, oldest, newest, 'h');
@@ -528,6 +531,7 @@ namespace Valnetra.LordeTro.SiteVision.DAL
             try
             {
                 DataTable result;
+                _dataCache.MultiHourlyReadings.Clear();
                 if (nodeId > 0)
                 {
                     result = GetSensorReadings(nodeId, upperLower, oldest, newest, 'd');
@@ -711,8 +715,8 @@ namespace Valnetra.LordeTro.SiteVision.DAL
         private static void FillTable(DataTable result, DataTable cache)
         {
             // Rows whose primary key matches an existing cache row overwrite it, and other rows
-            // are added, so the cache can grow across calls. A table without a primary key only
-            // appends.
+            // are added. A table without a primary key only appends. The readings are emptied
+            // before each fill, so they hold only the rows of their own request.
             cache.Load(result.CreateDataReader(), LoadOption.OverwriteChanges);
         }
 
