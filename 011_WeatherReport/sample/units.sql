@@ -39,3 +39,6 @@ INSERT INTO Stations ([Unit Code], Station) SELECT code, i FROM units, n;
 INSERT INTO Data_Retrieval ([Unit Code], al1_start, al1_startCA, al1_startCB, al1_startCC, al1_startCD) SELECT code, 0, 0, 0, 0, 0 FROM units;
 INSERT INTO Schedules ([Unit Code], Schedule, SchedID, Length) SELECT code, i, 7, 6 FROM units, n WHERE i <= 16;
 INSERT INTO send_select ([Unit Code], cluster0, cluster1, cluster2, cluster3) SELECT code, 0, 0, 0, 0 FROM units;
+-- Unit 001's programs in use, at 100 % on schedule 1 (run days 1 to 42), which Program information needs and no screen sets.
+UPDATE [Program table] SET Unused = 0, PercentScale = 100, Schedule = 1 WHERE [Unit Code] = '001';
+UPDATE Schedules SET RunDays = (SELECT group_concat(i) FROM n WHERE i <= 42) WHERE [Unit Code] = '001' AND Schedule = 1;
