@@ -131,7 +131,7 @@ namespace Tests
             {
                 main.Show();
                 var screens = ((ToolStripMenuItem)main.MainMenuStrip.Items[1]).DropDownItems.Cast<ToolStripItem>().ToList();
-                Assert.Equal(new[] { "Profile package", "Map", "New weather source", "Weather stations", "Weather monitors" },
+                Assert.Equal(new[] { "Profile package", "Map", "New weather source", "Weather stations", "Sentinel ET and rain", "Weather monitors" },
                     screens.Where(i => !i.Enabled).Select(i => i.Text));
                 Assert.DoesNotContain(screens, i => i.Text.StartsWith("Form"));
                 Assert.False(main.Controls.Find("toolStrip1", true)[0].Visible);

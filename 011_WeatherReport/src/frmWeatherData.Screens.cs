@@ -38,7 +38,7 @@ namespace WeatherReport
             stations.Tag = new Screen { granted = weatherSources };
             screensMenu.DropDownItems.Add(stations);
             screensMenu.DropDownOpening += delegate { listWeatherStations(stations); };
-            addScreen("Sentinel ET and rain", delegate { return sentinelScreen(); }, null);
+            addScreen("Sentinel ET and rain", delegate { return sentinelScreen(); }, weatherSources);
             ToolStripMenuItem descriptions = new ToolStripMenuItem("Program descriptions");
             for (int p = 0; p < 16; p++) { int prog = p; addScreen("Program " + (p + 1), delegate { return new frmProgramDescription(selectedUnitCode(), prog); }, null, descriptions); }
             screensMenu.DropDownItems.Add(descriptions);
