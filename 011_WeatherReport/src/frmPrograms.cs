@@ -204,8 +204,8 @@ namespace WeatherReport
             fdiTextBox107 = addBox(groupBox1, "fdiTextBox107", 140, 95, 50);
             cbContinuousRun = addCheckBox(groupBox1, "cbContinuousRun", "Continuous run, ends at", 8, 120, 170);
             fdiTextContRunEndTime = addBox(groupBox1, "fdiTextContRunEndTime", 180, 120, 75);
-            cbETBasedRuntimes = addCheckBox(groupBox1, "cbETBasedRuntimes", "ET based run times", 8, 145, 150);
-            cbOptimize = addCheckBox(groupBox1, "cbOptimize", "Schedule starts automatically", 160, 145, 165);
+            cbETBasedRuntimes = addCheckBox(groupBox1, "cbETBasedRuntimes", "ET based run times", 8, 145, 131);
+            cbOptimize = addCheckBox(groupBox1, "cbOptimize", "Schedule starts automatically", 139, 145, 189);
             addLabel(groupBox1, "Run time basis", 8, 170, 130);
             cbRunTimeBasis = new ComboBox();
             cbRunTimeBasis.Name = "cbRunTimeBasis";
