@@ -123,6 +123,23 @@ namespace Tests
         }
 
         [Fact]
+        public void ReceiveShowsTheDaysSentAndGreaterOnlyKeepsMoreDaysOnTheUnit()
+        {
+            frmRainOff form = RainOff("001 Greens", false);
+            TreeNode(form, "Program 3").Text = "[12] Program 3";
+            form.send(true, true, null);
+            form.receive(true, true, null);
+            Assert.Equal("12", form.Controls.Find("fdiRainDaysP3", true)[0].Text);
+
+            TreeNode(form, "Program 3").Text = "[20] Program 3";
+            form.send(true, true, null);
+            form.Controls.Find("cbOverwriteOnlyIfGreater", true).OfType<CheckBox>().Single().Checked = true;
+            TreeNode(form, "Program 3").Text = "[15] Program 3";
+            form.send(true, true, null);
+            Assert.Equal("20", Days("001", 3));
+        }
+
+        [Fact]
         public void DescriptionsLinkedToProgramsAndValuesSavedToAndReadBackFromTheRsdFile()
         {
             Assert.True(frmProgramDescription.save("001", 2, false, "Greens", "Front", null, null));

@@ -316,7 +316,7 @@ namespace WeatherReport
         private FdiTextBox programParameter(string baseName, int p, int parm, string description, int y, bool shown)
         {
             FieldParameterSpecifier fps = new FieldParameterSpecifier(8, parm, (p - 1) % 4, 0, (p - 1) / 4, 1);
-            fps.DataType = DataTypeConstant.Byte;
+            fps.DataType = DataTypeConstant.DecimalUnsigned;
             fps.Encoding1 = ParameterEncoding.Binary;
             fps.Description = "P" + p + description;
             FdiTextBox fdi = new FdiTextBox();
