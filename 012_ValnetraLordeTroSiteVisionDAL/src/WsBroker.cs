@@ -2,6 +2,7 @@ using System;
 using System.Data;
 using Valnetra.LordeTro.SiteVision.DAL.SiteVisionService;
 using System.Linq;
+using System.Threading;
 using ServiceData = Valnetra.LordeTro.SiteVision.DAL.SiteVisionService.LordeTroData;
 
 namespace Valnetra.LordeTro.SiteVision.DAL
@@ -53,7 +54,7 @@ namespace Valnetra.LordeTro.SiteVision.DAL
             {
                 // The stored credentials change only when the service accepts this user and
                 // password.
-                bool valid = SiteVisionService.CheckUser(new CheckUserRequest(user, pass)).CheckUserResult;
+                bool valid = WithoutSyncContext(() => SiteVisionService.CheckUser(new CheckUserRequest(user, pass))).CheckUserResult;
                 if (valid)
                 {
                     _user = user;
@@ -108,8 +109,8 @@ namespace Valnetra.LordeTro.SiteVision.DAL
                 if (_lastSensorInfo < DateTime.Now.AddMinutes(-CACHE_TIMEOUT) ||
                     _dataCache.sensorinfo.Rows.Count == 0)
                 {
-                    var response = SiteVisionService.GetSensorInfo(
-                        new GetSensorInfoRequest(_user, _password));
+                    var response = WithoutSyncContext(() => SiteVisionService.GetSensorInfo(
+                        new GetSensorInfoRequest(_user, _password)));
                     FillTable(response.GetSensorInfoResult, _dataCache.sensorinfo);
                     _lastSensorInfo = DateTime.Now;
                 }
@@ -163,7 +164,7 @@ namespace Valnetra.LordeTro.SiteVision.DAL
                 // recorded as a failed update.
                 row["LastReport"] = updatedRow["LastReport"];
                 data.AddsensorinfoRow(row);
-                var valid = SiteVisionService.SetSensorInfo(new SetSensorInfoRequest(_user, _password, data)).SetSensorInfoResult;
+                var valid = WithoutSyncContext(() => SiteVisionService.SetSensorInfo(new SetSensorInfoRequest(_user, _password, data))).SetSensorInfoResult;
                 // The cache is dropped only when the service accepts the change, so a rejected
                 // update leaves the cached rows as they were.
                 if (valid)
@@ -181,9 +182,9 @@ namespace Valnetra.LordeTro.SiteVision.DAL
         {
             try
             {
-                var valid = SiteVisionService.
+                var valid = WithoutSyncContext(() => SiteVisionService.
                     InsertNewSensorInfo(
-                    new InsertNewSensorInfoRequest(_user, _password, nodeId, lat, lon)).InsertNewSensorInfoResult;
+                    new InsertNewSensorInfoRequest(_user, _password, nodeId, lat, lon))).InsertNewSensorInfoResult;
                 if (valid)
                     ClearCache();
                 return valid;
@@ -199,8 +200,8 @@ namespace Valnetra.LordeTro.SiteVision.DAL
         {
             try
             {
-                SiteVisionService.DeleteNode(
-                    new DeleteNodeRequest(_user, _password, nodeId));
+                WithoutSyncContext(() => SiteVisionService.DeleteNode(
+                    new DeleteNodeRequest(_user, _password, nodeId)));
                 // The cache is cleared whenever the call returns without throwing, because this
                 // call has no result flag to check.
                 ClearCache();
@@ -215,7 +216,7 @@ namespace Valnetra.LordeTro.SiteVision.DAL
         {
             try
             {
-                var response = SiteVisionService.CalibrateSensor(new CalibrateSensorRequest(_user, _password, node, moist, temp, salt, level));
+                var response = WithoutSyncContext(() => SiteVisionService.CalibrateSensor(new CalibrateSensorRequest(_user, _password, node, moist, temp, salt, level)));
                 ClearCache();
                 
                 return true;
@@ -234,7 +235,7 @@ namespace Valnetra.LordeTro.SiteVision.DAL
                 // Communication check data is never cached. It is cleared and fetched fresh on
                 // every call.
                 _dataCache.CommCheckView.Clear();
-                var response = SiteVisionService.GetCommCheck(new GetCommCheckRequest(_user, _password));
+                var response = WithoutSyncContext(() => SiteVisionService.GetCommCheck(new GetCommCheckRequest(_user, _password)));
                 FillTable(response.GetCommCheckResult, _dataCache.CommCheckView);
             }
             catch (Exception e)
@@ -253,8 +254,8 @@ namespace Valnetra.LordeTro.SiteVision.DAL
                 if (_lastGroupInfo < DateTime.Now.AddMinutes(-CACHE_TIMEOUT) ||
                    _dataCache.sensorinfo.Rows.Count == 0)
                 {
-                    var response = SiteVisionService.GetGroups(
-                        new GetGroupsRequest(_user, _password));
+                    var response = WithoutSyncContext(() => SiteVisionService.GetGroups(
+                        new GetGroupsRequest(_user, _password)));
                     FillTable(response.GetGroupsResult, _dataCache.groups);
                     _lastGroupInfo = DateTime.Now;
                 }
@@ -279,8 +280,8 @@ namespace Valnetra.LordeTro.SiteVision.DAL
                 row["Name"] = updatedRow["Name"];
                 data.AddgroupsRow(row);
 
-                return SiteVisionService.SetGroupsInfo(
-                    new SetGroupsInfoRequest(_user, _password, data)).SetGroupsInfoResult;
+                return WithoutSyncContext(() => SiteVisionService.SetGroupsInfo(
+                    new SetGroupsInfoRequest(_user, _password, data))).SetGroupsInfoResult;
             }
             catch (Exception e)
             {
@@ -293,8 +294,8 @@ namespace Valnetra.LordeTro.SiteVision.DAL
         {
             try
             {
-                return SiteVisionService.InsertNewGroupsInfo(
-                    new InsertNewGroupsInfoRequest(_user, _password, id, name)).InsertNewGroupsInfoResult;
+                return WithoutSyncContext(() => SiteVisionService.InsertNewGroupsInfo(
+                    new InsertNewGroupsInfoRequest(_user, _password, id, name))).InsertNewGroupsInfoResult;
             }
             catch (Exception e)
             {
@@ -307,8 +308,8 @@ namespace Valnetra.LordeTro.SiteVision.DAL
         {
             try
             {
-                return SiteVisionService.DeleteGroupsInfo(
-                    new DeleteGroupsInfoRequest(_user, _password, id)).DeleteGroupsInfoResult;
+                return WithoutSyncContext(() => SiteVisionService.DeleteGroupsInfo(
+                    new DeleteGroupsInfoRequest(_user, _password, id))).DeleteGroupsInfoResult;
             }
             catch (Exception e)
             {
@@ -324,7 +325,7 @@ namespace Valnetra.LordeTro.SiteVision.DAL
                 if (_lastLocationInfo < DateTime.Now.AddMinutes(-CACHE_TIMEOUT) ||
                      _dataCache.sensorinfo.Rows.Count == 0)
                 {
-                    var response = SiteVisionService.GetLocationNames(new GetLocationNamesRequest(_user, _password));
+                    var response = WithoutSyncContext(() => SiteVisionService.GetLocationNames(new GetLocationNamesRequest(_user, _password)));
                     FillTable(response.GetLocationNamesResult, _dataCache.LocationNames);
                     _lastLocationInfo = DateTime.Now;
                 }
@@ -340,9 +341,9 @@ namespace Valnetra.LordeTro.SiteVision.DAL
         {
             try
             {
-                SiteVisionService.SetLocationNamesInfo(
+                WithoutSyncContext(() => SiteVisionService.SetLocationNamesInfo(
                     new SetLocationNamesInfoRequest(_user,_password, (int)updatedRow.ID,
-                        updatedRow.Name, updatedRow.Abbrev));
+                        updatedRow.Name, updatedRow.Abbrev)));
                 ClearCache();
             }
             catch (Exception e)
@@ -357,8 +358,8 @@ namespace Valnetra.LordeTro.SiteVision.DAL
         {
             try
             {
-                SiteVisionService.InsertNewLocationNamesInfo(
-                    new InsertNewLocationNamesInfoRequest(_user, _password, id, name, abbrev));
+                WithoutSyncContext(() => SiteVisionService.InsertNewLocationNamesInfo(
+                    new InsertNewLocationNamesInfoRequest(_user, _password, id, name, abbrev)));
                 ClearCache();
             }
             catch (Exception e)
@@ -373,8 +374,8 @@ namespace Valnetra.LordeTro.SiteVision.DAL
         {
             try
             {
-                var response = SiteVisionService.GetNewestReadingDate(
-                    new GetNewestReadingDateRequest(_user, _password));
+                var response = WithoutSyncContext(() => SiteVisionService.GetNewestReadingDate(
+                    new GetNewestReadingDateRequest(_user, _password)));
                 var result = response.GetNewestReadingDateResult;
                 // The service answers in UTC, and callers get local time.
                 result = result.ToLocalTime();
@@ -398,7 +399,7 @@ namespace Valnetra.LordeTro.SiteVision.DAL
                 if (_lastNewestSensorSummary < DateTime.Now.AddMinutes(-CACHE_TIMEOUT) ||
                    _dataCache.MinutelyReadings.Rows.Count == 0)
                 {
-                    var response = SiteVisionService.GetNewestSensorSummary(new GetNewestSensorSummaryRequest(_user, _password));
+                    var response = WithoutSyncContext(() => SiteVisionService.GetNewestSensorSummary(new GetNewestSensorSummaryRequest(_user, _password)));
                     _dataCache.MinutelyReadings.Clear();
                     FillTable(response.GetNewestSensorSummaryResult, _dataCache.MinutelyReadings);
                     _lastNewestSensorSummary = DateTime.Now;
@@ -435,7 +436,7 @@ namespace Valnetra.LordeTro.SiteVision.DAL
                 // UTC-5, local 08:00 is sent as 13:00.
                 DateTime start2 = DateTime.SpecifyKind(start, DateTimeKind.Local).ToUniversalTime();
                 DateTime end2 = DateTime.SpecifyKind(end, DateTimeKind.Local).ToUniversalTime();
-                var response = SiteVisionService.GetTabularRange(new GetTabularRangeRequest(_user, _password, start2, end2, nodeFilter));
+                var response = WithoutSyncContext(() => SiteVisionService.GetTabularRange(new GetTabularRangeRequest(_user, _password, start2, end2, nodeFilter)));
                 var result = response.GetTabularRangeResult;
                 // Clearing first means rows from an earlier range or node filter never mix into
                 // this result.
@@ -563,8 +564,8 @@ namespace Valnetra.LordeTro.SiteVision.DAL
             // Converts the bounds from local time to UTC, the same way GetTabularRange does.
             DateTime start2 = DateTime.SpecifyKind(start, DateTimeKind.Local).ToUniversalTime();
             DateTime end2 = DateTime.SpecifyKind(end, DateTimeKind.Local).ToUniversalTime();
-            var response = SiteVisionService.GetSensorReadings(new GetSensorReadingsRequest(_user, _password, nodeId, upperLower,
-                start2, end2, timeScale));
+            var response = WithoutSyncContext(() => SiteVisionService.GetSensorReadings(new GetSensorReadingsRequest(_user, _password, nodeId, upperLower,
+                start2, end2, timeScale)));
             var result = response.GetSensorReadingsResult;
 
             return result;
@@ -579,8 +580,8 @@ namespace Valnetra.LordeTro.SiteVision.DAL
             if (timeScale != 'm' && timeScale != 'h' && timeScale != 'd') throw new ArgumentException("TimeScale must be m, h, or d");
             DateTime start2 = DateTime.SpecifyKind(start, DateTimeKind.Local).ToUniversalTime();
             DateTime end2 = DateTime.SpecifyKind(end, DateTimeKind.Local).ToUniversalTime();
-            var response = SiteVisionService.GetGroupReadings(new GetGroupReadingsRequest(_user, _password, holeNumber, location, upperLower,
-                start2, end2, timeScale));
+            var response = WithoutSyncContext(() => SiteVisionService.GetGroupReadings(new GetGroupReadingsRequest(_user, _password, holeNumber, location, upperLower,
+                start2, end2, timeScale)));
             var result = response.GetGroupReadingsResult;
             return result;
         }
@@ -593,8 +594,8 @@ namespace Valnetra.LordeTro.SiteVision.DAL
                 // or holds no rows.
                 if (_lastNoteInfo < DateTime.Now.AddMinutes(-CACHE_TIMEOUT) || _dataCache.notes.Rows.Count == 0)
                 {
-                    var response = SiteVisionService.GetNotes(
-                        new GetNotesRequest(_user, _password));
+                    var response = WithoutSyncContext(() => SiteVisionService.GetNotes(
+                        new GetNotesRequest(_user, _password)));
 
                     FillTable(response.GetNotesResult, _dataCache.notes);
                     _lastNoteInfo = DateTime.Now;
@@ -627,9 +628,9 @@ namespace Valnetra.LordeTro.SiteVision.DAL
 
             try
             {
-                SiteVisionService.AddNote(
+                WithoutSyncContext(() => SiteVisionService.AddNote(
                     new AddNoteRequest(
-                        _user, _password, time, hole, loc, note));
+                        _user, _password, time, hole, loc, note)));
                 ClearCache();
             }
             catch (Exception e)
@@ -644,9 +645,9 @@ namespace Valnetra.LordeTro.SiteVision.DAL
 
             try
             {
-                SiteVisionService.EditNote(
+                WithoutSyncContext(() => SiteVisionService.EditNote(
                     new EditNoteRequest(
-                        _user, _password, time, hole, loc, note, nid));
+                        _user, _password, time, hole, loc, note, nid)));
                 ClearCache();
             }
             catch (Exception e)
@@ -659,9 +660,9 @@ namespace Valnetra.LordeTro.SiteVision.DAL
         {
             try
             {
-                SiteVisionService.DeleteNote(
+                WithoutSyncContext(() => SiteVisionService.DeleteNote(
                     new DeleteNoteRequest(
-                        _user, _password, nid));
+                        _user, _password, nid)));
                 ClearCache();
             }
             catch (Exception e)
@@ -737,6 +738,23 @@ namespace Valnetra.LordeTro.SiteVision.DAL
                 // as pending edits, so a later Load with OverwriteChanges treats them like fetched
                 // data.
                 row.AcceptChanges();
+            }
+        }
+
+        // Mono's client, called synchronously, reads the reply in work posted to the calling
+        // thread's SynchronizationContext; a UI thread waiting in the call never runs it, and the
+        // call times out. Each call of the service is made without one.
+        private static T WithoutSyncContext<T>(Func<T> call)
+        {
+            var context = SynchronizationContext.Current;
+            SynchronizationContext.SetSynchronizationContext(null);
+            try
+            {
+                return call();
+            }
+            finally
+            {
+                SynchronizationContext.SetSynchronizationContext(context);
             }
         }
 

@@ -16,8 +16,8 @@ using Valnetra.LordeTro.SiteVision.DAL.SiteVisionService;
 
 namespace SiteVisionStandIn
 {
-    // GolfVision calls from its UI thread and its background workers at once; with one call at a
-    // time, Mono's host leaves some of them unanswered until the client times out.
+    // GolfVision calls from its UI thread and its background workers at once; each call gets an
+    // instance of its own, and Mono's host answers them all.
     [ServiceBehavior(InstanceContextMode = InstanceContextMode.PerCall, ConcurrencyMode = ConcurrencyMode.Multiple, IncludeExceptionDetailInFaults = true)]
     public class SiteVisionService : ISiteVisionService
     {
