@@ -393,8 +393,8 @@ namespace Valnetra.LordeTro.SiteVision.DAL
         {
             try
             {
-                // The newest summary shares the MinutelyReadings table with the minute-scale
-                // queries, so an earlier minute query also counts as cached data here.
+                // The newest summary has the MinutelyReadings table to itself (the minute-scale
+                // queries fill _minutelyReadings), so a minute query neither empties nor refills it.
                 if (_lastNewestSensorSummary < DateTime.Now.AddMinutes(-CACHE_TIMEOUT) ||
                    _dataCache.MinutelyReadings.Rows.Count == 0)
                 {
@@ -460,19 +460,19 @@ namespace Valnetra.LordeTro.SiteVision.DAL
             try
             {
                 DataTable result;
-                _dataCache.MinutelyReadings.Clear();
+                _minutelyReadings.Clear();
                 // A positive node id selects one sensor's readings. Any other value falls back to
                 // the group query by hole and location type.
                 if (nodeId > 0)
                 {
                     // The time scale letter picks minute ('m'), hour ('h') or day ('d') data.
                     result = GetSensorReadings(nodeId, upperLower, oldest, newest, 'm');
-                    FillTable(result, _dataCache.MinutelyReadings);
+                    FillTable(result, _minutelyReadings);
                 }
                 else
                 {
                     result = GetGroupReadings(hole, locationType, upperLower, oldest, newest, 'm');
-                    FillTable(result, _dataCache.MinutelyReadings);
+                    FillTable(result, _minutelyReadings);
                 }
             }
             catch (Exception e)
@@ -482,7 +482,7 @@ namespace Valnetra.LordeTro.SiteVision.DAL
                 // callers get the exception as well as GetError text.
                 throw;
             }
-            return _dataCache.MinutelyReadings.AsEnumerable();
+            return _minutelyReadings.AsEnumerable();
         }
 
         public EnumerableRowCollection<LordeTroData.HourlyReadingsRow> GetHourlySensorSummary
@@ -752,6 +752,7 @@ namespace Valnetra.LordeTro.SiteVision.DAL
         /// later refills and clears made to them.
         /// </summary>
         private LordeTroData _dataCache = new LordeTroData();
+        private LordeTroData.MinutelyReadingsDataTable _minutelyReadings = new LordeTroData.MinutelyReadingsDataTable();
         private DateTime _lastSensorInfo = DateTime.MinValue;
         private DateTime _lastGroupInfo = DateTime.MinValue;
         private DateTime _lastLocationInfo = DateTime.MinValue;

@@ -258,7 +258,9 @@ namespace SiteVisionStandIn
                 "SELECT b.HoleNumber AS LocationName, b.Description, a.NodeID, ROUND(" + CALIBRATED + ", 2) AS Moisture, " +
                 "ROUND(" + CALIBRATED_TEMP + ", 2) AS Temperature, ROUND(" + CALIBRATED_SALT + ", 2) AS Salinity, a.Time, a.type AS Depth " +
                 "FROM " + table + " a JOIN sensorinfo b ON a.NodeID = b.NodeID WHERE a.Time BETWEEN @start AND @end " +
-                "AND a.NodeID IN (" + nodes + ") ORDER BY a.NodeID, a.type, a.Time", "@start", start, "@end", end);
+                "AND a.NodeID IN (" + nodes + ") ORDER BY a.NodeID, a.type, a.Time",
+                // Both ends at the minute, as DbBroker's query has them (FormatTimeToStringMinutes).
+                "@start", start.ToString("yyyyMMddHHmm00"), "@end", end.ToString("yyyyMMddHHmm00"));
             return new GetTabularRangeResponse(result);
         }
 
