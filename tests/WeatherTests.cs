@@ -155,7 +155,7 @@ namespace Tests
 
                 string shown = Text(screen, "tbEtValue");
                 decimal etShown = decimal.Parse(shown.Substring(0, shown.IndexOf(' ')));
-                Assert.True(etShown > 0);
+                Assert.True(etShown > 0 || DateTime.Now.Hour < 7); // the stand-in's day's ET starts at 6 h
                 Func<string, decimal> value = box => decimal.Parse(FormUtility.Utility.stripNonNumericSuffix(Text(screen, box)));
                 Assert.True(value("groWeatherFdiTextBox60") > value("groWeatherFdiTextBox59")); // humidity: high, low
                 Assert.True(value("groWeatherFdiTextBox50") > value("groWeatherFdiTextBox49")); // wind: high, low
