@@ -141,6 +141,21 @@ namespace Tests
             Assert.Equal(150, box.FieldParms[0].Iof);
         }
 
+        [Fact]
+        public void GroWeatherBoxWritesEditedBarometerBack()
+        {
+            var box = OnForm(new GroWeatherFdiTextBox());
+            box.PresentationMethod = PresentationMethod.WriteIn;
+            box.PresentationMethod_WriteIn = "presentCampbellBarometerInInches";
+            box.ConversionMethod = ConversionMethod.kPaToMMHg;
+            box.FieldParms.Add(Parm(null, 100f));
+            box.presentationUpdate(PresentationDirection.fromFieldParms);
+            Assert.Equal("750.00 mm.", box.Text);
+            box.Text = "757.50 mm.";
+            box.presentationUpdate(PresentationDirection.fromControl);
+            Assert.Equal(101f, (float)box.FieldParms[0].Iof, 3);
+        }
+
         FdiTextBox Transportable(CommAction action, string pipe, string query, int start)
         {
             var box = new FdiTextBox { CommAction = action, PipeName = pipe, PipeQuery = query };

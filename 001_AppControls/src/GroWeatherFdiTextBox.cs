@@ -559,7 +559,14 @@ namespace AppControls
 					// Parsing uses the current culture. Empty or non-numeric Text throws a
 					// FormatException, and so does every other float.Parse and int.Parse in this
 					// class.
-					fps.Iof=(float)(float.Parse(this.Text)*3.386);
+					string[] parts=this.Text.Trim().Split(' ');
+					float value=float.Parse(parts[0]);
+					if(cm==ConversionMethod.kPaToInchesHg)
+						fps.Iof=(float)(value*3.386);
+					else if(cm==ConversionMethod.kPaToMMHg)
+						fps.Iof=(float)(value/7.5);
+					else
+						fps.Iof=value;
 				}
 			}
 		}
