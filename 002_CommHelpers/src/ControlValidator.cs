@@ -31,8 +31,11 @@ namespace CommHelpers
         {
          // Assigning a by-value parameter has no effect outside this method.
          outputDescription = "value must be 000 to 999";
-         // Only the length is checked: "abc" passes and "7" fails. A null input throws.
-         if (inputString.Length != 3)
+         // Exactly three digits 0-9 are required: "abc", "7" and a null input fail.
+         if (inputString == null || inputString.Length != 3)
+         return false;
+         foreach (char c in inputString)
+         if (c < '0' || c > '9')
          return false;
          return true;
         }
