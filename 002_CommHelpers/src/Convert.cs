@@ -319,14 +319,14 @@ namespace CommHelpers
 
         public static String Int32ToHexSigned(Int32 iof, int dataNibbleLength)
         {
-            if (iof < 0)
+            if (iof < 0 && dataNibbleLength != 0)
             {
                 // Two's complement at the given width. With 4 nibbles, -1 becomes 65536 - 1 =
-                // 65535, then "FFFF". A width of 8 or more overflows the Int32 math.
+                // 65535, then "FFFF". The math is done in 64 bits so a width of 8 fits.
                 Int32 dnl = dataNibbleLength * 4; //convert nibble count to max bit size of data.
-                Int32 maxPositive = (Int32) Math.Pow(2, dnl - 1) - 1;
-                Int32 largestValue = (Int32) Math.Pow(2, dnl) - 1;
-                iof = largestValue + 1 + iof;
+                Int64 maxPositive = (Int64) Math.Pow(2, dnl - 1) - 1;
+                Int64 largestValue = (Int64) Math.Pow(2, dnl) - 1;
+                return LongToHex(largestValue + 1 + iof, dataNibbleLength);
             }
             return LongToHex(iof, dataNibbleLength);
         }
