@@ -264,8 +264,8 @@ namespace DataBeans
 			}
 			catch (OleDbException ex)
 			{
-				// OleDb errors are gathered into errorString and not thrown again, so a failed
-				// insert or update leaves the caller with no sign of it. Each pass replaces the
+				// OleDb errors are gathered into errorString and the exception is then thrown
+				// again to the caller. Each pass replaces the
 				// string, so only the last error is kept.
 				errorString = "";
 				for (int i = 0; i < ex.Errors.Count; i++)
@@ -276,6 +276,7 @@ namespace DataBeans
 								   "Source: " + ex.Errors[i].Source + "\n" +
 								   "SQL: " + ex.Errors[i].SQLState + "\n";
 				}
+				throw;
 			} finally
 			{
 				myConnection.Close();
