@@ -51,7 +51,7 @@ namespace DataBeans
  
 		public void load()
 		{
-       refresh(getUnitCode(), (int)getFlowSourceNumber());
+       refresh(getUnitCode(), System.Convert.ToInt32(getFlowSourceNumber()));
 		}
 
 		/// <summary>
