@@ -67,7 +67,7 @@ namespace DataBeans
 			}
 			finally
 			{
-				rdr.Close();										
+				if (rdr != null) rdr.Close();										
 				if (!useSuppliedConnection) cn.Close();							
 			}	
 		}
@@ -327,6 +327,7 @@ namespace DataBeans
         public static int getOmitIDByUnitCodeAndDate(OleDbConnection cn, DateTime myDate, String unitCode)
         {
             Object id;
+            bool found = false;
             bool suppliedCN = false;
             Db_OmitDates omitDate = new Db_OmitDates();
             String sql1 = "SELECT [Unit table].[Unit Code], [OmitDates].UnitID, [OmitDates].OmitID, [OmitDates].OmitDate, [OmitDates].omitDateMode ";
@@ -360,6 +361,7 @@ namespace DataBeans
                 while (rdr.Read())
                 {
                     omitDate.setFromReader(rdr);
+                    found = true;
                 }
             }
             catch (Exception e)
@@ -368,11 +370,11 @@ namespace DataBeans
             }
             finally
             {
-                rdr.Close();
+                if (rdr != null) rdr.Close();
                 if (!suppliedCN) cn.Close();
             }
             id = omitDate.getOmitID();
-            if (id != null)
+            if (found)
                 return int.Parse(omitDate.getOmitID().ToString());
             else return -1;
  
@@ -429,7 +431,7 @@ namespace DataBeans
             }
             finally
             {
-                rdr.Close();
+                if (rdr != null) rdr.Close();
                 if (!suppliedCN) cn.Close();
             }
             return arList;
