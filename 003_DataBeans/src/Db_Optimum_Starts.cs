@@ -67,9 +67,10 @@ namespace DataBeans
 			}
 			finally
 			{
-				// rdr is still null if ExecuteReader threw, so this Close would replace the
-				// original exception with a NullReferenceException.
-				rdr.Close();
+				// rdr is still null if ExecuteReader threw, so it is closed only when it was
+				// assigned.
+				if (rdr != null)
+					rdr.Close();
 				conn.Close();
 			}
 			return map;
@@ -107,7 +108,8 @@ namespace DataBeans
 			}
 			finally
 			{
-				rdr.Close();
+				if (rdr != null)
+					rdr.Close();
 				conn.Close();
 			}
 		}
