@@ -526,6 +526,18 @@ namespace Tests
         }
 
         [Fact]
+        public void RunDaysKeptWhenANewSetCannotBeSaved()
+        {
+            Db_RunDays rd = new Db_RunDays();
+            rd.setSchedId(3001);
+            bool[] days = new bool[42];
+            days[0] = days[3] = true;
+            rd.saveAllRunDays(days);
+            Assert.Throws<IndexOutOfRangeException>(() => rd.saveAllRunDays(new bool[7]));
+            Assert.Equal(new[] { "1", "4" }, Db_RunDays.getAllRunDaysForThisSchedID(3001).Cast<Db_RunDays>().Select(x => x.getRunDay().ToString()).OrderBy(x => x).ToArray());
+        }
+
+        [Fact]
         public void ScheduleRunDaysOfAProgram()
         {
             Sql("INSERT INTO [Program table] ([Unit Code], Cluster, program, Schedule) VALUES ('001', 'B', 1, 2)",

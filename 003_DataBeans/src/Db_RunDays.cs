@@ -53,25 +53,37 @@ namespace DataBeans {
        /// </summary>
        /// <param name="rundays">one flag per day, day 1 first</param>
         public void saveAllRunDays(bool[] rundays) {
-            // Each call below opens and closes its own connection when none was supplied, so this
-            // connection is not the one the delete and inserts use.
+            // The delete and the inserts all run on this connection in one transaction.
             OleDbConnection cn = useSuppliedConnection ? externalConnection : DBUtil.GetConnection();
-            // delete, then add back only runable days
-            deleteBySchedID();
+            OleDbTransaction transaction = cn.BeginTransaction();
             try {
+                // delete, then add back only runable days
+                OleDbCommand deleteCommand = new OleDbCommand("delete from RunDays where SchedID = ?", cn);
+                deleteCommand.Transaction = transaction;
+                deleteCommand.Parameters.Add("@[SchedID]", OleDbType.Integer);
+                deleteCommand.Parameters[0].Value = this.getSchedId();
+                deleteCommand.ExecuteNonQuery();
                 // Only the first 42 flags are read; a shorter array throws
-                // IndexOutOfRangeException after the old rows are already gone, and extra flags
-                // are ignored.
+                // IndexOutOfRangeException and the old rows are restored by the rollback, and
+                // extra flags are ignored.
                 for (int i = 0; i < 42; i++)
                     if (rundays[i]) {
                         // Day numbers are stored 1-based, so flag index 0 becomes day 1 and index
                         // 41 becomes day 42.
                         setRunDay(i + 1);
-                        // store() sees a count of 0 for each day right after the delete, so every
-                        // flagged day takes the insert path.
-                        store();
+                        // Right after the delete no row exists for this day, so every flagged day
+                        // is inserted.
+                        OleDbCommand insertCommand = new OleDbCommand("insert into RunDays (SchedID, RunDays) values (?,?) ", cn);
+                        insertCommand.Transaction = transaction;
+                        insertCommand.Parameters.Add("@[SchedID]", OleDbType.Integer);
+                        insertCommand.Parameters[0].Value = this.getSchedId();
+                        insertCommand.Parameters.Add("@RunDays", OleDbType.Integer);
+                        insertCommand.Parameters[1].Value = this.getRunDay();
+                        insertCommand.ExecuteNonQuery();
                     }
+                transaction.Commit();
             } catch (Exception ex) {
+                transaction.Rollback();
                 throw ex;
             } finally {
                 if (!useSuppliedConnection) cn.Close();
@@ -161,9 +173,7 @@ namespace DataBeans {
             } catch (Exception ex) {
                 throw ex;
             } finally {
-                // If ExecuteReader throws, rdr is still null here and this line raises a
-                // NullReferenceException that hides the first exception.
-                rdr.Close();
+                if (rdr != null) rdr.Close();
                 if (!useSuppliedConnection) cn.Close();
             }
         }
@@ -322,9 +332,7 @@ namespace DataBeans {
 		    } catch (Exception ex) {
 			    throw ex;
 		    } finally {
-                // If ExecuteReader throws, rdr is still null here, so Close raises a
-                // NullReferenceException instead of the first error.
-                rdr.Close();
+                if (rdr != null) rdr.Close();
                 cn.Close();
 		    }
 		    return runDays;
