@@ -76,9 +76,8 @@ namespace DataBeans {
 				}
 				finally 
 				{
-					// If ExecuteReader throws, rdr is still null here, and this line throws a
-					// NullReferenceException that replaces the original error.
-					rdr.Close();
+					// If ExecuteReader throws, rdr is still null here, so it is closed only when set.
+					if (rdr != null) rdr.Close();
 					if (!useSuppliedConnection) cn.Close();
 				}			  
 		}
@@ -319,13 +318,13 @@ namespace DataBeans {
 		}
 		
 		/// <summary>
-		/// Returns the userID for the given unit code and user name. dbSat starts with userID 0, so
-		/// if no row matches the result is 0.
+		/// Returns the userID for the given unit code and user name, or -1 if no row matches.
 		/// </summary>
 		public static int getUserIDByUnitCodeAndUserName(OleDbConnection cn, String userName, String unitCode) 
 		{
 			
 			int userID;
+			bool found = false;
 			
 			bool weCreatedIt = false;
 			Db_SatelliteUsers dbSat = new  Db_SatelliteUsers();		
@@ -351,6 +350,7 @@ namespace DataBeans {
 				while (rdr.Read()) 
 				{
 					dbSat.setFromReader(rdr);
+					found = true;
 				} 
 			} 
 			catch (Exception theException) 
@@ -359,13 +359,12 @@ namespace DataBeans {
 			}
 			finally 
 			{
-				rdr.Close();
+				if (rdr != null) rdr.Close();
 				if (!weCreatedIt) cn.Close();
 			}			  
 			
-			// getUserID returns a long, which is never null, so the -1 branch is never taken. A
-			// userID above int.MaxValue makes int.Parse throw.
-			userID = dbSat.getUserID() == null ? -1 :  int.Parse(dbSat.getUserID().ToString());
+			// A userID above int.MaxValue makes int.Parse throw.
+			userID = !found ? -1 :  int.Parse(dbSat.getUserID().ToString());
 			
 			return userID;
 		}
@@ -413,7 +412,7 @@ namespace DataBeans {
 			}
 			finally 
 			{
-				rdr.Close();
+				if (rdr != null) rdr.Close();
 				if (!weCreatedIt) cn.Close();
 			}			  
 			
