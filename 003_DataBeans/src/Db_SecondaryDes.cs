@@ -103,9 +103,8 @@ namespace DataBeans {
 	    } catch (Exception ex) {
 		    throw ex;
 	    } finally {
-            // If ExecuteReader throws, rdr is null and this line raises a NullReferenceException
-            // in place of the first error.
-            rdr.Close();
+            // If ExecuteReader throws, rdr is null and there is no reader to close.
+            if (rdr != null) rdr.Close();
 		    if (!useSuppliedConnection) cn.Close();
 	    }
         return found;
@@ -129,7 +128,7 @@ namespace DataBeans {
             } catch (Exception ex) {
                 throw ex;
             } finally {
-                rdr.Close();
+                if (rdr != null) rdr.Close();
                 if (!useSuppliedConnection) cn.Close();
             }
         }
