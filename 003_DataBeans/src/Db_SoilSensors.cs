@@ -94,7 +94,8 @@ namespace DataBeans
 			}
 			finally
 			{
-				rdr.Close();
+				if( rdr != null )
+					rdr.Close();
 				// Only connections this object opened are closed.
 				if( !useSuppliedConnection )
 					conn.Close();
