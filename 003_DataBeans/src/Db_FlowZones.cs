@@ -79,7 +79,7 @@ namespace DataBeans
             }
             finally
             {
-                rdr.Close();
+                if (rdr != null) rdr.Close();
                 if (!useSuppliedConnection) cn.Close();
             }
         }
@@ -493,7 +493,7 @@ namespace DataBeans
             }
             finally
             {
-                rdr.Close();
+                if (rdr != null) rdr.Close();
                 if (!externalConnection) cn.Close();
             }
             return ret;
@@ -527,7 +527,7 @@ namespace DataBeans
             }
             finally
             {
-                rdr.Close();
+                if (rdr != null) rdr.Close();
                 if (!externalConnection) cn.Close();
             }
             return ret;
@@ -569,7 +569,7 @@ namespace DataBeans
             }
             finally
             {
-                rdr.Close();
+                if (rdr != null) rdr.Close();
                 if (!externalConnection) cn.Close();
             }
             return ret;
@@ -612,7 +612,7 @@ namespace DataBeans
             }
             finally
             {
-                rdr.Close();
+                if (rdr != null) rdr.Close();
                 if (!externalConnection) cn.Close();
             }
             return ret;
@@ -642,7 +642,7 @@ namespace DataBeans
             }
             finally
             {
-                rdr.Close();
+                if (rdr != null) rdr.Close();
                 if (!externalConnection) cn.Close();
             }
             return ret;
@@ -691,7 +691,7 @@ namespace DataBeans
             }
             finally
             {
-                rdr.Close();
+                if (rdr != null) rdr.Close();
                 if (!externalConnection) cn.Close();
             }
             return ret;
@@ -756,7 +756,7 @@ namespace DataBeans
             }
             finally
             {
-                rdr.Close();
+                if (rdr != null) rdr.Close();
                 if (!externalConnection) cn.Close();
             }
             return ret;
@@ -849,7 +849,7 @@ namespace DataBeans
             }
             finally
             {
-                rdr.Close();
+                if (rdr != null) rdr.Close();
                 if (!externalConnection) cn.Close();
             }
             return ret;

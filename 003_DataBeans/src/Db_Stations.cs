@@ -182,7 +182,7 @@ namespace DataBeans
             }
             finally
             {
-                rdr.Close();
+                if (rdr != null) rdr.Close();
                 if (!useSuppliedConnection) con.Close();
             }
         }
@@ -629,7 +629,7 @@ namespace DataBeans
             }
             finally
             {
-                rdr.Close();
+                if (rdr != null) rdr.Close();
                 if (!useSuppliedConnection) cn.Close();
             }
             return stations;

@@ -121,7 +121,7 @@ namespace DataBeans
             finally
             {
                 // rdr is still null if ExecuteReader threw.
-                rdr.Close();
+                if (rdr != null) rdr.Close();
                 // A supplied connection is left open for the caller to reuse.
                 if (!this.useSuppliedConnection)
                     cn.Close();
@@ -391,7 +391,7 @@ namespace DataBeans
             }
             finally
             {
-                rdr.Close();
+                if (rdr != null) rdr.Close();
                 cn.Close();
             }
             return result;
@@ -428,7 +428,7 @@ namespace DataBeans
             }
             finally
             {
-                rdr.Close();
+                if (rdr != null) rdr.Close();
                 cn.Close();
             }
             return result;
@@ -464,7 +464,7 @@ namespace DataBeans
             }
             finally
             {
-                rdr.Close();
+                if (rdr != null) rdr.Close();
                 cn.Close();
             }
             return result;
@@ -500,7 +500,7 @@ namespace DataBeans
             }
             finally
             {
-                rdr.Close();
+                if (rdr != null) rdr.Close();
                 cn.Close();
             }
             return result;
@@ -537,7 +537,7 @@ namespace DataBeans
             }
             finally
             {
-                rdr.Close();
+                if (rdr != null) rdr.Close();
                 cn.Close();
             }
             return result;
@@ -573,7 +573,7 @@ namespace DataBeans
             }
             finally
             {
-                rdr.Close();
+                if (rdr != null) rdr.Close();
                 cn.Close();
             }
             return result;
@@ -609,7 +609,7 @@ namespace DataBeans
             }
             finally
             {
-                rdr.Close();
+                if (rdr != null) rdr.Close();
                 cn.Close();
             }
             return result;
@@ -679,7 +679,7 @@ namespace DataBeans
             }
             finally
             {
-                rdr.Close();
+                if (rdr != null) rdr.Close();
 
                 if (!externalConnection)
                     cn.Close();

@@ -50,8 +50,7 @@ namespace DataBeans {
       } catch (Exception theException) {
         throw theException;
       } finally {
-        // If ExecuteReader throws, rdr is null and this line masks the original exception.
-        rdr.Close();
+        if (rdr != null) rdr.Close();
         cn.Close();
       }			  
 
@@ -78,7 +77,7 @@ namespace DataBeans {
       } catch (Exception theException) {
         throw theException;
       } finally {
-        rdr.Close();
+        if (rdr != null) rdr.Close();
         cn.Close();
       }			  
     }

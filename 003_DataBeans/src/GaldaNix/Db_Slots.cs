@@ -126,7 +126,7 @@ public class  Db_Slots : IDataBean
         }
         finally
         {
-            rdr.Close();
+            if (rdr != null) rdr.Close();
             if (!closeConnectionFlg)
                 cn.Close();
         }
@@ -184,7 +184,7 @@ public class  Db_Slots : IDataBean
         }
         finally
         {
-            rdr.Close();
+            if (rdr != null) rdr.Close();
 
             if (!closeConnectionFlg)
             {
@@ -248,7 +248,7 @@ public class  Db_Slots : IDataBean
         finally
         {
 
-            rdr.Close();
+            if (rdr != null) rdr.Close();
             cn.Close();
         }
 
@@ -324,7 +324,7 @@ public class  Db_Slots : IDataBean
         }
         finally
         {
-            rdr.Close();
+            if (rdr != null) rdr.Close();
 
             if (useSuppliedConnection == false)
                 cn.Close();
