@@ -271,6 +271,25 @@ namespace Tests
         }
 
         [Fact]
+        public void ASystemOfTwoUnitsIsMarkedForEachOfThem()
+        {
+            Sql("INSERT INTO [unit table] ([Unit Code], [unit des]) VALUES ('001', 'North'), ('002', 'South')");
+            Db_SystemTable course = new Db_SystemTable();
+            course.setSystemName("Course");
+            course.store();
+            foreach (int unit in new[] { 1, 2 })
+            {
+                Db_SysUnitSelectTable link = new Db_SysUnitSelectTable();
+                link.setSystemId(Db_SystemTable.getSystemIDByName(null, "Course"));
+                link.setUnitId(unit);
+                link.store();
+            }
+
+            foreach (string code in new[] { "001", "002" })
+                Assert.Equal(new[] { "* Course" }, Db_SystemTable.getAllSystemsAndIndicateUnitContainment(code).Cast<Db_SystemTable>().Select(x => x.SystemNameForDisplay).ToArray());
+        }
+
+        [Fact]
         public void SystemsShowWhichOfThemHoldTheUnit()
         {
             Sql("INSERT INTO [unit table] ([Unit Code], [unit des], comm_port, field_version, Alarms, Selected) VALUES ('001', 'North', 3, '2.45', 'N', 'Y'), ('002', 'South', 4, '2.45', 'N', 'N')");

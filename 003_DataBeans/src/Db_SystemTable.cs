@@ -373,6 +373,8 @@ namespace DataBeans
 						{
 							systems.Add(sys);
 						}
+						else if(sys.SystemContainsUnit)
+							lastRow.SystemContainsUnit = true;
 					}
 					else  // this is the first one in the list
 					{
