@@ -51,6 +51,16 @@ namespace Tests
         }
 
         [Fact]
+        public void DecimalSplitIntoMinutesJoinsBackToTheSameValue()
+        {
+            var g = new GeoLocation("45.5", "-122.25");
+            g.convertDecimalToDMS();
+            g.convertDMSToDecimal();
+            Assert.Equal(45.5f, (float)g.latDegrees, 4);
+            Assert.Equal(-122.25f, (float)g.longDegrees, 4);
+        }
+
+        [Fact]
         public void IllFormedCoordinateIsRefused()
         {
             var g = new GeoLocation();

@@ -339,9 +339,9 @@ namespace Utility
             {
                 Temp = Math.Floor(Convert.ToDouble(latDegrees));
                 Frac = Convert.ToDouble(latDegrees) - Temp;
-                // Degrees are stored back as a boxed double here, whereas the parse methods and
-                // convertDMSToDecimal cast them as float.
-                latDegrees = Temp;
+                // Degrees are stored back as a boxed float, matching the parse methods and
+                // convertDMSToDecimal.
+                latDegrees = (float)Temp;
 
                 // Example: fraction 0.51 gives 1836 seconds, split into 30 minutes and 36 seconds;
                 // the truncation to int drops partial seconds.
@@ -356,7 +356,7 @@ namespace Utility
             {
                 Temp = Math.Floor(Convert.ToDouble(longDegrees));
                 Frac = Convert.ToDouble(longDegrees) - Temp;
-                longDegrees = Temp;
+                longDegrees = (float)Temp;
 
                 Seconds = Frac / (1.0 / 3600.0);
                 longSeconds = (int)Seconds;
