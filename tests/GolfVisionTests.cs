@@ -419,10 +419,13 @@ namespace Tests
             OnUi(() =>
             {
                 var dialog = new ConfigureLocationTypesDialog();
-                Answer<NewLocationID>(f => { f.locationID.Text = "9"; f.name.Text = "Hole 9"; f.abbrev.Text = "H9"; f.Close(); });
+                Answer<NewLocationID>(f => { f.locationID.Text = "9"; f.name.Text = "Hole 9"; f.abbrev.Text = "H9"; f.AcceptButton.PerformClick(); });
                 Call(dialog, "AddArea_Click", null, EventArgs.Empty);
-                Answer<NewGroupID>(f => { f.locationID.Text = "7"; f.name.Text = "Practice"; f.Close(); });
+                Answer<NewGroupID>(f => { f.locationID.Text = "7"; f.name.Text = "Practice"; f.AcceptButton.PerformClick(); });
                 Call(dialog, "addGroup_Click", null, EventArgs.Empty);
+                Answer<NewGroupID>(f => { f.locationID.Text = "8"; f.name.Text = "Range"; f.Close(); });
+                Call(dialog, "addGroup_Click", null, EventArgs.Empty);
+                Assert.Null(Broker.GetGroups().FindByID(8));
                 Assert.Equal("Hole 9", Broker.GetLocationNames().GetLocationName(9));
                 Assert.Equal("Practice", Broker.GetGroups().FindByID(7).Name);
                 Broker.DeleteGroupsInfo(7);

@@ -68,10 +68,10 @@ namespace GolfVision
 		private void AddArea_Click(object sender, EventArgs e)
 		{
 			NewLocationID newLocation = new NewLocationID();
-			newLocation.ShowDialog();
-			// The fields are read however the dialog was closed. Convert.ToInt16 throws on empty
-			// or non-numeric text, or on values outside -32768..32767.
-			short a = System.Convert.ToInt16(newLocation.locationID.Text);
+			// Nothing is inserted unless the dialog was accepted with an ID from -32768 to 32767.
+			short a;
+			if (newLocation.ShowDialog() != DialogResult.OK || !short.TryParse(newLocation.locationID.Text, out a))
+				return;
 			string b = newLocation.name.Text;
 			string c = newLocation.abbrev.Text;
 			Program.DataBroker.InsertNewLocationNamesInfo(a, b, c);
@@ -84,8 +84,9 @@ namespace GolfVision
 		private void addGroup_Click(object sender, EventArgs e)
 		{
 			NewGroupID newgroup = new NewGroupID();
-			newgroup.ShowDialog();
-			short a = System.Convert.ToInt16(newgroup.locationID.Text);
+			short a;
+			if (newgroup.ShowDialog() != DialogResult.OK || !short.TryParse(newgroup.locationID.Text, out a))
+				return;
 			string b = newgroup.name.Text;
 			Program.DataBroker.InsertNewGroupsInfo(a, b);
 			Program.TableGroups = Program.DataBroker.GetGroups();
