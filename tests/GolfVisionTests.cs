@@ -387,6 +387,18 @@ namespace Tests
         }
 
         [Fact]
+        public void DiagnosticSoilSalinityReading()
+        {
+            // Averages R2..R4 of 500, 2000 and 4000 give moisture 46800 and raw salinity 1125,
+            // which is divided by 46800^0.25 × 0.04; R1 of 40000 adds nothing.
+            var table = new DataTable();
+            foreach (string column in new[] { "N", "SR1", "SR2", "SR3", "SR4" }) table.Columns.Add(column, typeof(double));
+            DataRow row = table.Rows.Add(1001, 40000, 500, 2000, 4000);
+            object salt = Activator.CreateInstance(typeof(LoginForm).Assembly.GetType("GolfVision.SaltDisplayHelper"), true);
+            Assert.Equal(1.912, (double)Call(salt, "GetValue", row), 3);
+        }
+
+        [Fact]
         public void PreferencesApplyWritesCourseFileAndUnit()
         {
             var main = Open();

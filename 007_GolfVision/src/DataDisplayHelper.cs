@@ -316,7 +316,7 @@ namespace GolfVision
             {
                 if (SC >= 0)
                 {
-                    scDenominator = salinity / Math.Pow(moist, .25) * .04;
+                    scDenominator = 1 / SC;
                 }
             }
             salinity *= scDenominator;
