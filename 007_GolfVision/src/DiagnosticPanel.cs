@@ -32,6 +32,13 @@ namespace GolfVision
         private CheckBox checkBoxIncludeRepeaters;
         private BackgroundWorker sensorWorker = new BackgroundWorker();
         private int div_factor = 0;
+        private DateTime query_start;
+        private DateTime query_end;
+        private String selection_text = "";
+        private bool include_bases;
+        private bool include_repeaters;
+        private bool include_sensors;
+        private ArrayList checked_types = new ArrayList();
         private CheckBox checkBoxIncludeBases;
         private IContainer components = null;
         #endregion
@@ -177,6 +184,14 @@ namespace GolfVision
             }
             if (div_factor < 1 || div_factor > 10000) div_factor = 250;// Default
 
+            query_start = dateTimeStart.Value;
+            query_end = dateTimeEnd.Value;
+            selection_text = textBox1.Text;
+            include_bases = checkBoxIncludeBases.Checked;
+            include_repeaters = checkBoxIncludeRepeaters.Checked;
+            include_sensors = checkBoxIncludeSensors.Checked;
+            checked_types = new ArrayList(DataTypeListBox.CheckedItems);
+
             sensorWorker.RunWorkerAsync();            
         }
 
@@ -186,7 +201,7 @@ namespace GolfVision
             bool query_data = false;
 
 
-            int divisor_time = (int)((dateTimeEnd.Value.Subtract(dateTimeStart.Value)).TotalSeconds / div_factor);
+            int divisor_time = (int)((query_end.Subtract(query_start)).TotalSeconds / div_factor);
             if(divisor_time == 0) divisor_time = 1;
 
             String query = "Select NodeID as N,  FROM_UNIXTIME((UNIX_TIMESTAMP(Time ) - UNIX_TIMESTAMP(Time ) %  " + divisor_time + ")) as T, type ";
@@ -198,7 +213,7 @@ namespace GolfVision
                 debug_query = "Select NodeID as N, dbo.FROM_UNIXTIME((dbo.UNIX_TIMESTAMP(Time ) - dbo.UNIX_TIMESTAMP(Time ) %  " + divisor_time + ")) as T, 0 as type ";
             }
 
-            foreach (Object choice in DataTypeListBox.CheckedItems)
+            foreach (Object choice in checked_types)
             {
                 DataDisplayHelper dd = (DataDisplayHelper)choice;
                 if (dd.debug == false)
@@ -208,7 +223,7 @@ namespace GolfVision
                 }
             }
             query += " from sensordata where ";
-            foreach (Object choice in DataTypeListBox.CheckedItems)
+            foreach (Object choice in checked_types)
             {
                 DataDisplayHelper dd = (DataDisplayHelper)choice;
                 if (dd.debug == true)
@@ -219,18 +234,18 @@ namespace GolfVision
             }
             debug_query += " from sensordebugdata where ";
 
-            String base_query = " Time > " + Program.DataBroker.FormatTimeToString(dateTimeStart.Value);
-            base_query += " and Time < " + Program.DataBroker.FormatTimeToString(dateTimeEnd.Value);
-            if (textBox1.Text.Length > 0)
-                base_query += " and ( " + textBox1.Text + ")";
+            String base_query = " Time > " + Program.DataBroker.FormatTimeToString(query_start);
+            base_query += " and Time < " + Program.DataBroker.FormatTimeToString(query_end);
+            if (selection_text.Length > 0)
+                base_query += " and ( " + selection_text + ")";
 
             String otherOptions = " and (1 = 0 ";
 
-            if (checkBoxIncludeBases.Checked)
+            if (include_bases)
                 otherOptions += " or (NodeID = 0)";           
-            if (checkBoxIncludeRepeaters.Checked)
+            if (include_repeaters)
                 otherOptions += " or (NodeID > 0 and NodeID < 1000)";
-            if (checkBoxIncludeSensors.Checked)
+            if (include_sensors)
                 otherOptions += " or (NodeID >= 1000 and NodeID < 32000) ";
 
             otherOptions += ") ";          
@@ -323,7 +338,7 @@ namespace GolfVision
                 int lower = int.Parse(row[i].ItemArray[2].ToString());
                 if (total_point_count < 100000)
                 {
-                    foreach (DataDisplayHelper item in DataTypeListBox.CheckedItems)
+                    foreach (DataDisplayHelper item in checked_types)
                     {
                         if (item.debug == debug)
                         {
