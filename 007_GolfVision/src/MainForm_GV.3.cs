@@ -217,9 +217,10 @@ namespace GolfVision
 		}
 
 		/// <summary>
-		/// Pushes the new zoom window onto the zoom stack. The range is read from the first ticked
-		/// chart in the order moisture, temperature, salinity; if none is ticked, the manager's
-		/// full oldest and newest range is pushed.
+		/// Pushes the new zoom window onto the zoom stack. In grouped view the range is read from
+		/// the moisture chart; otherwise from the first ticked chart in the order moisture,
+		/// temperature, salinity; if none is ticked, the manager's full oldest and newest range is
+		/// pushed.
 		/// </summary>
 		private void chart_SelectionRangeChanged(object sender, CursorEventArgs e)
 		{
@@ -228,7 +229,7 @@ namespace GolfVision
 				DateTime oldest = m_SensorChartManager.Oldest;
 				DateTime newest = m_SensorChartManager.Newest;
 
-				if (checkBoxMoisture.Checked)
+				if (checkBoxMoisture.Checked || checkBoxGrouped.Checked)
 				{
 					// Axis values are OLE Automation dates, so FromOADate turns them back into
 					// DateTime.
@@ -579,11 +580,11 @@ namespace GolfVision
                 textBoxSensorDesc.Text = node.Description.ToString();
                 textBoxSensorType.Text = node.SensorTypeCode.ToString();
 
-                // Unlike the lookup above, this is not null-checked, so a sensor whose location
-                // type has no group throws here.
+                // As above, a sensor whose location type has no group leaves the location
+                // unselected.
                 LordeTroData.groupsRow row =
                     Program.TableGroups.FindByID((short)node.LocationType);
-                int index = comboBoxSensorLoc.FindString(row.Name);
+                int index = row != null ? comboBoxSensorLoc.FindString(row.Name) : -1;
                 comboBoxSensorLoc.SelectedIndex = index;
 
                 textBoxSensorServ.Text = node.InService.ToString();
