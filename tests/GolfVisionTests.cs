@@ -350,7 +350,11 @@ namespace Tests
             var main = Open();
             OnUi(() =>
             {
-                Answer<NewNodeID>(f => { f.nodeIDTextBox.Text = "1077"; f.Close(); });
+                Answer<NewNodeID>(f => { f.nodeIDTextBox.Text = "1078"; f.Close(); });
+                Call(main, "newSensorButton_Click", null, EventArgs.Empty);
+                Assert.Null(SensorRow(1078));
+
+                Answer<NewNodeID>(f => { f.nodeIDTextBox.Text = "1077"; f.AcceptButton.PerformClick(); });
                 Call(main, "newSensorButton_Click", null, EventArgs.Empty);
                 Assert.NotNull(SensorRow(1077));
                 Assert.NotEmpty(Get<TreeView>(main, "sensorPropTree").Nodes.Find("1077", true));

@@ -73,10 +73,12 @@ namespace GolfVision
 		{
 			NewNodeID newNodeDialog = new NewNodeID();
 
-            newNodeDialog.ShowDialog();
-            // The new sensor is inserted at the main map's current centre. The node ID is parsed
-            // from the dialog whatever way it was closed, so a non-numeric ID throws here.
-            Program.DataBroker.InsertNewSensorInfo(int.Parse(newNodeDialog.nodeIDTextBox.Text), mapControl.m_Lat, mapControl.m_Lon);
+            int newNodeID;
+            if (newNodeDialog.ShowDialog() != DialogResult.OK || !int.TryParse(newNodeDialog.nodeIDTextBox.Text, out newNodeID))
+                return;
+            // The new sensor is inserted at the main map's current centre, only when the dialog
+            // was accepted with a numeric node ID.
+            Program.DataBroker.InsertNewSensorInfo(newNodeID, mapControl.m_Lat, mapControl.m_Lon);
             // Reloads the sensor table and rebuilds the trees so the new node shows up.
             Program.TableSensorInfo = Program.DataBroker.GetSensorInfo();
             redo_trees();
@@ -212,9 +214,9 @@ namespace GolfVision
 			{
 				// Keeps the row's moisture, temperature and salinity from before the edit (columns
 				// 3, 4 and 5); CellValueChanged works out the calibration deltas against these.
-				last_moist = Convert.ToDouble(tabularGridView.CurrentRow.Cells[3].Value);
-				last_temp = Convert.ToDouble(tabularGridView.CurrentRow.Cells[4].Value);
-				last_salt = Convert.ToDouble(tabularGridView.CurrentRow.Cells[5].Value);
+				last_moist = Convert.ToDouble(tabularGridView.CurrentRow.Cells[3].Value == DBNull.Value ? 0 : tabularGridView.CurrentRow.Cells[3].Value);
+				last_temp = Convert.ToDouble(tabularGridView.CurrentRow.Cells[4].Value == DBNull.Value ? 0 : tabularGridView.CurrentRow.Cells[4].Value);
+				last_salt = Convert.ToDouble(tabularGridView.CurrentRow.Cells[5].Value == DBNull.Value ? 0 : tabularGridView.CurrentRow.Cells[5].Value);
 			}
 		}
 
@@ -445,11 +447,21 @@ namespace GolfVision
 			else if (comboBox1.Text == "Chinese")
 				cul = "zh-CHS";
 
-			// Writes to HKLM with write access. If the key is missing, OpenSubKey returns null and
-			// SetValue then throws.
-			RegistryKey rk = Registry.LocalMachine.OpenSubKey("SOFTWARE\\LordeTro", true);
+			// Writes to HKLM with write access. If the key is missing or cannot be written, the
+			// language is not saved and StartUp still runs.
+			try
+			{
+				RegistryKey rk = Registry.LocalMachine.OpenSubKey("SOFTWARE\\LordeTro", true);
 
-			rk.SetValue("Language", cul, RegistryValueKind.String);
+				if (rk != null)
+					rk.SetValue("Language", cul, RegistryValueKind.String);
+			}
+			catch (System.Security.SecurityException)
+			{
+			}
+			catch (UnauthorizedAccessException)
+			{
+			}
 
 			StartUp();
 			
