@@ -321,20 +321,29 @@ namespace GolfVision
             {
                 // The culture info is set explicitly by its name here; RegionInfo elsewhere
                 // uses the global culture setting
-                Microsoft.Win32.RegistryKey l_reg = Microsoft.Win32.Registry.LocalMachine.OpenSubKey(@"SOFTWARE\LordeTro", true);
-                String l_location = (String) l_reg.GetValue("Language");
-                if (l_location != null)
+                using (Microsoft.Win32.RegistryKey l_reg = Microsoft.Win32.Registry.LocalMachine.OpenSubKey(@"SOFTWARE\LordeTro", false))
                 {
-                    System.Threading.Thread.CurrentThread.CurrentUICulture = new CultureInfo(l_location, false);
+                    String l_location = (String) l_reg.GetValue("Language");
+                    if (l_location != null)
+                    {
+                        System.Threading.Thread.CurrentThread.CurrentUICulture = new CultureInfo(l_location, false);
+                    }
                 }
                 Debug.WriteLine("CurrentCulture is {0}.", CultureInfo.CurrentCulture.Name);
             }
             catch (Exception run_time_exc)
             {
 
-                EventLog l_eveLog = new EventLog("Application");
-                l_eveLog.Source = "SiteVision";
-                l_eveLog.WriteEntry("SiteVision Exception\n" + run_time_exc.Message + run_time_exc.StackTrace);
+                try
+                {
+                    EventLog l_eveLog = new EventLog("Application");
+                    l_eveLog.Source = "SiteVision";
+                    l_eveLog.WriteEntry("SiteVision Exception\n" + run_time_exc.Message + run_time_exc.StackTrace);
+                }
+                catch (Exception)
+                {
+                    Debug.WriteLine("SiteVision Exception\n" + run_time_exc.Message + run_time_exc.StackTrace);
+                }
 
             }
             InitializeComponent();
@@ -405,6 +414,12 @@ namespace GolfVision
         {
             // finalize_UI runs here rather than in DoWork because RunWorkerCompleted is raised on
             // the UI thread when the worker was started from it, and finalize_UI changes controls.
+            if (e.Error != null)
+            {
+                pictureBoxConnecting.Hide();
+                MessageBox.Show("SiteVision was unable to connect to the database.\n" + e.Error.Message);
+                return;
+            }
             finalize_UI();
             pictureBoxConnecting.Hide();
         }
@@ -540,7 +555,7 @@ namespace GolfVision
                 ed.textBoxDescription.Text += "\r\n " + host;
                 ed.textBoxDescription.Text += "\r\n " + database;
                 ed.textBoxDescription.Text += "\r\n " + user;
-                ed.textBoxDescription.Text += "\r\n " + pass;
+                ed.textBoxDescription.Text += "\r\n " + "********";
                 ed.textBoxDescription.Text += "\r\n " + Program.DataBroker.GetError();
                 ed.ShowDialog();
                 return;
