@@ -88,6 +88,7 @@ namespace GolfVision
         {
             // Set browser events
             this.DocumentCompleted += new WebBrowserDocumentCompletedEventHandler(MapControl_DocumentComplete);
+            this.Navigating -= new WebBrowserNavigatingEventHandler(MapControl_Navigating);
             this.Navigating += new WebBrowserNavigatingEventHandler(MapControl_Navigating);
 
             // Set source of Web Browser
