@@ -25,8 +25,9 @@ namespace GolfVision
 		{
 			try
 			{
-				// A missing or unreadable settings file is swallowed by the empty catch, which
-				// leaves the list empty, so LoginForm_Shown then opens the add-course dialog.
+				// A missing settings file leaves the list empty, so LoginForm_Shown then opens the
+				// add-course dialog; an unreadable one is reported and adding is disabled so the
+				// file is kept as it is.
 				m_Courses.ReadXml(Program.SETTINGS_FILENAME);
 				foreach (CredentialsFile.CoursesRow course in m_Courses)
 				{
@@ -38,8 +39,13 @@ namespace GolfVision
 					PlaceCourse(ref node);
 				}
 			}
-			catch 
+			catch (Exception ex)
 			{
+				if (System.IO.File.Exists(Program.SETTINGS_FILENAME))
+				{
+					MessageBox.Show(ex.Message);
+					buttonAddCourse.Enabled = false;
+				}
 			}
 		}
 
@@ -163,7 +169,7 @@ namespace GolfVision
 		private void LoginForm_Shown(object sender, EventArgs e)
 		{
 			// With no saved courses, adding one is the only useful action.
-			if (m_Courses.Count == 0)
+			if (m_Courses.Count == 0 && buttonAddCourse.Enabled)
 				buttonAddCourse_Click(this, null);
 		}
 		private void buttonLogin_Click(object sender, EventArgs e)
