@@ -130,7 +130,7 @@ namespace GolfVision
         /// </summary>
         private void seasonalWorker_RunWorkerCompleted(object sender, RunWorkerCompletedEventArgs e)
         {
-            if (!e.Cancelled)
+            if (!e.Cancelled && e.Error == null)
                 this.PopulateSeries();
             this.Loaded(null, null);
         }
