@@ -128,7 +128,7 @@ namespace GolfVision
 		public Atmosphere(int humidity, float visibility, double pressure, WeatherControl.BarometricPressure rising)
 		{
 			Humidity = humidity;
-			Visibility = visibility/100;
+			Visibility = visibility;
 			Pressure = pressure;
 			Rising = rising;
 		}
