@@ -98,9 +98,8 @@ namespace MDBUpdater
 
                 scounter = 0;
                 // Assumes rows are exactly schedules 1..16 in order; a missing number leaves that
-                // slot's pattern from the previous unit, and fewer than 16 rows runs MoveNext past
-                // EOF.
-                while (scounter <= 15)
+                // slot's pattern from the previous unit, and reading stops at EOF.
+                while (scounter <= 15 && !runday_table2.EOF)
                 {
                     if (Operators.ConditionalCompareObjectEqual(runday_table2.Fields["schedule"].Value, scounter + 1, true))
                     {
@@ -310,7 +309,7 @@ namespace MDBUpdater
                     runday_table2.MoveNext();
                     scounter = ((short)(scounter + 1));
                 }
-                while (scounter >= 0 && scounter <= 15);
+                while (scounter >= 0 && scounter <= 15 && !runday_table2.EOF);
                 runday_table2.Close();
 
                 unittable_t.MoveNext();
