@@ -414,7 +414,7 @@ namespace EventsLibrary {
             get { return _applicationAsVolumetric; }
             set {
                 try {
-                    _applicationAsVolumetric = Int32.Parse(value.ToString());
+                    _applicationAsVolumetric = value;
                 }
                 catch { }
             }
