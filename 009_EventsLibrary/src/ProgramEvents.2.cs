@@ -399,9 +399,12 @@ namespace EventsLibrary
                     mergeEventEntriesIntoGlobalStructure(singleUnitEvents, true, true,
                                                                 false, false, false, 0, ref vioCounts);
                 }
-                catch
+                catch (Exception ex)
                 {
-                    //placeholder
+                    errorsDetected = true;
+                    msg = string.Format("Program listing error for {0}: {1}", context, ex.Message);
+                    if (iml != null)
+                        iml.writeLogEntry(msg, true);
                 }
 
             }//end for each loop
@@ -410,7 +413,7 @@ namespace EventsLibrary
                 ipm.hideProgressIndicator();
 
 
-            msg = string.Format("Program listing finished for {0}", context);
+            msg = string.Format(errorsDetected ? "Program listing finished with errors for {0}" : "Program listing finished for {0}", context);
             if (iml != null)
                 iml.writeLogEntry(msg, true);
 
@@ -503,9 +506,12 @@ namespace EventsLibrary
                     mergeEventEntriesIntoGlobalStructure(singleUnitEvents, true, true,
                                                                 false, false, false, 0, ref vioCounts);
                 }
-                catch
+                catch (Exception ex)
                 {
-                    //placeholder
+                    errorsDetected = true;
+                    msg = string.Format("Program listing error for {0}, unit {1}: {2}", context, cd.UnitCode, ex.Message);
+                    if (iml != null)
+                        iml.writeLogEntry(msg, true);
                 }
 
             }//end for each loop
@@ -517,7 +523,7 @@ namespace EventsLibrary
             // merge, since the merge adds lights with their own flags.
             setDisplayFlags_in_Onlist(cdc);
 
-            msg = string.Format("Program listing finished for {0}", context);
+            msg = string.Format(errorsDetected ? "Program listing finished with errors for {0}" : "Program listing finished for {0}", context);
             if (iml != null)
                 iml.writeLogEntry(msg, true);
 
