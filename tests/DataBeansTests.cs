@@ -691,6 +691,15 @@ namespace Tests
         }
 
         [Fact]
+        public void TotalCyclesPerRundayCountsEveryStartWithItsRepeats()
+        {
+            TwoStationProgram();
+            Sql("INSERT INTO starts VALUES ('001', 'A', 1, 1, '1899-12-30 06:00:00'), ('001', 'A', 1, 2, '1899-12-30 18:00:00')");
+            // Two starts at Repeats 1 make 2 * (1 + 1) = 4 cycles a run day.
+            Assert.Equal(4, new SentinelProgramLoader().calcMetaData_TotalCyclesPerRunday("001", "A", 1));
+        }
+
+        [Fact]
         public void ProgramEventsScheduleAndReportViolations()
         {
             Unit("001", "2.45", 1, 0);

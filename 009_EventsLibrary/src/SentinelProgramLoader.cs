@@ -582,10 +582,10 @@ namespace EventsLibrary
             int calcedTotalCyclesPerRunday = 0; //start count * (REPEATS+1)
             const String sql_select = " SELECT " +
                 "[Program table].[Unit Code], [Program table].Cluster, [Program table].program, [Program table].TotalCyclesPerRunday, " +
-                " Count(starts.start) AS StartCount, [StartCount]*([Program table]![Repeats]+1) AS calcedTotalCycles";
+                " Count(starts.start) AS StartCount, [StartCount]*([Program table]![Repeats]+1) AS calcedTotalCycles ";
             const String sql_from = "FROM [Program table] INNER JOIN starts ON ([Program table].program = starts.program) " +
                 "AND ([Program table].Cluster = starts.Cluster) AND ([Program table].[Unit Code] = starts.[Unit Code])";
-            const String sql_groupby = "GROUP BY [Program table].[Unit Code], [Program table].Cluster, [Program table].program, [Program table].Repeats";
+            const String sql_groupby = " GROUP BY [Program table].[Unit Code], [Program table].Cluster, [Program table].program, [Program table].Repeats, [Program table].TotalCyclesPerRunday ";
             const String sql_having = "HAVING ((([Program table].[Unit Code]" +
                          ")= ?" +
                          ") AND (" +
@@ -633,7 +633,7 @@ namespace EventsLibrary
             finally
             {
                 // If ExecuteReader throws, reader is still null when this line runs.
-                reader.Close();                
+                if (reader != null) reader.Close();                
                 dbcon.Close();
             }
 
@@ -810,7 +810,7 @@ namespace EventsLibrary
             }
             finally
             {
-                reader.Close();
+                if (reader != null) reader.Close();
                 dbcon.Close();
             }
 
