@@ -246,16 +246,16 @@ namespace WeatherReport {
         /// Header and record sizes fix every record offset. Changing either moves all positions
         /// computed below.
         /// </summary>
-        private int sizeOfVpHeader = 212;        //file format
-        private int sizeOfVpWeatherRecord = 88;  //file format
+        private int sizeOfVpHeader = 208;        //file format
+        private int sizeOfVpWeatherRecord = 47;  //file format
         public DayIndex[] dayIndex = new DayIndex[31];
         #endregion
 
         #region Properties
         public long countWeatherRecordsInFile(string fileName) {
             FileStream fs = new FileStream(fileName, FileMode.OpenOrCreate);
-            // Integer division drops any partial record at the end. With a length of 212 + 3*88 +
-            // 10 = 486 the count is 3. A file shorter than the header gives zero or a negative
+            // Integer division drops any partial record at the end. With a length of 208 + 3*47 +
+            // 10 = 359 the count is 3. A file shorter than the header gives zero or a negative
             // count, because the division truncates toward zero. FileMode.OpenOrCreate creates an
             // empty file if the name does not exist.
             long ret = (fs.Length - sizeOfVpHeader)/sizeOfVpWeatherRecord;
@@ -305,7 +305,7 @@ namespace WeatherReport {
         }
         public long getBytePositionOfWeatherRecord(long recordNumber) {
             // Byte offset of a zero-based record: header plus whole records before it. Record 2
-            // sits at 212 + 2*88 = 388.
+            // sits at 208 + 2*47 = 302.
             return sizeOfVpHeader + (recordNumber * sizeOfVpWeatherRecord);
         }
         //stuff for unit test
@@ -474,7 +474,7 @@ namespace WeatherReport {
 
     #region Vantage_WeatherData
     /// <summary>
-    /// Same record layout and decoding as above, with a 208-byte header and 47-byte records.
+    /// Same record layout and decoding as above, with a 212-byte header and 47-byte records.
     /// </summary>
     public class Vantage_WeatherData {
         #region Data Members
@@ -511,7 +511,7 @@ namespace WeatherReport {
         public float rain;
 
         public long totRecordsInFile;        //file format (only used once per file)
-        private int sizeOfGwHeader = 208;        //file format
+        private int sizeOfGwHeader = 212;        //file format
         private int sizeOfGwWeatherRecord = 47;  //file format
         /// <summary>
         /// 32 index slots. The header loop fills all 32, but the display lists only the first 31.
@@ -522,7 +522,7 @@ namespace WeatherReport {
         #region Properties
         public long countWeatherRecordsInFile(string fileName) {
             FileStream fs = new FileStream(fileName, FileMode.OpenOrCreate);
-            // Example: a length of 208 + 10*47 = 678 gives 10 records. A trailing partial record
+            // Example: a length of 212 + 10*47 = 682 gives 10 records. A trailing partial record
             // is ignored.
             long ret = (fs.Length - sizeOfGwHeader) / sizeOfGwWeatherRecord;
             fs.Close();
@@ -564,7 +564,7 @@ namespace WeatherReport {
             return sb.ToString();
         }
         public long getBytePositionOfWeatherRecord(long recordNumber) {
-            // Record 3 starts at 208 + 3*47 = 349.
+            // Record 3 starts at 212 + 3*47 = 353.
             return sizeOfGwHeader + (recordNumber * sizeOfGwWeatherRecord);
         }
         //stuff for unit test
