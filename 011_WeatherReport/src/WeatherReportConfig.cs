@@ -311,9 +311,9 @@ namespace WeatherReport
             if (pathToConfig == null)
             {
                 if (frmWeatherData.ProfileName != null && !frmWeatherData.ProfileName.Equals(""))
-                    pathToConfig = Environment.GetFolderPath(profileFolderPath) + "\\Valnetra\\Sentinel WMS\\config" + "\\profiles\\" + frmWeatherData.ProfileName;
+                    pathToConfig = (frmWeatherData.PathToConfig == null ? Environment.GetFolderPath(profileFolderPath) : frmWeatherData.PathToConfig) + "\\Valnetra\\Sentinel WMS\\config" + "\\profiles\\" + frmWeatherData.ProfileName;
                 else
-                    pathToConfig = Environment.GetFolderPath(profileFolderPath) + "\\Valnetra\\Sentinel WMS\\config";
+                    pathToConfig = (frmWeatherData.PathToConfig == null ? Environment.GetFolderPath(profileFolderPath) : frmWeatherData.PathToConfig) + "\\Valnetra\\Sentinel WMS\\config";
 
                 DirectoryInfo dir = new DirectoryInfo(pathToConfig);
                 bool exists = dir.Exists;
