@@ -245,6 +245,23 @@ namespace Tests
         }
 
         [Fact]
+        public void AFlowAlarmOfCodeTwoAloneIsClearedOnTheUnit()
+        {
+            FdiTextBox flow = Box(0, 6, 97, DataTypeConstant.HexInt, "0000" + "02".PadRight(190, '0'));
+            Write(flow);
+            using (frmWeatherData main = Main())
+            {
+                frmAlarms alarms = new frmAlarms("001", false, main);
+                alarms.Show();
+                ((CheckBox)alarms.Controls.Find("cbClearAlarms", true)[0]).Checked = true;
+                Assert.True(alarms.receive(false, false));
+                flow.Text = "";
+                Assert.True(CommSupport.doComm(null, "", CommSelection.Receive, Panel(flow), null, CommDescriptorCollection.getCdcBySystemName("Main"), 0, true));
+                Assert.Equal(new string('0', 194), flow.Text);
+            }
+        }
+
+        [Fact]
         public void AlarmsOfASystemAreReadFromEachUnitAndOnlyWithGroupOperations()
         {
             Sql(new { unitPort }, "INSERT INTO [unit table] ([Unit Code], [unit des], field_version, UnitURL, num_station) VALUES ('002', 'South', '2.45', '127.0.0.1:' || @unitPort, 12)",

@@ -397,9 +397,8 @@ public partial class frmAlarms : System.Windows.Forms.Form, FieldDataItemLibrary
       i=k*2;
       hexNum = tmpCh[i].ToString() + tmpCh[i+1].ToString();
       fdiShort = int.Parse(hexNum, System.Globalization.NumberStyles.HexNumber);
-      // Only code 1 counts here, while postReceiveComm treats any non-zero flow code as an alarm,
-      // so codes 2 and above do not make this method return true.
-      if(fdiShort == 1)
+      // Any non-zero flow code counts here, as it does in postReceiveComm.
+      if(fdiShort != 0)
         return true;
     }
 
@@ -450,6 +449,30 @@ public partial class frmAlarms : System.Windows.Forms.Form, FieldDataItemLibrary
     if(fdiShort == 1)
       return true;
 
+    if(fdiTextBox14.IncludeInComm) {
+      tmpCh = this.fdiTextBox14.Text.ToCharArray();
+      hexNum = tmpCh[0].ToString() + tmpCh[1].ToString();
+      fdiShort = int.Parse(hexNum, System.Globalization.NumberStyles.HexNumber);
+      if(fdiShort == 1)
+        return true;
+    }
+
+    if(fdiTextBox6.IncludeInComm) {
+      tmpCh = this.fdiTextBox6.Text.ToCharArray();
+      hexNum = tmpCh[0].ToString() + tmpCh[1].ToString();
+      fdiShort = int.Parse(hexNum, System.Globalization.NumberStyles.HexNumber);
+      if(fdiShort == 1)
+        return true;
+    }
+
+    if(fdiVolumetricLimitReached.IncludeInComm) {
+      tmpCh = this.fdiVolumetricLimitReached.Text.ToCharArray();
+      hexNum = tmpCh[0].ToString() + tmpCh[1].ToString();
+      fdiShort = int.Parse(hexNum, System.Globalization.NumberStyles.HexNumber);
+      if(fdiShort == 1)
+        return true;
+    }
+
     return false;
   }
 
@@ -478,7 +501,7 @@ public partial class frmAlarms : System.Windows.Forms.Form, FieldDataItemLibrary
         tmpI=i*2;
         string hexNum = tmpCh[tmpI].ToString() + tmpCh[tmpI+1].ToString();
         fdiShort = int.Parse(hexNum, System.Globalization.NumberStyles.HexNumber);
-        // Any non-zero flow code marks the tab, unlike checkForAnyAlarms, which looks only for 1.
+        // Any non-zero flow code marks the tab, as in checkForAnyAlarms.
         if(!alarmsExist && fdiShort != 0)
           alarmsExist = true;
         faArray[i] = fdiShort;
