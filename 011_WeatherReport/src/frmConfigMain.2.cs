@@ -117,7 +117,7 @@ namespace WeatherReport
                     txtCustName.Text = configDataBean.getCustName();
                     frmWeatherData.sappConfig.custName = txtCustName.Text;
                     // select box for cloud service
-                    cbCloudServer.SelectedIndex = Int32.Parse(configDataBean.getCloudServer().ToString());
+                    cbCloudServer.SelectedIndex = configDataBean.getCloudServer() == null ? -1 : Int32.Parse(configDataBean.getCloudServer().ToString());
                     tbCloudOrg.Text = configDataBean.getCloudUser() == null ? "" : configDataBean.getCloudUser().ToString();
                     if( !(( frmWeatherData ) MdiParent).setSecurityContext( null, null )) {
                         // credentials dialog for first time log in for this database
