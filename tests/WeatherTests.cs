@@ -136,6 +136,8 @@ namespace Tests
                 et106.MdiParent = main;
                 Assert.True(et106.receive(true, false));
                 Assert.EndsWith(" %", Text(et106, "groWeatherFdiTextBox3"));
+                Func<string, decimal> value = box => decimal.Parse(FormUtility.Utility.stripNonNumericSuffix(Text(et106, box)));
+                Assert.InRange(value("groWeatherFdiTextBox76"), value("groWeatherFdiTextBox95"), value("groWeatherFdiTextBox96")); // temperature: low, high
                 frmTurfWeather turf = new frmTurfWeather("Turf");
                 turf.MdiParent = main;
                 Assert.True(turf.receive(true, false));

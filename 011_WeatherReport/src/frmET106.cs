@@ -1046,7 +1046,7 @@ namespace WeatherReport {
 			this.groWeatherFdiTextBox76.BorderStyle = System.Windows.Forms.BorderStyle.None;
 			this.groWeatherFdiTextBox76.CommAction = ((CommHelpers.CommAction)(0));
 			this.groWeatherFdiTextBox76.CommSelection = ((CommHelpers.CommSelection)(0));
-			this.groWeatherFdiTextBox76.ConversionMethod = AppControls.ConversionMethod.CELCIUS_TO_FARHENHEIT;
+			this.groWeatherFdiTextBox76.ConversionMethod = AppControls.ConversionMethod.DECIMAL;
 			fieldParameterSpecifier27.BlockId = 0;
 			fieldParameterSpecifier27.BlockLength = 0;
 			fieldParameterSpecifier27.CoalesceAcross = CommHelpers.CoalesceType.NONE;
@@ -1086,7 +1086,7 @@ namespace WeatherReport {
 			this.groWeatherFdiTextBox76.PipeResponseValidationMethod = null;
 			this.groWeatherFdiTextBox76.PipeTimeOut = 0;
 			this.groWeatherFdiTextBox76.PresentationMethod = FieldDataItemLibrary.PresentationMethod.METHOD_WRITE_IN;
-			this.groWeatherFdiTextBox76.PresentationMethod_WriteIn = "presentCampbellTempFromCelciusBase";
+			this.groWeatherFdiTextBox76.PresentationMethod_WriteIn = "presentEt106TempFromFarenheitBase";
 			this.groWeatherFdiTextBox76.RainClickFactor = 0;
 			this.groWeatherFdiTextBox76.ReadOnly = true;
 			this.groWeatherFdiTextBox76.SaveDataValidationMethod = FieldDataItemLibrary.LogicalValidationMethod.NO_VALIDATION;

@@ -119,8 +119,8 @@ namespace WeatherStation
         }
 
         /// <summary>A value table asked for by name: 4-byte floats from offset 12 (metric for
-        /// the Turf station's whMeasArray, F, inches and mph for the ET106's et106BigSwath but its
-        /// current temperature in C, as the screen reads it), the clock as seconds since 1990.</summary>
+        /// the Turf station's whMeasArray, F, inches and mph for the ET106's et106BigSwath), the clock
+        /// as seconds since 1990.</summary>
         byte[] named(Weather w, string name, int byteCount, DateTime now)
         {
             byte[] reply = new byte[byteCount];
@@ -135,7 +135,7 @@ namespace WeatherStation
                         (float)w.tempHighC, (float)w.tempLowC, (float)w.tempHighC - 1, (float)w.tempLowC + 1 };
                     break;
                 case "et106BigSwath":
-                    values = new float[] { 0, 13.2f, 0, 0, (float)w.tempC, 0, (float)w.humidity, (float)(w.solar / 1000),
+                    values = new float[] { 0, 13.2f, 0, 0, (float)w.tempF, 0, (float)w.humidity, (float)(w.solar / 1000),
                         (float)w.windMph, w.windDirection, 0, (float)w.rainRateIn, (float)(w.tempHighF - 1), (float)(w.tempLowF + 1),
                         (float)((w.tempHighF + w.tempLowF) / 2), (float)w.humidityHigh, (float)w.humidityLow, (float)(w.windMph * 1.5),
                         (float)w.tempHighF, (float)w.tempLowF, (float)w.etYesterdayIn, (float)w.etDayIn, (float)(w.etDayIn / 24), 0,
