@@ -69,11 +69,15 @@ namespace WeatherReport
         public bool isSystemMode = false;
         private System.ComponentModel.IContainer components;
         private int lastSampleResolution = 1;
+        private SynchronizationContext uiContext;
+        private int uiThreadId;
 
         // constructor...
         public frmFlowGraph()
         {
             InitializeComponent();
+            uiContext = SynchronizationContext.Current ?? new WindowsFormsSynchronizationContext();
+            uiThreadId = Thread.CurrentThread.ManagedThreadId;
 
             cbFlowSource.SelectedIndex = 0;
             cbMoistureSource.SelectedIndex = 0;
@@ -83,16 +87,19 @@ namespace WeatherReport
 
         /// <summary>
         /// Runs on a worker thread after refreshBackingDataOnProgramInfo finishes. It turns on the
-        /// theoretical overlay and replots.
+        /// theoretical overlay and replots on the UI thread.
         /// </summary>
         public void CallbackMethod(IAsyncResult ar)
         {
             AsyncDelegate dlgt = (AsyncDelegate)ar.AsyncState;
             dlgt.EndInvoke(ar);
-            cbTheoretical.Checked = true;
-            cbTheoretical.CheckState = CheckState.Checked;
-            ((frmWeatherData)this.MdiParent).updateLanguage();
-            plot(lastSampleResolution, true, getPlotTypeFromUI(), SensorLevel.single);
+            uiContext.Post(delegate
+            {
+                cbTheoretical.Checked = true;
+                cbTheoretical.CheckState = CheckState.Checked;
+                ((frmWeatherData)this.MdiParent).updateLanguage();
+                plot(lastSampleResolution, true, getPlotTypeFromUI(), SensorLevel.single);
+            }, null);
         }
 
         /// <summary>
@@ -101,6 +108,11 @@ namespace WeatherReport
         /// </summary>
         public void refreshBackingDataOnProgramInfo(string contextName, bool isSystemMode, bool hiddenMode)
         {
+            if (Thread.CurrentThread.ManagedThreadId != uiThreadId)
+            {
+                uiContext.Send(delegate { refreshBackingDataOnProgramInfo(contextName, isSystemMode, hiddenMode); }, null);
+                return;
+            }
             ((frmWeatherData)this.MdiParent).updateLanguage();
             if (isSystemMode) tbReceive.Enabled = false;
 
@@ -147,7 +159,7 @@ namespace WeatherReport
 
             initGraphDisplay();
             primarySiblingWindow = true;
-            // Set after the async call starts, so CallbackMethod may already have checked the box.
+            // Set after the async call starts; CallbackMethod checks the box once the listing loads.
             cbTheoretical.Checked = loadProgramInfo;
         }
 
@@ -191,6 +203,7 @@ namespace WeatherReport
             {
                 currentSystemName = contextName;
                 currentUnitName = "";
+                tbReceive.Enabled = false;
             }
             else
             {
