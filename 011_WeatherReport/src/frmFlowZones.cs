@@ -195,9 +195,17 @@ namespace WeatherReport
             }//end if text is different from the details we originally knew...
 
             theZone.setDesc(lbl_SelectedNodeDesc.Text);
-            // lbl_SelectedNodeMaxFlow must hold text Int64.Parse accepts; these boxes do not go
+            // lbl_SelectedNodeMaxFlow is checked here because these boxes do not go
             // through isNodeDataValid.
-            theZone.setFlowLimit(Int64.Parse(lbl_SelectedNodeMaxFlow.Text));
+            long newFlowLimit;
+            if (!Int64.TryParse(lbl_SelectedNodeMaxFlow.Text, out newFlowLimit))
+            {
+                MessageBox.Show("Please specify a numeric maximum flow value.",
+                                "Error attempting to edit flow zone",
+                                MessageBoxButtons.OK, MessageBoxIcon.Error);
+                return;
+            }
+            theZone.setFlowLimit(newFlowLimit);
             theZone.store();
             if (blnRefreshTree)
                 refreshTree();
@@ -247,9 +255,17 @@ namespace WeatherReport
 
                     if (DialogResult.Yes == res)
                     {
-                        theZone.setDesc(lbl_SelectedNodeDesc.Text);
-                        theZone.setFlowLimit(Int64.Parse(lbl_SelectedNodeMaxFlow.Text));
-                        theZone.store();
+                        long newFlowLimit;
+                        if (Int64.TryParse(lbl_SelectedNodeMaxFlow.Text, out newFlowLimit))
+                        {
+                            theZone.setDesc(lbl_SelectedNodeDesc.Text);
+                            theZone.setFlowLimit(newFlowLimit);
+                            theZone.store();
+                        }
+                        else
+                            MessageBox.Show("The maximum flow value is not numeric. Changes were not saved.",
+                                            "Error attempting to edit flow zone",
+                                            MessageBoxButtons.OK, MessageBoxIcon.Error);
                         //
                         if (blnRefreshTree)
                             refreshTree();
@@ -327,6 +343,8 @@ namespace WeatherReport
         /// <param name="selectNodeAfterAdd"></param>
         private void handleNodeAdd(Xceed.SmartUI.Controls.TreeView.Node currentNodeUnderEdit, Boolean blnRefreshTree,Boolean selectNodeAfterAdd)
         {
+            if (currentNodeUnderEdit == null)
+                return;
             //validity has to be checked...
             if(! isNodeDataValid()){
                 MessageBox.Show("Please specify a description and maximum flow value before selecting add.",
