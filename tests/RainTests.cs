@@ -224,5 +224,20 @@ namespace Tests
             Assert.Equal(0.15m, frmNewRainMonitor.getRainTotalInTimeInterval(history, start, false, MonitoredValueType.ResetAnnual));
             Assert.Equal(58m, frmNewRainMonitor.getMaxTempInTimeInterval(history, start, false, MonitoredValueType.MaximumInInterval));
         }
+
+        [Fact]
+        public void TheMaximumTemperatureOfAFrostyIntervalIsItsHighestReading()
+        {
+            WeatherData history = new WeatherData();
+            foreach (object[] reading in new[] { new object[] { -10, -6m }, new object[] { -5, -2m }, new object[] { 5, -4m } })
+            {
+                WeatherData.SnapshotRow r = history.Snapshot.NewSnapshotRow();
+                r.TimeStamp = DateTime.Today.AddMinutes((int)reading[0]);
+                r["RainTotal"] = 0m;
+                r["Temperature"] = reading[1];
+                history.Snapshot.AddSnapshotRow(r);
+            }
+            Assert.Equal(-2m, frmNewRainMonitor.getMaxTempInTimeInterval(history, DateTime.Today.AddHours(-1), false, MonitoredValueType.MaximumInInterval));
+        }
     }
 }

@@ -2283,7 +2283,7 @@ namespace WeatherReport {
                 decimal postMVVal = 0;
                 decimal tmpdiff = 0;
                 retval = 0;
-                decimal maxdiff = 0;
+                decimal maxdiff = decimal.MinValue;
                 // 9999 is the starting value for the minimum. If every reading is above 9999, the
                 // result stays 9999.
                 decimal mindiff = 9999;
@@ -2344,11 +2344,11 @@ namespace WeatherReport {
         }
 
         private void refreshMonitorConditions(bool performActionsAsRequired) {
+            System.Resources.ResourceManager res_man = new System.Resources.ResourceManager("WeatherReport.Sentinel", System.Reflection.Assembly.GetExecutingAssembly());
             string stationToGetInfo = "";
             string tmpstn = cbStationFilter.SelectedItem == null ? "" : cbStationFilter.SelectedItem.Text;
-            // Compares against the literal English text, while the list entry comes from resource
-            // fmon_17.
-            if (tmpstn.Equals("") || tmpstn.Equals("All Stations")) {
+            // Compares against resource fmon_17, the same text used for the list entry.
+            if (tmpstn.Equals("") || tmpstn.Equals(res_man.GetString("fmon_17"))) {
                 Xceed.Grid.DataRow dataRow = (Xceed.Grid.DataRow)gridControl1.CurrentRow;
                 // With no station filter, the refresh targets the station of the selected grid
                 // row. If no row is selected, an empty station name is passed.
