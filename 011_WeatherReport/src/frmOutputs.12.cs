@@ -687,7 +687,7 @@ namespace WeatherReport
 
         public static string scrapeHtml(string url)
         {
-            WebRequest webRequest = WebRequest.Create("file:///C:/Documents%20and%20Settings/DevUser/Desktop/SenNG2005/WeatherReport/bin/Debug/wmsReport.html");
+            WebRequest webRequest = WebRequest.Create(url);
             StreamReader streamReader = new StreamReader(webRequest.GetResponse().GetResponseStream());
 
             string html = streamReader.ReadToEnd();
