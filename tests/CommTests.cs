@@ -136,6 +136,22 @@ namespace Tests
         }
 
         [Fact]
+        public void OutputsShowAHighCurrentShutdownThatHasNoTime()
+        {
+            // The unit has shut down on high current and holds no time for it.
+            Write(Box(11, 126, 1, DataTypeConstant.HexInt, "01"));
+            using (frmWeatherData main = Main())
+            {
+                frmOutputs outputs = new frmOutputs("001", false, main);
+                outputs.Show();
+                Assert.True(outputs.receive(false, false));
+                var grid = outputs.Controls.Find("gridControl1", true).OfType<Xceed.Grid.GridControl>().Single();
+                Assert.Equal(13, grid.DataRows.Count);
+                Assert.Contains(" High Current Shutdown ", grid.FixedHeaderRows.OfType<Xceed.Grid.TextRow>().Single(r => "satAlarms".Equals(r.Tag)).Text);
+            }
+        }
+
+        [Fact]
         public void StationTurnedOnInTheGridIsSentToTheUnit()
         {
             using (frmWeatherData main = Main())

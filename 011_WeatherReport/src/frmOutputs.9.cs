@@ -143,11 +143,18 @@ namespace WeatherReport
             {
                 string ds = fdiHighCurrentShutdownAlarmTS.Text;
                 // ParseExact throws if the text box is not exactly in the "MM/dd/yy h:mm tt" form,
-                // for example "03/07/24 2:05 PM". This parse has no try block around it.
-                satLevelAlarms.highCurrentShutdownDateTime = DateTime.ParseExact(ds, "MM/dd/yy h:mm tt",
-                   CultureInfo.InvariantCulture);
-                sb3.Append(String.Format("{0}{1} {2} ",
-                    " High Current Shutdown @", satLevelAlarms.highCurrentShutdownDateTime.ToShortDateString(), satLevelAlarms.highCurrentShutdownDateTime.ToShortTimeString()));
+                // for example "03/07/24 2:05 PM". The alarm is then shown without its timestamp.
+                try
+                {
+                    satLevelAlarms.highCurrentShutdownDateTime = DateTime.ParseExact(ds, "MM/dd/yy h:mm tt",
+                       CultureInfo.InvariantCulture);
+                    sb3.Append(String.Format("{0}{1} {2} ",
+                        " High Current Shutdown @", satLevelAlarms.highCurrentShutdownDateTime.ToShortDateString(), satLevelAlarms.highCurrentShutdownDateTime.ToShortTimeString()));
+                }
+                catch
+                {
+                    sb3.Append(" High Current Shutdown ");
+                }
             }
             if (satLevelAlarms.powerFail)
             {
