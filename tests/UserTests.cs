@@ -195,6 +195,19 @@ namespace Tests
         }
 
         [Fact]
+        public void ProfileDeleteRemovesItsPictures()
+        {
+            string pictures = personal + "/images/profiles/" + profile + "b";
+            Directory.CreateDirectory(pictures);
+            File.WriteAllText(pictures + "/001.bmp", "");
+            var package = Open("Profile package", () => new frmPackage());
+            Find<CheckBox>(package, "cbIncludeMaps").Checked = true;
+            Find<TextBox>(package, "tbProfileName").Text = profile + "b";
+            Answering("OK", () => Find<Button>(package, "button4").PerformClick());
+            Assert.False(Directory.Exists(pictures));
+        }
+
+        [Fact]
         public void StationMarkersArePlacedFromThePaletteAndTakenOff()
         {
             Sql("INSERT INTO [System Table] ([System Name]) VALUES ('North')");

@@ -115,6 +115,7 @@ namespace WeatherReport
             {
                 // export the db_config_ table - copy of config file without db passwords
                 string savedPassword = "";
+                bool configLoaded = false;
                 WeatherReportConfig tempConfig = new WeatherReportConfig();
                 // The password is blanked and saved before the config file is copied, so the
                 // archive holds a copy without it. It is written back after the copy, and this
@@ -122,6 +123,7 @@ namespace WeatherReport
                 if (WeatherReportConfig.LoadFromNewConfig(ref tempConfig, null))
                 {
                     savedPassword = tempConfig.authenticationPassword;
+                    configLoaded = true;
                     tempConfig.authenticationPassword = "";
                     WeatherReportConfig.SaveToNewConfig(tempConfig, null);
                 }
@@ -145,8 +147,11 @@ namespace WeatherReport
                     lblConfigStatus.Text = "nothing to export";
 
                 // restore config authentication
-                tempConfig.authenticationPassword = savedPassword;
-                WeatherReportConfig.SaveToNewConfig(tempConfig, null);
+                if (configLoaded)
+                {
+                    tempConfig.authenticationPassword = savedPassword;
+                    WeatherReportConfig.SaveToNewConfig(tempConfig, null);
+                }
             }
             #endregion
 
@@ -743,8 +748,10 @@ namespace WeatherReport
                         foundMapFolders = true;
                     }
 
-                    // With image files found, foundAnExistingDeleteWarning is not set by this
-                    // block. Only empty image folders set it here.
+                    // Any existing image folder, with or without files, sets
+                    // foundAnExistingDeleteWarning here.
+                    if (foundMapFolders)
+                        foundAnExistingDeleteWarning = true;
                     if (imageFileCount > 0)
                         lblImageStatus.Text = string.Format("{0} files to delete", imageFileCount);
                     else if (foundMapFolders)
