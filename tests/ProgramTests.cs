@@ -162,6 +162,19 @@ namespace Tests
         }
 
         [Fact]
+        public void CheckupGivesTheWaterOfAStartInCubicMetres()
+        {
+            // A1 uses 10 min at 10 m³/h and 5 min at 15 m³/h: 3 m³ a start, 6 m³ for its two starts.
+            frmWeatherData.sappConfig.flowUnitsOption = FlowUnitsOption.M3PH;
+            frmPrograms programs = Screen<frmPrograms>(main, "Programs");
+            ((TextBox)programs.groupBox2.Controls.Find("fdiTextStart1", true)[0]).Text = "2:00 PM";
+            ((TextBox)programs.groupBox2.Controls.Find("fdiTextStart2", true)[0]).Text = "9:00 PM";
+
+            frmProgramCheckup checkup = new frmProgramCheckup("001", programs);
+            Assert.Contains(":\n 3 .\n 6 .\n", ((RichTextBox)Field(checkup, "richTextBox1")).Text);
+        }
+
+        [Fact]
         public void ProgramInformationMarksTooManyStationsAndFindsWhatIsOnNow()
         {
             frmProgramInfo info = Screen<frmProgramInfo>(main, "Program information");

@@ -1039,7 +1039,7 @@ namespace WeatherReport
 				else if (frmWeatherData.sappConfig.flowUnitsOption == FlowUnitsOption.M3PH)
 				{
 					units = rm.GetString("gm_cubicMeters");
-					divisor = 60;
+					divisor = 1;
 				}
 
 				richTextBox1.SelectionColor = System.Drawing.Color.Blue;
