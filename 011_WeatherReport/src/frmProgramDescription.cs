@@ -423,8 +423,8 @@ namespace WeatherReport
                 selectPrimaryOnComboBoxById(e.Item.Key.ToString());
                 
                 // A primary click leaves no secondary selected.
-                comboBox2.Items.Clear();
                 comboBox2.SelectedItem = null;
+                comboBox2.Text = "";
             }
             else
             {
