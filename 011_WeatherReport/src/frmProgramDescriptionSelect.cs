@@ -473,7 +473,9 @@ namespace WeatherReport {
 				((Xceed.SmartUI.SmartItem)(TextBoxTool)sender).Visible = false;
 				((TextBoxTool)sender).Dispose();
 				((Xceed.SmartUI.SmartItem)(TextBoxTool)sender).ParentItem.Items.Remove((Xceed.SmartUI.SmartItem)sender);
-				if(!nValue.Equals("")) {
+				if(!Regex.IsMatch(nValue, @"^\d*$")) {
+					// A value that is not only digits is not taken, and the node keeps its text.
+				} else if(!nValue.Equals("")) {
 					// The value is stored in the node text as "[value] text". Every later read
 					// depends on getStringMatch finding this prefix again, so the two formats must
 					// stay in step.
