@@ -219,6 +219,18 @@ namespace Tests
         }
 
         [Fact]
+        public void FlowGraphOfASystemChosenOnTheProgramInformationIsASystemGraph()
+        {
+            frmProgramInfo info = Screen<frmProgramInfo>(main, "Program information");
+            ((RadioButton)Field(info, "rbSystemTarget")).Checked = true;
+            ((ComboBox)Field(info, "cbTargetSystem")).Text = "Course";
+            Click(info, "tool8_Click");
+            frmFlowGraph graph = info.flowGraph;
+            Assert.Equal("Course", graph.currentSystemName);
+            Assert.False(((Control)Field(graph, "rbMoisture")).Enabled);
+        }
+
+        [Fact]
         public void FlowZoneTreeAddsAndSavesZones()
         {
             frmFlowZones zones = Screen<frmFlowZones>(main, "Flow zones");

@@ -344,7 +344,7 @@ namespace WeatherReport
             {
                 // The graph gets this window and the same target and mode. The new graph is only
                 // shown when hiddenMode is false.
-                flowGraph = new frmFlowGraph(cbTargetSystem.Text, isSystemMode, MdiParent, this);
+                flowGraph = new frmFlowGraph(cbTargetSystem.Text, rbSystemTarget.Checked, MdiParent, this);
                 if (!hiddenMode)
                     flowGraph.Show();
             }
