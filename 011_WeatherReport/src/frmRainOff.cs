@@ -932,7 +932,8 @@ namespace WeatherReport
             if (e.KeyChar == '\r')
             {
                 currentNodeUnderEdit = (Xceed.SmartUI.Controls.TreeView.Node)smartTreeView1.SelectedItem;
-                handleNodeClickOrEnter();
+                if (currentNodeUnderEdit != null)
+                    handleNodeClickOrEnter();
             }
         }
 
