@@ -374,6 +374,7 @@ namespace WeatherReport
                     // must lie between 0 and 2.55.
                     if (setNegativeToZero && rval < 0) {
                         this.groWeatherFdiTextBox109.Text = "0.00";
+                        this.fdiTextETTodayFloat.Text = "0.00";
                     } else if ((rval < 0) || (rval > 2.55M)) {
                         return false;
                     }
