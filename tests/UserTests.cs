@@ -139,6 +139,33 @@ namespace Tests
         }
 
         [Fact]
+        public void AUserKeepsANameOfItsOwnAndOneWithoutALevelShowsNone()
+        {
+            var users = Open<frmUserManager>("Users");
+            var name = Find<TextBox>(users, "tbUserIdentifier");
+            var level = Find<ComboBox>(users, "cbUserPermission");
+            var list = Find<ComboBox>(users, "cbUsers");
+            foreach (string user in new[] { "ann", "bob" })
+            {
+                name.Text = user; Find<TextBox>(users, "tbUserPassword").Text = "pw"; level.SelectedIndex = 3;
+                Find<Button>(users, "btnSaveCredentials").PerformClick();
+            }
+            var noLevel = new Db_Users();
+            noLevel.setUserName("cy"); noLevel.setUserPassword("pw");
+            noLevel.store();
+            users.loadUsers();
+
+            list.SelectedItem = "bob";
+            name.Text = "ann";
+            Answering("OK", () => Find<Button>(users, "btnSaveCredentials").PerformClick());
+            Assert.NotEqual(-1, Db_Users.getUserIDByName(null, "bob"));
+
+            list.SelectedItem = "cy";
+            Assert.Equal("cy", name.Text);
+            Assert.Equal(-1, level.SelectedIndex);
+        }
+
+        [Fact]
         public void ALoggedInUserLocksAndOnlyASameLevelUserUnlocks()
         {
             var users = Open<frmUserManager>("Users");

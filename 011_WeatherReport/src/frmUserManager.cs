@@ -496,9 +496,8 @@ namespace WeatherReport
             
 
             // Combo index is the stored level minus one, so levels 1 to 4 map to the four resource
-            // items; a level outside that range makes this assignment throw, and a missing level
-            // falls back to 5, which is out of range too.
-            cbUserPermission.SelectedIndex = permissionLevel - 1;
+            // items; a missing level or one outside that range leaves no level selected.
+            cbUserPermission.SelectedIndex = (permissionLevel >= 1 && permissionLevel <= cbUserPermission.Items.Count) ? permissionLevel - 1 : -1;
         }
 
         private void btnSaveCredentials_Click(object sender, EventArgs e)
@@ -512,6 +511,14 @@ namespace WeatherReport
             {
                 //*** User Permission Edit
                 int userid = int.Parse(tbUserID.Text);
+
+                int sameNameID = Db_Users.getUserIDByName(null, tbUserIdentifier.Text);
+                if (sameNameID != -1 && sameNameID != userid)
+                {
+                    String msg = String.Format("User name {0} already exists, please choose a unique user name.", tbUserIdentifier.Text);
+                    MessageBox.Show(msg, "Duplicate User", MessageBoxButtons.OK, MessageBoxIcon.Error);
+                    return;
+                }
 
                 var User = new Db_Users();
                 User.setUserID(userid);
