@@ -853,7 +853,6 @@ namespace WeatherReport
 			instanceFPS5.PipeOffsetSend = 0;
 			instanceFPS5.RawData = null;
 			instanceFPS5.ValidateMethod = ParmameterValidateMethod.NONE;
-            this.groWeatherFdiTextBox20.FieldParms.Add(instanceFPS5);
 			CommHelpers.FieldParameterSpecifier instanceFPS6;
 			instanceFPS6 = new CommHelpers.FieldParameterSpecifier(0, 0, 0, 0, 0, 1);
 			instanceFPS6.BlockId = 0;
