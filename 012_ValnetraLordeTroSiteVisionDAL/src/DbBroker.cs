@@ -212,6 +212,7 @@ namespace Valnetra.LordeTro.SiteVision.DAL
 
             command.CommandText = EXECCommand;
             m_BaseAdapter.SelectCommand = command;
+            m_DataCache.BaseStationMap.Clear();
             m_BaseAdapter.Fill(m_DataCache.BaseStationMap);
 
             return m_DataCache.BaseStationMap;
@@ -228,6 +229,7 @@ namespace Valnetra.LordeTro.SiteVision.DAL
             AddParameter(command, "@user", user);
             AddParameter(command, "@pass", pass);
             m_BaseAdapter.SelectCommand = command;
+            m_DataCache.BaseStationMap.Clear();
             m_BaseAdapter.Fill(m_DataCache.BaseStationMap);
 
             return m_DataCache.BaseStationMap;
@@ -332,7 +334,7 @@ namespace Valnetra.LordeTro.SiteVision.DAL
             try
             {
                 DbCommand getSeasonalCmd = m_Connection.CreateCommand();
-                getSeasonalCmd.CommandText = "insert into sensorinfo (NodeID, lat, lon, Description, InService, PlacementDescription) VALUES ( '" + NodeId + "', " + lat + ", " + lon + ", 'New Node', CURRENT_TIMESTAMP, ' ');";
+                getSeasonalCmd.CommandText = "insert into sensorinfo (NodeID, lat, lon, Description, InService, PlacementDescription) VALUES ( '" + NodeId + "', " + lat.ToString(System.Globalization.CultureInfo.InvariantCulture) + ", " + lon.ToString(System.Globalization.CultureInfo.InvariantCulture) + ", 'New Node', CURRENT_TIMESTAMP, ' ');";
                 getSeasonalCmd.ExecuteNonQuery();
             }
             catch (Exception e)
@@ -647,12 +649,12 @@ FormatTimeToStringMinutes(end) + " and a.NodeID = b.NodeID " +
 
             if (level == 0)
             {
-                cmd.CommandText = "update sensorinfo set WaterOffset = WaterOffset + " + moist_diff + ", SaltOffset = SaltOffset + " + salt_diff + ", TempOffset = TempOffset + " + temp_diff + " where NodeID = " + node + " limit 1;";
+                cmd.CommandText = "update sensorinfo set WaterOffset = WaterOffset + " + moist_diff.ToString(System.Globalization.CultureInfo.InvariantCulture) + ", SaltOffset = SaltOffset + " + salt_diff.ToString(System.Globalization.CultureInfo.InvariantCulture) + ", TempOffset = TempOffset + " + temp_diff.ToString(System.Globalization.CultureInfo.InvariantCulture) + " where NodeID = " + node + " limit 1;";
             }
 
             else if (level == 1)
             {
-                cmd.CommandText = "update sensorinfo set WaterOffset_lower = WaterOffset_lower + " + moist_diff + ", SaltOffset_lower = SaltOffset_lower + " + salt_diff + ", TempOffset_lower = TempOffset_lower + " + temp_diff + " where NodeID = " + node + " limit 1;";
+                cmd.CommandText = "update sensorinfo set WaterOffset_lower = WaterOffset_lower + " + moist_diff.ToString(System.Globalization.CultureInfo.InvariantCulture) + ", SaltOffset_lower = SaltOffset_lower + " + salt_diff.ToString(System.Globalization.CultureInfo.InvariantCulture) + ", TempOffset_lower = TempOffset_lower + " + temp_diff.ToString(System.Globalization.CultureInfo.InvariantCulture) + " where NodeID = " + node + " limit 1;";
             }
 
             cmd.ExecuteNonQuery();
@@ -731,11 +733,14 @@ FormatTimeToStringMinutes(end) + " and a.NodeID = b.NodeID " +
             EnumerableRowCollection<LordeTroData.MinutelyReadingsRow> fetch;
             try
             {
-                fetch =
+                LordeTroData.MinutelyReadingsDataTable snapshot = new LordeTroData.MinutelyReadingsDataTable();
+                foreach (LordeTroData.MinutelyReadingsRow row in
                     from x in m_DataCache.MinutelyReadings
                     where x.NodeID == node.GetHashCode() && x.type == upperLower && x.Time >= node.Oldest && x.Time <= node.Newest
                     orderby x.Time ascending
-                    select x;
+                    select x)
+                    snapshot.ImportRow(row);
+                fetch = snapshot.AsEnumerable();
             }
             catch (Exception e)
             {
@@ -791,11 +796,14 @@ FormatTimeToStringMinutes(end) + " and a.NodeID = b.NodeID " +
             try
             {
                 int hash_code = node.GetHashCode();
-                fetch =
+                LordeTroData.HourlyReadingsDataTable snapshot = new LordeTroData.HourlyReadingsDataTable();
+                foreach (LordeTroData.HourlyReadingsRow row in
                     from x in m_DataCache.HourlyReadings
                     where x.NodeID == hash_code && x.type == upperLower && x.Time >= node.Oldest && x.Time <= node.Newest
                     orderby x.Time ascending
-                    select x;
+                    select x)
+                    snapshot.ImportRow(row);
+                fetch = snapshot.AsEnumerable();
             }
             catch (Exception e)
             {
@@ -853,11 +861,14 @@ FormatTimeToStringMinutes(end) + " and a.NodeID = b.NodeID " +
             EnumerableRowCollection<LordeTroData.MultiHourlyReadingsRow> fetch;
             try
             {
-                fetch =
+                LordeTroData.MultiHourlyReadingsDataTable snapshot = new LordeTroData.MultiHourlyReadingsDataTable();
+                foreach (LordeTroData.MultiHourlyReadingsRow row in
                     from x in m_DataCache.MultiHourlyReadings
                     where x.NodeID == node.GetHashCode() && x.type == upperLower && x.Time >= node.Oldest && x.Time <= node.Newest
                     orderby x.Time ascending
-                    select x;
+                    select x)
+                    snapshot.ImportRow(row);
+                fetch = snapshot.AsEnumerable();
             }
             catch (Exception e)
             {
