@@ -270,8 +270,8 @@ namespace Valnetra.LordeTro.SiteVision.DAL
             try
             {
                 string query = "Update sensorinfo SET `HoleNumber` = " + updatedRow.HoleNumber + ", `Description` =  '" + EscapeSql(updatedRow.Description) + "', `LocationType` =  '" + EscapeSql(updatedRow.LocationType) + "', " +
-                                "`PlacementDescription` = '" + EscapeSql(updatedRow.PlacementDescription) + "', `lat` =  " + updatedRow.lat + ", `lon` =  " + updatedRow.lon + ", `Sprinkler` =  '" + EscapeSql(updatedRow.Sprinkler) + "', `WaterMin` =  " + updatedRow.WaterMin +
-                                ", `WaterMax` =  " + updatedRow.WaterMax + ", `TempMin` =  " + updatedRow.TempMin + ", `TempMax` =  " + updatedRow.TempMax + ", `SaltMin` =  " + updatedRow.SaltMin + ", `SaltMax` =  " + updatedRow.SaltMax + " WHERE `NodeID` =  " + updatedRow.NodeID + " limit 1;";
+                                "`PlacementDescription` = '" + EscapeSql(updatedRow.PlacementDescription) + "', `lat` =  " + updatedRow.lat.ToString(System.Globalization.CultureInfo.InvariantCulture) + ", `lon` =  " + updatedRow.lon.ToString(System.Globalization.CultureInfo.InvariantCulture) + ", `Sprinkler` =  '" + EscapeSql(updatedRow.Sprinkler) + "', `WaterMin` =  " + updatedRow.WaterMin.ToString(System.Globalization.CultureInfo.InvariantCulture) +
+                                ", `WaterMax` =  " + updatedRow.WaterMax.ToString(System.Globalization.CultureInfo.InvariantCulture) + ", `TempMin` =  " + updatedRow.TempMin.ToString(System.Globalization.CultureInfo.InvariantCulture) + ", `TempMax` =  " + updatedRow.TempMax.ToString(System.Globalization.CultureInfo.InvariantCulture) + ", `SaltMin` =  " + updatedRow.SaltMin.ToString(System.Globalization.CultureInfo.InvariantCulture) + ", `SaltMax` =  " + updatedRow.SaltMax.ToString(System.Globalization.CultureInfo.InvariantCulture) + " WHERE `NodeID` =  " + updatedRow.NodeID + " limit 1;";
                 XMLExecute(query);
             }
             catch (Exception e)
@@ -286,7 +286,7 @@ namespace Valnetra.LordeTro.SiteVision.DAL
         {
             try
             {
-                string query = "insert into sensorinfo (NodeID, lat, lon, Description, InService, PlacementDescription) VALUES ( '" + NodeId + "', " + lat + ", " + lon + ", 'New Node', CURRENT_TIMESTAMP, ' ');";
+                string query = "insert into sensorinfo (NodeID, lat, lon, Description, InService, PlacementDescription) VALUES ( '" + NodeId + "', " + lat.ToString(System.Globalization.CultureInfo.InvariantCulture) + ", " + lon.ToString(System.Globalization.CultureInfo.InvariantCulture) + ", 'New Node', CURRENT_TIMESTAMP, ' ');";
                 XMLExecute(query);
             }
             catch (Exception e)
@@ -351,7 +351,7 @@ namespace Valnetra.LordeTro.SiteVision.DAL
             XmlDocument doc = new XmlDocument();
             doc.XmlResolver = null;
 
-            doc.Load(reader);
+            try { doc.Load(reader); } catch { data.Close(); throw; }
             int num_nodes_at_start = 0;
             
             DataTable dsResult = new DataTable("RawXML");
@@ -389,9 +389,14 @@ namespace Valnetra.LordeTro.SiteVision.DAL
                 }
                 data.Close();
             }
-            catch (Exception)
+            catch (Exception e)
             {
-
+                m_ErrorMessage = e.Message;
+                throw;
+            }
+            finally
+            {
+                data.Close();
             }
             return dsResult;
         }
@@ -440,6 +445,7 @@ namespace Valnetra.LordeTro.SiteVision.DAL
             catch (Exception e)
             {
                 m_ErrorMessage = e.Message;
+                throw;
             }
         }
         public DateTime XMLGetNewestDateTime()
@@ -693,19 +699,27 @@ namespace Valnetra.LordeTro.SiteVision.DAL
             //If level is 0, assume that a new sensor was selected to calibrate.
             if (level == 0)
             {
-                query = "update sensorinfo set WaterOffset = WaterOffset + " + moist_diff +
-                    ", SaltOffset = SaltOffset + " + salt_diff +
-                    ", TempOffset = TempOffset + " + temp_diff + 
+                query = "update sensorinfo set WaterOffset = WaterOffset + " + moist_diff.ToString(System.Globalization.CultureInfo.InvariantCulture) +
+                    ", SaltOffset = SaltOffset + " + salt_diff.ToString(System.Globalization.CultureInfo.InvariantCulture) +
+                    ", TempOffset = TempOffset + " + temp_diff.ToString(System.Globalization.CultureInfo.InvariantCulture) + 
                     " where NodeID = " + node + " limit 1;";
             }
             else if (level == 1)
             {
-                query = "update sensorinfo set WaterOffset_lower = WaterOffset_lower + " + moist_diff +
-                    ", SaltOffset_lower = SaltOffset_lower + " + salt_diff +
-                    ", TempOffset_lower = TempOffset_lower + " + temp_diff + 
+                query = "update sensorinfo set WaterOffset_lower = WaterOffset_lower + " + moist_diff.ToString(System.Globalization.CultureInfo.InvariantCulture) +
+                    ", SaltOffset_lower = SaltOffset_lower + " + salt_diff.ToString(System.Globalization.CultureInfo.InvariantCulture) +
+                    ", TempOffset_lower = TempOffset_lower + " + temp_diff.ToString(System.Globalization.CultureInfo.InvariantCulture) + 
                     " where NodeID = " + node + " limit 1;";
             }
-            XMLExecute(query);
+            try
+            {
+                XMLExecute(query);
+            }
+            catch (Exception e)
+            {
+                m_ErrorMessage = e.Message;
+                return false;
+            }
             return true;
         }
 
@@ -768,6 +782,10 @@ namespace Valnetra.LordeTro.SiteVision.DAL
                             x.Time <= node.Newest;
                     });
                 ret = ret.OrderBy(x => { return x.Time; });
+                LordeTroData.MinutelyReadingsDataTable snapshot = new LordeTroData.MinutelyReadingsDataTable();
+                foreach (LordeTroData.MinutelyReadingsRow row in ret)
+                    snapshot.ImportRow(row);
+                ret = snapshot.AsEnumerable();
             }
             catch (Exception e)
             {
@@ -817,6 +835,10 @@ namespace Valnetra.LordeTro.SiteVision.DAL
                         return x.NodeID == node.GetHashCode() && x.type == upperLower && x.Time >= node.Oldest && x.Time <= node.Newest;
                     });
                 ret = ret.OrderBy(x => { return x.Time; });
+                LordeTroData.HourlyReadingsDataTable snapshot = new LordeTroData.HourlyReadingsDataTable();
+                foreach (LordeTroData.HourlyReadingsRow row in ret)
+                    snapshot.ImportRow(row);
+                ret = snapshot.AsEnumerable();
             }
             catch (Exception e)
             {
@@ -870,6 +892,10 @@ namespace Valnetra.LordeTro.SiteVision.DAL
                         return x.NodeID == node.GetHashCode() && x.type == upperLower && x.Time >= node.Oldest && x.Time <= node.Newest;
                     });
                 ret = ret.OrderBy(x => { return x.Time; });
+                LordeTroData.MultiHourlyReadingsDataTable snapshot = new LordeTroData.MultiHourlyReadingsDataTable();
+                foreach (LordeTroData.MultiHourlyReadingsRow row in ret)
+                    snapshot.ImportRow(row);
+                ret = snapshot.AsEnumerable();
             }
             catch (Exception e)
             {
