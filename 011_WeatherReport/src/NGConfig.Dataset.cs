@@ -1,4 +1,4 @@
-// The rest of the typed DataSet NGConfig (NGConfig.Designer.cs and NGConfig.2.Designer.cs hold
+// The rest of the typed DataSet NGConfig (NGConfig.Designer.cs and NGConfig.ConfigTable.Designer.cs hold
 // the table's columns, InitClass and row class): the DataSet itself, the Config table, the typed
 // row accessors and the row change event.
 namespace WeatherReport {

@@ -12,7 +12,7 @@ namespace WeatherReport
 {
     /// <summary>
     /// The configuration screen: shows the configuration of the active profile and the database
-    /// settings, and saves what is changed (save, in frmConfigMain.2.cs).
+    /// settings, and saves what is changed (save, in frmConfigMain.Save.cs).
     /// </summary>
     public partial class frmConfigMain
     {
