@@ -251,7 +251,7 @@ namespace CommHelpers
 
             for (int i = 0; !(i > (rawData.Length - 1)); i = i + 2)
             {
-                returnData[i / 2] = (int)int.Parse(rawData.Substring(i, 2), System.Globalization.NumberStyles.HexNumber);
+                returnData[i / 2] = int.Parse(rawData.Substring(i, 2), System.Globalization.NumberStyles.HexNumber);
             }
 
             return returnData;
@@ -275,7 +275,7 @@ namespace CommHelpers
         {
             // int.Parse with HexNumber reads "FFFFFFFF" as -1, so any value with the top bit set
             // is rejected here instead of coming back negative.
-            int returnData = (int) int.Parse(rawData, System.Globalization.NumberStyles.HexNumber);
+            int returnData = int.Parse(rawData, System.Globalization.NumberStyles.HexNumber);
             if (returnData < 0)
                 throw new Exception("HexToInt32: Hex number too large for int32.");
 
@@ -310,7 +310,7 @@ namespace CommHelpers
         public static long HexToLong(string rawData, int dataNibbleLength)
         {
             // Same sign check as HexToInt32, applied at 16 digits.
-            long returnData = (long)long.Parse(rawData, System.Globalization.NumberStyles.HexNumber);
+            long returnData = long.Parse(rawData, System.Globalization.NumberStyles.HexNumber);
             if (returnData < 0)
                 throw new Exception("HexToLong: Hex number too large for long.");
 
@@ -345,7 +345,7 @@ namespace CommHelpers
             Int32 maxPositive = (int) Math.Pow(2, dnl - 1) - 1;
             // An input of 8 digits with the top bit set already parses as negative, so the range
             // check below only works for widths under 8 nibbles.
-            Int32 readIn = (int)int.Parse(rawData, System.Globalization.NumberStyles.HexNumber);
+            Int32 readIn = int.Parse(rawData, System.Globalization.NumberStyles.HexNumber);
 
             if (readIn > maxPositive)
             {
@@ -370,7 +370,7 @@ namespace CommHelpers
         public static Int32 HexLittleEndianToInt32(string rawData, int dataNibbleLength)
         {
             rawData = hexStringSwitchByteOrder(rawData);
-            Int32 returnData = (int)int.Parse(rawData, System.Globalization.NumberStyles.HexNumber);
+            Int32 returnData = int.Parse(rawData, System.Globalization.NumberStyles.HexNumber);
             return returnData;
         }
 

@@ -331,7 +331,7 @@ namespace DataBeans
                 setDec(DBUtil.dbNullCheck(rdr["Dec"]));
                 // GetDateTime throws on a database null, so every row read here needs a TimeStamp
                 // value.
-                setTimeStamp((DateTime)(rdr.GetDateTime(rdr.GetOrdinal("TimeStamp"))));
+                setTimeStamp(rdr.GetDateTime(rdr.GetOrdinal("TimeStamp")));
 
             }
             catch (Exception e)

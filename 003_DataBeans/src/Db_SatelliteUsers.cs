@@ -561,7 +561,7 @@ namespace DataBeans {
 			long x = 0;
 			if (userGrantExceptions == null) return x;
 			
-			x = int.Parse((String)userGrantExceptions.ToString());
+			x = int.Parse(userGrantExceptions.ToString());
 			
 			return x;
 		} 
@@ -581,7 +581,7 @@ namespace DataBeans {
 			
 			if (userDenyExceptions == null) return x;
 			
-			x = int.Parse((String)userDenyExceptions.ToString());
+			x = int.Parse(userDenyExceptions.ToString());
 			
 			return x;
 		} 
