@@ -824,7 +824,7 @@ namespace GolfVision
             currentCourse.zoomlevel = Convert.ToInt16(comboBoxZoom.SelectedIndex);
             currentCourse.byhole = radioButtonByHole.Checked;
             currentCourse.defaultcourseview = checkDefaultMap.Checked;
-            currentCourse.tempUnits = radioButtonFahrenheit.Checked ? 'F' : 'C';
+            currentCourse.tempUnits = radioButtonFahrenheit.Checked ? FAHRENHEIT : CELSIUS;
             // The time zone is compared before it is overwritten, so the restart notice appears
             // only on an actual change.
             if (currentCourse.TimeZone != Time_Zone_Combo.Text)
@@ -865,7 +865,7 @@ namespace GolfVision
             textBoxLon.Enabled = !currentCourse.defaultcourseview;
             comboBoxZoom.Enabled = !currentCourse.defaultcourseview;
 
-            radioButtonFahrenheit.Checked = currentCourse.tempUnits == 'F';
+            radioButtonFahrenheit.Checked = currentCourse.tempUnits == FAHRENHEIT;
             Time_Zone_Combo.SelectedItem = currentCourse.TimeZone;
             
             // Load Map View
@@ -953,7 +953,7 @@ namespace GolfVision
             textBoxLon.Enabled = !currentCourse.defaultcourseview;
             comboBoxZoom.Enabled = !currentCourse.defaultcourseview;
 
-            radioButtonFahrenheit.Checked = currentCourse.tempUnits == 'F';
+            radioButtonFahrenheit.Checked = currentCourse.tempUnits == FAHRENHEIT;
         }
 
 		private void sensorChart_Click(object sender, EventArgs e)
