@@ -324,7 +324,6 @@ namespace CommHelpers
                 // Two's complement at the given width. With 4 nibbles, -1 becomes 65536 - 1 =
                 // 65535, then "FFFF". The math is done in 64 bits so a width of 8 fits.
                 Int32 dnl = dataNibbleLength * 4; //convert nibble count to max bit size of data.
-                Int64 maxPositive = (Int64) Math.Pow(2, dnl - 1) - 1;
                 Int64 largestValue = (Int64) Math.Pow(2, dnl) - 1;
                 return LongToHex(largestValue + 1 + iof, dataNibbleLength);
             }

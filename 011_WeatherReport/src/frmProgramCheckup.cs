@@ -1024,26 +1024,21 @@ namespace WeatherReport
 				richTextBox1.SelectionFont = uFontX;
 				richTextBox1.AppendText(String.Format(rm.GetString("frwu_15", ci)+":\n"));
 				
-				int divisor = 1;
 				string units = "";
 				if (frmWeatherData.sappConfig.flowUnitsOption == FlowUnitsOption.GPM)
 				{
 					units = rm.GetString("gm_gal");
-					divisor = 1;
 				}
 				else if (frmWeatherData.sappConfig.flowUnitsOption == FlowUnitsOption.LPM)
 				{
 					units = rm.GetString("gm_liters");
-					divisor = 1;
 				}
 				else if (frmWeatherData.sappConfig.flowUnitsOption == FlowUnitsOption.M3PH)
 				{
 					units = rm.GetString("gm_cubicMeters");
-					divisor = 1;
 				}
 
 				richTextBox1.SelectionColor = System.Drawing.Color.Blue;
-				startFlowGal /= divisor;
 				richTextBox1.AppendText(string.Format(rm.GetString("fpcu_1", ci) + " {0} {1}.\n", startFlowGal, units));
 				richTextBox1.SelectionColor = System.Drawing.Color.Blue;
 				richTextBox1.AppendText(string.Format(rm.GetString("fpcu_2", ci) + " {0} {1}.\n", totalFlowGal, units));
