@@ -532,18 +532,18 @@ namespace WeatherReport
 		{
             string msg = "";
             string msgAdd = "getAllWeatherStationsSetForPoll:";
-            string issue;
+            string stationName;
             string path = frmWeatherData.sappConfig.weatherPath;
             if (!testWeatherDataPath())
 				return wsColl;
             System.IO.FileInfo[] fileParts = FormUtility.Utility.getListOfSavedFiles(path, "*.wsi");
 			foreach(System.IO.FileInfo fi in fileParts)
 			{
-				issue = fi.Name.Substring(0, fi.Name.Length - 4);
+				stationName = fi.Name.Substring(0, fi.Name.Length - 4);
                 // The message is built before the load so that the catch can report which file
                 // failed.
-                msg = String.Format("{0}Error loading weather station {1}, skipping associated weather monitor activities.", msgAdd, issue);
-				WeatherStation wsAndFile = new WeatherStation(issue); // drop the .wsi
+                msg = String.Format("{0}Error loading weather station {1}, skipping associated weather monitor activities.", msgAdd, stationName);
+				WeatherStation wsAndFile = new WeatherStation(stationName); // drop the .wsi
 				try
 				{
 					Load(ref wsAndFile);
