@@ -555,7 +555,7 @@ namespace GolfVision
                 ed.textBoxDescription.Text += "\r\n " + host;
                 ed.textBoxDescription.Text += "\r\n " + database;
                 ed.textBoxDescription.Text += "\r\n " + user;
-                ed.textBoxDescription.Text += "\r\n " + "********";
+                ed.textBoxDescription.Text += "\r\n ********";
                 ed.textBoxDescription.Text += "\r\n " + Program.DataBroker.GetError();
                 ed.ShowDialog();
                 return;
