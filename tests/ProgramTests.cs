@@ -138,6 +138,19 @@ namespace Tests
         }
 
         [Fact]
+        public void SlotEditorRecalculatesOnTheNextSlotOfTheSameStation()
+        {
+            frmPrograms programs = Screen<frmPrograms>(main, "Programs");
+            programs.setSlotStation(3, "3");
+            programs.setSlotTime(3, "20");
+            SlotSelect(programs, 2).Checked = true;
+            frmSlotInfo slotInfo = programs.showSlotEditor();
+            Click(slotInfo, "goToNextSlot");
+            Assert.Equal("20", ((TextBox)Field(slotInfo, "txtStnTimePerStart")).Text);
+            Assert.Equal("300", ((TextBox)Field(slotInfo, "txtAppliedVolume")).Text);
+        }
+
+        [Fact]
         public void CheckupReportsAStartOutsideTheWaterWindow()
         {
             frmPrograms programs = Screen<frmPrograms>(main, "Programs");

@@ -417,7 +417,9 @@ namespace WeatherReport
                 // "0" is prefixed so that an empty station string from the parent parses as 0
                 // instead of throwing. For example, "" gives 0 and "12" gives "012", which is 12.
                 // If the value actually changes, stnUpDn raises ValueChanged, which reloads the
-                // station through refresh.
+                // station through refresh; for the same station, the boxes are recalculated here
+                // from the new run time.
+                if (stnUpDn.Value == int.Parse("0" + station)) updateFieldsBasedOnStationAndRuntime();
                 stnUpDn.Value = int.Parse("0" + station);
 
                 // Runs last so the parent highlights the newly stored slotNumber.
