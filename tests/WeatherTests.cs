@@ -174,6 +174,16 @@ namespace Tests
         }
 
         [Fact]
+        public void AWeatherReachHistoryThatCannotBeReadIsNotWrittenOver()
+        {
+            frmWeatherReach screen = new frmWeatherReach("Reach");
+            string file = Path.Combine(folder, "Reach.hst");
+            File.WriteAllText(file, "<WeatherData><Snapshot><Date>");
+            Assert.ThrowsAny<Exception>(() => screen.dumpGuiToXML_HST_File("Reach"));
+            Assert.Equal("<WeatherData><Snapshot><Date>", File.ReadAllText(file));
+        }
+
+        [Fact]
         public void EtFetchedFromTheEtServiceIsStoredOrAddedForTheSystem()
         {
             WeatherReport.WeatherStation ws = Station("Service", StationType.Cimis);

@@ -475,13 +475,12 @@ namespace WeatherReport
 
             try
             {
-                // A missing or unreadable history file is swallowed here, so the snapshot starts a
-                // fresh table and the WriteXml below replaces whatever file was there with just
-                // this one row.
+                // A missing history file starts a fresh table; one that is there but cannot be
+                // read (locked or malformed) throws, so the WriteXml below never replaces it.
                 dsTemp.ReadXml(tbWeatherFilePath, XmlReadMode.IgnoreSchema);
 
             }
-            catch { };
+            catch (FileNotFoundException) { };
 
 
             WeatherData.SnapshotRow newRow = dsTemp.Snapshot.NewSnapshotRow();
