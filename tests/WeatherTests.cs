@@ -174,6 +174,22 @@ namespace Tests
         }
 
         [Fact]
+        public void AWeatherReachPollWhoseEtCannotBeStoredReportsIt()
+        {
+            Station("Reach", StationType.WeatherReach);
+            using (frmWeatherData main = new frmWeatherData())
+            using (SqliteConnection other = new SqliteConnection("Data Source=" + db + ";Journal Mode=WAL"))
+            {
+                other.Open();
+                new SqliteCommand("BEGIN IMMEDIATE", other).ExecuteNonQuery(); // another program writes
+                frmWeatherReach screen = new frmWeatherReach("Reach");
+                screen.MdiParent = main;
+                screen.pollForRainAndET();
+                Assert.Contains("locked", main.fHist.Controls[0].Text);
+            }
+        }
+
+        [Fact]
         public void AWeatherReachHistoryThatCannotBeReadIsNotWrittenOver()
         {
             frmWeatherReach screen = new frmWeatherReach("Reach");

@@ -706,16 +706,23 @@ namespace WeatherReport
                                                                     notif);
                                 try
                                 {
-                                    // If the database write fails, only msg changes. Polling still
-                                    // goes on and no failure flag is set.
+                                    // If the database write fails, the error is shown at once and
+                                    // the poll is marked failed.
                                     WeatherReportDb.WriteEtToDB((Decimal)etValue, ws.destinationSystem, false);
                                 }
 
-                                catch
+                                catch (Exception X)
                                 {
                                     //This may present in multiple locations as the communications scheme is configurable...
                                     //  in both the polling function and in the read functions for time-repair...
-                                    msg = rm.GetString("ws_6");
+                                    msg = rm.GetString("ws_6") + "\r\nError: " + X.Message;
+                                    CommSupport.ConditionalMessageBox((frmWeatherData)MdiParent,
+                                                                      msg,
+                                                                      false, false,
+                                                                      fHist,
+                                                                      MessageBoxIcon.Warning,
+                                                                      notif);
+                                    fetchRainAndET_from_wr_Failure = true;
                                 }
                             }
                             catch
@@ -755,8 +762,7 @@ namespace WeatherReport
                                     msg = rm.GetString("ws_43");
                                 }
                             
-                            // This shows ws_42 or ws_43, which overwrites any database error
-                            // message set above, so that text is never displayed.
+                            // This shows ws_42 or ws_43; a database error was shown above.
                             CommSupport.ConditionalMessageBox((frmWeatherData)MdiParent,
                                                               msg,
                                                               false, false,
