@@ -151,6 +151,24 @@ namespace Tests
         }
 
         [Fact]
+        public void SlotEditorTakesNoRunTimeFromDisabledBoxes()
+        {
+            // Station 3 has no application rate or flow, so slots 1 and 2 take no depth or volume.
+            Sql("UPDATE Stations SET AppRate = NULL, ExpFlow = NULL WHERE Station = 3");
+            frmPrograms programs = Screen<frmPrograms>(main, "Programs");
+            SlotSelect(programs, 1).Checked = true;
+            SlotSelect(programs, 2).Checked = true;
+            frmSlotInfo slotInfo = programs.showSlotEditor();
+            Form shown = null;
+            Timer timer = new Timer { Interval = 100, Enabled = true };
+            timer.Tick += delegate { Form box = Application.OpenForms.Cast<Form>().LastOrDefault(f => f.GetType().Name == "MessageBoxForm"); if (box != null) (shown = box).Close(); };
+            Click(slotInfo, "applyChanges");
+            timer.Dispose();
+            Assert.NotNull(shown);
+            Assert.Equal("10", programs.getSlotTime(1));
+        }
+
+        [Fact]
         public void CheckupReportsAStartOutsideTheWaterWindow()
         {
             frmPrograms programs = Screen<frmPrograms>(main, "Programs");

@@ -1277,13 +1277,13 @@ namespace WeatherReport
             else
             {
                 // In multi-slot mode, one source is applied in fixed priority: run time first,
-                // then depth, then volume. A box showing "values vary" or left empty falls through
-                // to the next source, and an error is reported if none is usable.
+                // then depth, then volume. A box showing "values vary", left empty or disabled falls
+                // through to the next source, and an error is reported if none is usable.
                 if (!txtStnTime.Text.Equals(sz_values_vary) && !txtStnTime.Text.Equals(""))
                     parentProgramWindow.setSlotTimeForSelectedSlots(txtStnTime.Text);
-                else if (!txtAppliedPrecip.Text.Equals(sz_values_vary) && !txtAppliedPrecip.Text.Equals(""))
+                else if (txtAppliedPrecip.Enabled && !txtAppliedPrecip.Text.Equals(sz_values_vary) && !txtAppliedPrecip.Text.Equals(""))
                     parentProgramWindow.setSlotTimeFromAppliedPrecipForSelectedSlots(txtAppliedPrecip.Text);
-                else if (!txtAppliedVolume.Text.Equals(sz_values_vary) && !txtAppliedVolume.Text.Equals(""))
+                else if (txtAppliedVolume.Enabled && !txtAppliedVolume.Text.Equals(sz_values_vary) && !txtAppliedVolume.Text.Equals(""))
                     parentProgramWindow.setSlotTimeFromAppliedVolumeForSelectedSlots(txtAppliedVolume.Text);
                 else
                 {
