@@ -178,14 +178,14 @@ namespace Tests
                 CommDescriptorCollection.getCdcBySystemName("Main"), 0, true) ? slot.Text + "/" + running.Text : "failed";
             using (frmWeatherData main = Main())
             {
-                foreach (bool start in new[] { true, false })
+                foreach (string choice in new[] { "rbStartProg", "rbStopProg", "rbNoChange" })
                 {
                     frmSemiAuto semiAuto = ProgramTests.Screen<frmSemiAuto>(main, "Semi-auto start/stop");
                     ((DomainUpDown)semiAuto.Controls.Find("uDTargetProg", true)[0]).SelectedIndex = 1;
                     ((NumericUpDown)semiAuto.Controls.Find("uDSlot", true)[0]).Value = 3;
-                    ((RadioButton)semiAuto.Controls.Find(start ? "rbStartProg" : "rbStopProg", true)[0]).Checked = true;
+                    ((RadioButton)semiAuto.Controls.Find(choice, true)[0]).Checked = true;
                     ((Button)semiAuto.Controls.Find("button1", true)[0]).PerformClick();
-                    Assert.Equal(start ? "2/1" : "255/1", program2());
+                    Assert.Equal(choice == "rbStartProg" ? "2/1" : "255/1", program2());
                     Assert.True(semiAuto.IsDisposed);
                 }
             }

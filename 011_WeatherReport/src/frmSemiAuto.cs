@@ -351,7 +351,7 @@ namespace WeatherReport
 			// repeats to 0..250 by the designer.
 			if (rbStopProg.Checked)
 				frm.semiAutoStop(false, uDTargetProg.SelectedIndex);
-			else
+			else if (rbStartProg.Checked)
 				frm.semiAutoStartDetailed(false, uDTargetProg.SelectedIndex, (int)uDSlot.Value, radioButton1.Checked, (int)uDRepeats.Value, cbResetRainDays.Checked, cBConfirm.Checked);
 		}
 		private void radioButton2_CheckedChanged(object sender, System.EventArgs e)
