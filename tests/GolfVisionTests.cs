@@ -214,6 +214,22 @@ namespace Tests
         }
 
         [Fact]
+        public void LoginButtonBeforeAnyCourseClosesWelcomeScreen()
+        {
+            OnUi(() =>
+            {
+                WriteCourses(Course("North", Pass));
+                var login = new LoginForm();
+                var broker = Broker;
+                Program.GetField("DataBroker", Any).SetValue(null, null);
+                login.Show();
+                try { Call(login, "buttonLogin_Click", login, EventArgs.Empty); }
+                finally { Program.GetField("DataBroker", Any).SetValue(null, broker); }
+                Assert.True(login.IsDisposed);
+            });
+        }
+
+        [Fact]
         public void DashboardShowsZoneButtonsAndAlerts()
         {
             var main = Open();

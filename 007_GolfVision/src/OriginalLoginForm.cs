@@ -175,7 +175,7 @@ namespace GolfVision
 		private void buttonLogin_Click(object sender, EventArgs e)
 		{
 
-			MessageBox.Show(Program.DataBroker.GetError());
+			if (Program.DataBroker != null) MessageBox.Show(Program.DataBroker.GetError());
 			DialogResult = DialogResult.None;
 			Close();
 		}
